@@ -1,0 +1,241 @@
+using System;
+using System.Collections.Generic;
+using System.Threading.Tasks;
+using Acr.UserDialogs;
+using Welnoto.ForcaDeVendas.Repositorio;
+using Xamarin.Essentials;
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+using SoldeTo.Models;
+using SoldeTo.ViewModels.Retaguarda;
+using Rg.Plugins.Popup.Extensions;
+using Newtonsoft.Json;
+using SoldeTo.Classes.Configuracao;
+
+namespace SoldeTo.Views
+{
+	[XamlCompilation(XamlCompilationOptions.Compile)]
+	public partial class OrcamentosPage : ContentPage
+	{
+		public OrcamentosPage()
+		{
+			InitializeComponent();
+		}
+
+		/// <summary>
+		/// Resets the client filter to all clients on every appearance; the delete and release
+		/// handlers call this method directly to refresh the screen after they change a quote.
+		/// </summary>
+		protected override async void OnAppearing()
+		{
+			vm.NomeClientePesquisa = "Todos os clientes";
+			vm.CodigoClientePesquisa = 0;
+
+			base.OnAppearing();
+
+			// The client search form and its result list fade out and are hidden so the page
+			// always opens on the quote list with the navigation bar shown.
+			await Task.WhenAny(SearchForm_Cliente.FadeTo(0, 250));
+			await Task.WhenAny(SearchContent_Cliente.FadeTo(0, 250));
+
+			SearchForm_Cliente.IsVisible = false;
+			SearchContent_Cliente.IsVisible = false;
+
+			NavigationPage.SetHasNavigationBar(this, true);
+	    }
+
+        /// <summary>
+        /// Picking a client in the search list filters the quotes by that client's code and reloads
+        /// them before the search panel is hidden.
+        /// </summary>
+        async void MediaList_OnItemTapped(object sender, ItemTappedEventArgs e)
+        {
+            // IsBusy blocks a second tap while a reload is still running.
+            if (IsBusy)
+                return;
+
+            UserDialogs.Instance.Loading("");
+            await Task.Delay(500);
+
+            IsBusy = true;
+
+            var Cliente = (SCE_Cliente)e.Item;
+
+            vm.NomeClientePesquisa = Cliente.Nome;
+            vm.CodigoClientePesquisa = Cliente.Codigo;
+            await vm.ExecuteLoadItemsCommand();
+
+            await Task.WhenAny(SearchForm_Cliente.FadeTo(0, 250));
+            await Task.WhenAny(SearchContent_Cliente.FadeTo(0, 250));
+
+            SearchForm_Cliente.IsVisible = false;
+            SearchContent_Cliente.IsVisible = false;
+            NavigationPage.SetHasNavigationBar(this, true);
+
+            // Only the base page handler is called, not this page's override, so the client filter
+            // just set is not reset to all clients.
+            base.OnAppearing();
+
+            UserDialogs.Instance.Loading("").Hide();
+            IsBusy = false;
+        }
+
+        async void OnMenuItemRemover_Clicked(object sender, EventArgs e)
+        {
+            if (IsBusy)
+                return;
+            IsBusy = true;
+
+            // Deleting is not offered in the fiscal module; only the release path is handled
+            // there.
+            if (SoldeTo.Classes.Configuracao.MobileConfiguracoes.ModuloFiscal)
+            {
+                await Application.Current?.MainPage?.DisplayAlert(Classes.Aplicativo.Title, "Não é permitida essa operação no modulo Fiscal de Venda", "OK");
+                IsBusy = false;
+                return;
+            }
+
+            var nvenda2_ = (SoldeTo.Models.NVENDA2)((MenuItem)sender).CommandParameter;
+
+            // A quote already synchronized exists in the back office, so it can no longer be
+            // removed locally.
+            if (nvenda2_.Sincronizado)
+            {
+                await Application.Current?.MainPage?.DisplayAlert(Classes.Aplicativo.Title, "Não é permitido excluir um orçamento sincronizado.", "OK");
+                IsBusy = false;
+                return;
+            }
+
+            var result = await this.DisplayAlert(Classes.Aplicativo.Title, "Esta operação é irreversível. \n\nTem certeza que deseja excluir o orçamento?", "Sim", "Não");
+
+            if (result)
+            {
+                // Installments and items are removed before the quote header, so no child rows are
+                // left pointing at a missing sale code.
+                using (var ORCPARCRep = new ORCPARCRep())
+                {
+                    List<SoldeTo.Models.ORCPARC> items = ORCPARCRep.FindCodigoVenda(nvenda2_.CODIGOVENDA);
+                    ORCPARCRep.DeleteRange(items);
+                }
+
+                using (var NVENDI2Rep = new NVENDI2Rep())
+                {
+                    List<NVENDI2> items = NVENDI2Rep.FindCodigoVenda(nvenda2_.CODIGOVENDA);
+                    NVENDI2Rep.DeleteRange(items);
+                }
+
+                using (var NVENDA2Rep = new NVENDA2Rep())
+                {
+                    NVENDA2Rep.Delete(nvenda2_.CODIGOVENDA);
+                }
+
+                OnAppearing();
+            }
+            IsBusy = false;
+        }
+
+        /// <summary>
+        /// Without the fiscal module, this asks the back office for the supervisor's answer; with
+        /// it, the supervisor's release is recorded and sent.
+        /// </summary>
+        async void OnMenuItemLiberarFiscalVenda_Clicked(object sender, EventArgs e)
+        {
+            if (IsBusy)
+                return;
+            IsBusy = true;
+
+            // Both paths need the back office, so the check runs before any dialog is shown.
+            if (Xamarin.Essentials.Connectivity.NetworkAccess != NetworkAccess.Internet)
+            {
+                await Application.Current?.MainPage?.DisplayAlert(Classes.Aplicativo.Title, "A conexão com a internet aparenta estar offline", "OK");
+                IsBusy = false;
+                return;
+            }
+
+            UserDialogs.Instance.Loading("");
+            await Task.Delay(1000);
+            var nvenda2_ = (SoldeTo.Models.NVENDA2)((MenuItem)sender).CommandParameter;
+
+            if (nvenda2_.Sincronizado == true)
+            {
+                await Application.Current?.MainPage?.DisplayAlert(Classes.Aplicativo.Title, "O orçamento já está sincronizado.", "OK");
+                IsBusy = false;
+                UserDialogs.Instance.Loading().Hide();
+                return;
+            }
+
+            if (SoldeTo.Classes.Configuracao.MobileConfiguracoes.ModuloFiscal)
+            {
+                using (var contraSenha = new ContraSenha())
+                {
+                    contraSenha.codigoVenda = nvenda2_.CODIGOVENDA;
+                    contraSenha.tokenCliente = SoldeTo.Classes.Configuracao.MobileConfiguracoes.Token_Cliente;
+                    // The three flags are set before serializing, so the payload sent carries the
+                    // quote as already released.
+                    nvenda2_.FiscalLiberouOrcamento = true;
+                    nvenda2_.RespostaContraSenha = true;
+                    nvenda2_.SincronizadoContraSenha = true;
+
+                    // Since the release flag was just set to true, ItemCancelado is always 0 here.
+                    contraSenha.ItemCancelado = nvenda2_.FiscalLiberouOrcamento == true ? 0 : 1;
+
+                    var VENDA_CONTASENHA = new VENDA_CONTASENHA();
+                    VENDA_CONTASENHA.NVENDA2 = nvenda2_;
+                    using (var NVENDI2Rep = new NVENDI2Rep())
+                    {
+                        // Items are looked up by the quote's sale code and sent together with the
+                        // header as one JSON payload.
+                        VENDA_CONTASENHA.NVENDI2 = new System.Collections.ObjectModel.ObservableCollection<NVENDI2>(NVENDI2Rep.FindNumVenda(nvenda2_.CODIGOVENDA));
+                    }
+
+                    contraSenha.itensResposta = JsonConvert.SerializeObject(VENDA_CONTASENHA);
+
+                    var resultado = await new SoldeTo.Services.RestApi().SetRespostaContraSenha(contraSenha);
+
+                    // The quote is marked synchronized only when the back office accepts the
+                    // release; on failure it stays editable and can be released again.
+                    if (resultado == true)
+                    {
+                        nvenda2_.Sincronizado = true;
+                        using (var repositorioNVENDA2 = new NVENDA2Rep())
+                        {
+                            repositorioNVENDA2.Update(nvenda2_);
+                        }
+                    }
+                    else
+                    {
+                        await Application.Current?.MainPage?.DisplayAlert(Classes.Aplicativo.Title, "Liberação não realizada", "OK");
+                    }
+                }
+                OnAppearing();
+                IsBusy = false;
+                UserDialogs.Instance.Loading().Hide();
+                return;
+            }
+
+            // The query is skipped when the quote is not waiting for a release or already has an
+            // answer.
+            if (nvenda2_.PendenteDeContraSenha == false)
+            {
+                await Application.Current?.MainPage?.DisplayAlert(Classes.Aplicativo.Title, "O orçamento não está pendente de liberação do fiscal de venda.", "OK");
+                IsBusy = false;
+                UserDialogs.Instance.Loading().Hide();
+                return;
+            }
+
+            if (nvenda2_.RespostaContraSenha == true)
+            {
+                await Application.Current?.MainPage?.DisplayAlert(Classes.Aplicativo.Title, "O orçamento não está pendente de liberação do fiscal de venda.", "OK");
+                IsBusy = false;
+                UserDialogs.Instance.Loading().Hide();
+                return;
+            }
+
+            var resultado_ = await new SoldeTo.Services.RestApi().ConsultaRespostaContraSenhaDesconto(nvenda2_.CODIGOVENDA, true);
+
+            OnAppearing();
+            IsBusy = false;
+            UserDialogs.Instance.Loading().Hide();
+        }
+	}
+}
