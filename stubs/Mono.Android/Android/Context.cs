@@ -1,0 +1,33 @@
+// Stand-in for Android's Context, Activity and Bundle: the host starts activities and calls their lifecycle.
+namespace Android.Content
+{
+    public class Context : Java.Lang.Object
+    {
+    }
+}
+
+namespace Android.App
+{
+    public class Activity : Android.Content.Context
+    {
+        protected virtual void OnCreate(Android.OS.Bundle savedInstanceState)
+        {
+        }
+    }
+}
+
+namespace Android.OS
+{
+    public class Bundle : Java.Lang.Object
+    {
+    }
+}
+
+namespace Android.Content.PM
+{
+    public enum Permission
+    {
+        Denied = -1,
+        Granted = 0
+    }
+}
