@@ -31,3 +31,24 @@ namespace Android.Content.PM
         Granted = 0
     }
 }
+
+namespace Android.Views
+{
+    public class View : Java.Lang.Object
+    {
+    }
+}
+
+namespace Android.Widget
+{
+    public class Toast : Java.Lang.Object
+    {
+    }
+}
+
+namespace Android.Util
+{
+    public class TypedValue : Java.Lang.Object
+    {
+    }
+}
