@@ -1,20 +1,11 @@
 using Xamarin.Forms;
-using SoldeTo.Manager;
 using SoldeTo.Models;
-using SoldeTo.Languages;
-using SoldeTo.View;
 using Microsoft.EntityFrameworkCore;
-using SoldeTo.Util;
 
 namespace SoldeTo.Views
 {
 	public partial class NovoOrcamentoPage : ContentPage
 	{		
-		public NovoOrcamentoPage ()
-		{
-			InitializeComponent ();
-		}
-
 		private DataTemplate CriarTemplateUnidadePreco()
 		{
 			return new DataTemplate(() =>

@@ -4,14 +4,8 @@ using Xamarin.Forms.Xaml;
 
 namespace SoldeTo.Views
 {
-	[XamlCompilation(XamlCompilationOptions.Compile)]
 	public partial class NovoOrcamentoPage : ContentPage
 	{
-		public NovoOrcamentoPage ()
-		{
-			InitializeComponent ();
-		}
-
 		/// <summary>
 		/// Builds one row per grid item; the factory runs once for each cell the list creates, so
 		/// every row gets its own menu item and layout.

@@ -1,20 +1,11 @@
 using System.Collections.Generic;
 using FFImageLoading.Forms;
 using Welnoto.ForcaDeVendas;
-using Welnoto.ForcaDeVendas.Core;
-using Welnoto.ForcaDeVendas.Core.Dados;
-using Welnoto.ForcaDeVendas.Core.Dominio;
-using Welnoto.ForcaDeVendas.Core.Framework.Hardware;
-using Welnoto.ForcaDeVendas.Core.Framework.Security;
-using SoldeTo.Core;
-using SoldeTo.Resources;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
-using Welnoto.ForcaDeVendas.Core.Request;
 
 namespace SoldeTo.Views
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class NovoOrcamentoPage : ContentPage
     {
         /// <summary>
@@ -36,11 +27,6 @@ namespace SoldeTo.Views
             public static List<string> listmsgdesctos { get; set; }
             public static List<Desconto> listdesctos { get; set; }
 
-        }
-
-        public NovoOrcamentoPage()
-        {
-            InitializeComponent();
         }
 
         /// <summary>

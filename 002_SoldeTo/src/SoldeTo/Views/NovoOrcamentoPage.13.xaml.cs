@@ -4,14 +4,8 @@ using Xamarin.Forms.Xaml;
 
 namespace SoldeTo.Views
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class NovoOrcamentoPage : ContentPage
 	{
-		public NovoOrcamentoPage ()
-		{
-			InitializeComponent ();
-		}
-
 		/// <summary>
 		/// Builds the list-row template: seller/issue date, company city, tax number and sale value
 		/// stacked on the left, with a 40-unit sync icon column on the right.

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using ForcaDeVendas.ViewModels;
-using ForcaDeVendas.ViewModels.Orcamento;
+using SoldeTo.ViewModels;
 using ForcaDeVendas.Models;
 using Xamarin.Forms;
 using Xamarin.Forms.PlatformConfiguration.iOSSpecific;

@@ -9,7 +9,7 @@ using SoldeTo.Models;
 using SoldeTo.ViewModels;
 using SoldeTo.Classes;
 using System.Runtime.CompilerServices;
-using SoldeTo.Classes.Configuracao;
+using static SoldeTo.Classes.Configuracao;
 using ZXing.Net.Mobile.Forms;
 using ZXing.Mobile;
 using ZXing;
@@ -43,7 +43,7 @@ namespace SoldeTo.Views
 
             // With the fiscal module on, the justification panel opens instead of the product
             // search. The flag is cleared before returning.
-            if (MobileConfiguracoes.ModuloFiscal == true)
+            if (Configuracao.MobileConfiguracoes.ModuloFiscal == true)
             {
                 SearchContent_Justificativa.IsVisible = true;
 
@@ -321,7 +321,7 @@ namespace SoldeTo.Views
                     // on that same object.
                     vm.NVENDI = itemExistente;
                     vm.NVENDI.CODCLIENTE = vm.CodigoCliente;
-                    vm.NVENDI.CODVENDEDOR = Convert.ToInt32(MobileConfiguracoes.CodigoVendedor);
+                    vm.NVENDI.CODVENDEDOR = Convert.ToInt32(Configuracao.MobileConfiguracoes.CodigoVendedor);
                     vm.NVENDI.ITEM = itemExistente.ITEM;
 
                     await vm.ExecuteLoadProdGradeVendaCommand();
@@ -417,7 +417,7 @@ namespace SoldeTo.Views
                 NCOMPOSTO = "",
                 DATA = DateTime.Now,
                 CODCLIENTE = vm.CodigoCliente,
-                CODVENDEDOR = Convert.ToInt32(MobileConfiguracoes.CodigoVendedor),
+                CODVENDEDOR = Convert.ToInt32(Configuracao.MobileConfiguracoes.CodigoVendedor),
                 ITEM = novoItem,
                 VALORORIGINAL = ((SCE_Produto)e.Item).Preco_De_Venda,
                 MU_UNIDADE = "",
@@ -455,7 +455,7 @@ namespace SoldeTo.Views
                 BASE_CALC_PIS = 0,
                 BASE_CALC_COFINS = 0,
                 MODO_SELECAO_TABPRECO = "1",
-                TAB_PRECO = MobileConfiguracoes.ModoAtacado ? MobileConfiguracoes.TabelaPreco : "PCO_REMAR",
+                TAB_PRECO = Configuracao.MobileConfiguracoes.ModoAtacado ? Configuracao.MobileConfiguracoes.TabelaPreco : "PCO_REMAR",
                 VALOR_ICMS_ST = 0,
                 DAV_NUMERO = vm.Nvenda2.CODIGOVENDA,
                 SITUACAO_TRIBUTARIA = "T", //Tributado Normal

@@ -7,20 +7,15 @@ using Xamarin.Forms.Xaml;
 using System.Linq;
 using Xamarin.Essentials;
 using SoldeTo.Classes;
-using SoldeTo.Classes.Maps;
 using Welnoto.ForcaDeVendas.Repositorio;
 using System.Threading.Tasks;
 using Acr.UserDialogs;
-using SoldeTo.Classes.Configuracao;
-using Welnoto.ForcaDeVendas.excpetions;
-using Welnoto.ForcaDeVendas.Cliente;
+using static SoldeTo.Classes.Configuracao;
 using Rg.Plugins.Popup.Services;
-using SoldeTo.Views.Orcamento;
 using static SoldeTo.Classes.Aplicativo;
 
 namespace SoldeTo.Views
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class NovoOrcamentoPage : ContentPage
     {
 
@@ -67,7 +62,7 @@ namespace SoldeTo.Views
                 NCOMPOSTO = "",
                 DATA = DateTime.Now,
                 CODCLIENTE = vm.CodigoCliente,
-                CODVENDEDOR = Convert.ToInt32(MobileConfiguracoes.CodigoVendedor),
+                CODVENDEDOR = Convert.ToInt32(Configuracao.MobileConfiguracoes.CodigoVendedor),
                 ITEM = num_vendi,
                 VALORORIGINAL = produto.Preco_De_Venda,
                 MU_UNIDADE = "",
@@ -105,7 +100,7 @@ namespace SoldeTo.Views
                 BASE_CALC_PIS = 0,
                 BASE_CALC_COFINS = 0,
                 MODO_SELECAO_TABPRECO = "1",
-                TAB_PRECO = MobileConfiguracoes.ModoAtacado ? MobileConfiguracoes.TabelaPreco : "PCO_REMAR",
+                TAB_PRECO = Configuracao.MobileConfiguracoes.ModoAtacado ? Configuracao.MobileConfiguracoes.TabelaPreco : "PCO_REMAR",
                 VALOR_ICMS_ST = 0,
                 DAV_NUMERO = vm.Nvenda2.CODIGOVENDA,
                 SITUACAO_TRIBUTARIA = "T",
@@ -174,7 +169,6 @@ namespace SoldeTo.Views
         }
 
         SCE_GradeProduto VIEW_GRADE_PRODUTOS_TEMP { get; set; }
-        bool IsBusy { get; set; } = false;
 
         async void Handle_GradeProdutoItemTappedAsync(object sender, ItemTappedEventArgs e)
         {
@@ -299,7 +293,7 @@ namespace SoldeTo.Views
             // edited line keeps its position number.
             vm.NVENDI = (NVENDI2)e.Item;
             vm.NVENDI.CODCLIENTE = vm.CodigoCliente;
-            vm.NVENDI.CODVENDEDOR = Convert.ToInt32(MobileConfiguracoes.CodigoVendedor);
+            vm.NVENDI.CODVENDEDOR = Convert.ToInt32(Configuracao.MobileConfiguracoes.CodigoVendedor);
             vm.NVENDI.ITEM = ((NVENDI2)e.Item).ITEM;
 
             var dadoConfigDesconto = StaticViewModel.novoOrcamentoStaticViewModel.TipoDescontoAcrecimoSelecionado == "Percentual (%)" ? "%" : "R$";
@@ -441,7 +435,7 @@ namespace SoldeTo.Views
                 // In retail mode, once the quantity reaches a wholesale threshold above 1, no
                 // discount is allowed, because the lower wholesale price applies instead. The
                 // field is reset to 0 so the salesperson can retry at once.
-                if (!MobileConfiguracoes.ModoAtacado && btnTipoCalculo.Text == "D" && QtdAtacarejo > decimal.One && QtdAtacarejo <= Convert.ToDecimal(TabQuantidade.Text) && descontoFinal > decimal.Zero)
+                if (!Configuracao.MobileConfiguracoes.ModoAtacado && btnTipoCalculo.Text == "D" && QtdAtacarejo > decimal.One && QtdAtacarejo <= Convert.ToDecimal(TabQuantidade.Text) && descontoFinal > decimal.Zero)
                 {
                     await (Application.Current?.MainPage?.DisplayAlert(Aplicativo.Title, $"Desconto não permitido para atacarejo.", "OK") ?? Task.CompletedTask);
 
@@ -455,7 +449,7 @@ namespace SoldeTo.Views
                 {
                     // On a device running the fiscal module, the item is not marked pending. Its
                     // approved percentage is cleared instead.
-                    if (MobileConfiguracoes.ModuloFiscal)
+                    if (Configuracao.MobileConfiguracoes.ModuloFiscal)
                     {
                         vm.NVENDI.PercentualAprovado = 0;
                     }
@@ -492,7 +486,7 @@ namespace SoldeTo.Views
                     return;
                 }
 
-                if (!MobileConfiguracoes.ModoAtacado && btnTipoCalculo.Text == "D" && QtdAtacarejo > decimal.One && QtdAtacarejo <= Convert.ToDecimal(TabQuantidade.Text) && descontoFinal > decimal.Zero)
+                if (!Configuracao.MobileConfiguracoes.ModoAtacado && btnTipoCalculo.Text == "D" && QtdAtacarejo > decimal.One && QtdAtacarejo <= Convert.ToDecimal(TabQuantidade.Text) && descontoFinal > decimal.Zero)
                 {
                     await (Application.Current?.MainPage?.DisplayAlert(Aplicativo.Title, $"Desconto não permitido para atacarejo.", "OK") ?? Task.CompletedTask);
 
@@ -619,7 +613,7 @@ namespace SoldeTo.Views
             var valoBruto = await vm.ExecuteValorBrutoCommand();
             // When the setting to hide discount and surcharge is on, the gross value, discount and
             // surcharge labels show a fixed "0,00", while the final total is still shown.
-            if (MobileConfiguracoes.OcultarAcrecimoDesconto)
+            if (Configuracao.MobileConfiguracoes.OcultarAcrecimoDesconto)
             {
                 valoBruto = "0,00";
             }
@@ -633,7 +627,7 @@ namespace SoldeTo.Views
             ValorFreteLabel.Text = vm.ValorFrete;
 
             var valorDesconto = await vm.ExecuteValorDescontoCommand();
-            if (MobileConfiguracoes.OcultarAcrecimoDesconto)
+            if (Configuracao.MobileConfiguracoes.OcultarAcrecimoDesconto)
             {
                 valorDesconto = "0,00";
             }
@@ -641,7 +635,7 @@ namespace SoldeTo.Views
             ValorDescontoLabel2.Text = valorDesconto;
 
             var valorAcrescimo = await vm.ExecuteValorAcrescimoCommand();
-            if (MobileConfiguracoes.OcultarAcrecimoDesconto)
+            if (Configuracao.MobileConfiguracoes.OcultarAcrecimoDesconto)
             {
                 valorAcrescimo = "0,00";
             }

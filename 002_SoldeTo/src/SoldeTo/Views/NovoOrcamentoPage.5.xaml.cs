@@ -13,9 +13,8 @@ using ZXing.Net.Mobile.Forms;
 using System.Timers;
 using SoldeTo.Models;
 using Acr.UserDialogs;
+using ForcaDeVendas;
 using SoldeTo.Controlls;
-using SoldeTo.Service;
-using SoldeTo.Extensions;
 
 namespace SoldeTo.Views
 {

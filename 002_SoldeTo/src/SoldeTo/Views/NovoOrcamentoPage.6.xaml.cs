@@ -1,10 +1,8 @@
 using Acr.UserDialogs;
 using Welnoto.ForcaDeVendas.Repositorio;
 using SoldeTo.Classes;
-using SoldeTo.Classes.Configuracao;
+using static SoldeTo.Classes.Configuracao;
 using SoldeTo.Controlls;
-using SoldeTo.Enum;
-using SoldeTo.Helper;
 using SoldeTo.Models;
 using SoldeTo.ViewModels;
 using System;
@@ -16,7 +14,6 @@ using Xamarin.Forms.Xaml;
 
 namespace SoldeTo.Views
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class NovoOrcamentoPage : ContentPage
     {
         public async void AdicionarDescontoTotal_Clicked(object sender, EventArgs e)
@@ -120,7 +117,7 @@ namespace SoldeTo.Views
                     // Atacarejo lines already carry a reduced price, so outside wholesale mode
                     // they are skipped and keep their old discount. The loop goes on to the other
                     // items.
-                    if (!MobileConfiguracoes.ModoAtacado && QtdAtacarejo > 1 && QtdAtacarejo <= item.QUANTIDADE && percentualTotalSelectedItems > 0)
+                    if (!Configuracao.MobileConfiguracoes.ModoAtacado && QtdAtacarejo > 1 && QtdAtacarejo <= item.QUANTIDADE && percentualTotalSelectedItems > 0)
                     {
                         await (Application.Current?.MainPage?.DisplayAlert(Aplicativo.Title, "Desconto não permitido para atacarejo. (" + item.DESCRICAO + ")", "OK") ?? Task.CompletedTask);
                         TabDesconto.Text = "0";
@@ -145,7 +142,7 @@ namespace SoldeTo.Views
                     {
                         // In fiscal-module mode the approved percentage is reset instead of
                         // flagging the line as pending.
-                        if (MobileConfiguracoes.ModuloFiscal)
+                        if (Configuracao.MobileConfiguracoes.ModuloFiscal)
                         {
                             vm.Nvendi2[i].PercentualAprovado = 0;
                         }
@@ -191,7 +188,7 @@ namespace SoldeTo.Views
                         return;
                     }
 
-                    if (!MobileConfiguracoes.ModoAtacado && QtdAtacarejo > 1 && QtdAtacarejo <= item.QUANTIDADE && percentualTotalSelectedItems > 0)
+                    if (!Configuracao.MobileConfiguracoes.ModoAtacado && QtdAtacarejo > 1 && QtdAtacarejo <= item.QUANTIDADE && percentualTotalSelectedItems > 0)
                     {
                         await (Application.Current?.MainPage?.DisplayAlert(Aplicativo.Title, "Desconto não permitido para atacarejo. (" + item.DESCRICAO + ")", "OK") ?? Task.CompletedTask);
                         TabDesconto.Text = "0";
@@ -400,7 +397,7 @@ namespace SoldeTo.Views
                     decimal preco = 0;
                     // Prices come from the current product data, not from the old order. The
                     // atacarejo price replaces them when the quantity reaches a minimum above 1.
-                    preco = MobileConfiguracoes.ModoAtacado ? SoldeTo.Classes.Utils.GetPrecoProduto(produtoData) : produtoData.Pco_Remar;
+                    preco = Configuracao.MobileConfiguracoes.ModoAtacado ? SoldeTo.Classes.Utils.GetPrecoProduto(produtoData) : produtoData.Pco_Remar;
 
                     SCE_Produto prod = new Produto().FindOneCodigo(item.CODPRODUTO);
 

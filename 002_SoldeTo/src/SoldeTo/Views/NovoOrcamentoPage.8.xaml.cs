@@ -4,8 +4,6 @@ using Xamarin.Forms;
 
 namespace SoldeTo.Views
 {
-  [Xamarin.Forms.Xaml.XamlFilePath ("Views\\Orcamento\\NovoOrcamentoPage.xaml")]
-  [global::Xamarin.Forms.Xaml.XamlCompilation (global::Xamarin.Forms.Xaml.XamlCompilationOptions.Compile)]
   public partial class NovoOrcamentoPage : global::Xamarin.Forms.ContentPage
   {
     /// <summary>
@@ -263,7 +261,7 @@ namespace SoldeTo.Views
         return __draft9;
       }
     }
-    private sealed partial class jb
+    private sealed partial class iy
     {
       internal object[] parentValues;
       internal NovoOrcamentoPage root;

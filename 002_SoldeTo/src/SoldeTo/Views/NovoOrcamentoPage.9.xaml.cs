@@ -1,7 +1,5 @@
 using FFImageLoading.Forms;
-using SoldeTo.JsonModels;
 using SoldeTo.Models;
-using SoldeTo.ViewModels.Orcamento;
 using System;
 using Xamarin.Forms;
 using Xamarin.Forms.Internals;
@@ -9,7 +7,6 @@ using Xamarin.Forms.Xaml;
 
 namespace SoldeTo.Views
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class NovoOrcamentoPage : ContentPage
     {
         private static readonly Color CorTextoProduto = new Color(0.3019607961177826, 0.3019607961177826, 0.3019607961177826, 1d);

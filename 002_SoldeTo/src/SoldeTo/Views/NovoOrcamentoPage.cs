@@ -10,17 +10,11 @@ using ZXing;
 using ZXing.Net.Mobile.Forms;
 using SoldeTo.Classes;
 using System.Runtime.CompilerServices;
-using SoldeTo.Forms;
-using SoldeTo.Classes.Utils;
-using SoldeTo.Classes.Extensions;
-using SoldeTo.Classes.CalculosServices;
+using static SoldeTo.Classes.Utils;
 using SoldeTo.Services;
-using SoldeTo.Views.Cadastro;
-using SoldeTo.Views.Popup;
 
 namespace SoldeTo.Views
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class NovoOrcamentoPage : ContentPage
     {
         #region Init Com
@@ -132,15 +126,26 @@ namespace SoldeTo.Views
             AreaLisView.HeightRequest = height - (TotalizadorRetrato.HeightRequest + BotoesRetrato.HeightRequest);
         }
         #endregion
-        bool NovaVenda;
         /// <summary>
-        /// Shows the loading mask before starting the async load; CarregarOrcamento hides it once
-        /// the data and any sync are done.
+        /// Builds the page through the parameterless constructor; the quote is loaded when the
+        /// page first appears (see CarregarOrcamentoUmaVez), once VM and NovaVenda are set.
         /// </summary>
-        public NovoOrcamentoPage(bool NovaVenda)
+        public NovoOrcamentoPage(bool NovaVenda) : this()
         {
-            InitializeComponent();
             this.NovaVenda = NovaVenda;
+        }
+
+        /// <summary>
+        /// Callers build the page with an object initializer (VM, NovaVenda), so the load runs on
+        /// the first appearance rather than in a constructor. Shows the loading mask before
+        /// starting the async load; CarregarOrcamento hides it once the data and any sync are done.
+        /// </summary>
+        bool orcamentoCarregado;
+        private void CarregarOrcamentoUmaVez()
+        {
+            if (orcamentoCarregado)
+                return;
+            orcamentoCarregado = true;
             Acr.UserDialogs.UserDialogs.Instance.Loading(string.Empty, null, null, true, MaskType.Black).Show();
             CarregarOrcamento();
         }

@@ -29,7 +29,6 @@ namespace SoldeTo.Views
                 BindingContext = vm;
             }
         }
-        public bool _portrait { get; set; }
         private void SearchBarCliente()
         {
             searchBarClientes.SearchCommand = new Command(async () =>
@@ -83,6 +82,15 @@ namespace SoldeTo.Views
         public NovoOrcamentoPage()
         {
             InitializeComponent();
+            // The row templates are the page's own pieces (.7/.8 iy, iz, ja; .9 to .13 CriarTemplate*).
+            MediaList.ItemTemplate = new DataTemplate(new iy { root = this }.LoadDataTemplate);
+            OrcParcList.ItemTemplate = new DataTemplate(new iz { root = this }.LoadDataTemplate);
+            ClienteList.ItemTemplate = new DataTemplate(new ja { root = this }.LoadDataTemplate);
+            ProdutoList.ItemTemplate = new DataTemplate(CriarCelulaProduto);
+            MultiplasUnidadeProdutoList.ItemTemplate = CriarTemplateUnidadePreco();
+            GradeProdutoList.ItemTemplate = CriarTemplateItemGrade();
+            ItemGradeProdutoList.ItemTemplate = CriarTemplateItemProduto();
+            UltimosPedidoList.ItemTemplate = CriarTemplateOrcamento();
             Aplicativo.CurrentPage = this;
             BindingContext = vm;
             SearchBarCliente();
@@ -141,83 +149,6 @@ namespace SoldeTo.Views
                 rep.Update(mc);
         }
 
-        protected override async void OnSizeAllocated(double width, double height)
-        {
-            base.OnSizeAllocated(width, height);
-
-            // Screens wider than 740 units use labels at 2.5 times narrower width and 30 high. For
-            // example, width 1000 gives labels 400 wide. Narrower screens use the full width and a
-            // height of 26.
-            var w = width > 740 ? width / 2.5 : width;
-            var h = width > 740 ? 30 : 26;
-            // Each child of AreaLisView is cast to a Grid whose first child is a Grid of Labels. A
-            // child of any other shape makes these casts produce null, and the next member access
-            // throws.
-            foreach (var grid in this.AreaLisView.Children)
-            {
-                var l = (grid as Grid).Children[0];
-
-                foreach (var label in (l as Grid).Children)
-                {
-                    (label as Label).WidthRequest = w;
-                    (label as Label).HeightRequest = h;
-                }
-            }
-            await vm.ExecuteLoadVenda();
-
-            // The layout is rebuilt only when the orientation differs from _portrait. Despite its
-            // name, _portrait holds true when the page is wider than tall.
-            if ((Width > Height) != _portrait)
-            {
-                // The "Details" child is used without a null check in both branches, so the layout
-                // must always contain a child with that StyleId.
-                var i = AreaLisView.Children.Where(lb => lb.StyleId == "Details").FirstOrDefault();
-                if (Width > Height)
-                {
-                    Principal.Orientation = StackOrientation.Horizontal;
-
-                    // The landscape buttons copy their captions from the portrait buttons, so the
-                    // landscape layout always shows the same text as the portrait one.
-                    NovoProduto_Button2.BtnText = NovoProduto_Button.Text;
-                    Faturamento_Button2.BtnText = Faturamento_Button.Text;
-
-                    AreaLisView.Orientation = StackOrientation.Horizontal;
-                    AreaLisView.WidthRequest = 150;
-                    AreaLisView.VerticalOptions = LayoutOptions.StartAndExpand;
-
-                    i.IsVisible = true;
-                    MediaList.RowHeight = Configuracao.MobileConfiguracoes.NovoLayout == true ? 130 : 120;
-
-
-                    TotalizadorPaisagem.IsVisible = true;
-                    BotoesRetrato.IsVisible = false;
-
-                    TotalizadorRetrato.IsVisible = false;
-                }
-                else
-                {
-                    Principal.Orientation = StackOrientation.Vertical;
-                    AreaLisView.Orientation = StackOrientation.Vertical;
-
-                    // Setting WidthRequest to -1 removes the fixed 150 width applied in landscape,
-                    // so the area sizes itself again in portrait.
-                    AreaLisView.WidthRequest = -1;
-
-                    i.IsVisible = false;
-                    MediaList.RowHeight = Device.Idiom == TargetIdiom.Tablet ? 95 : 80;
-
-
-
-                    TotalizadorPaisagem.IsVisible = false;
-                    BotoesRetrato.IsVisible = true;
-
-                    TotalizadorRetrato.IsVisible = true;
-                }
-            }
-
-            _Height = height;
-            _Width = width;
-        }
         private bool Init { get; set; }
         protected override void OnAppearing()
         {
@@ -231,6 +162,7 @@ namespace SoldeTo.Views
             vm.TipoFiltroProduto = Configuracao.TipoPesquisaProduto;
             vm.PlaceholderProduto = this.NomePlaceHolderProduto(Configuracao.TipoPesquisaProduto);
             NavigationPage.SetBackButtonTitle(this, string.Empty);
+            CarregarOrcamentoUmaVez();
 
             var aux = new Welnoto.ForcaDeVendas.Repositorio.TabelaDePrecos().FindCodigoLoja(Configuracao.MobileConfiguracoes.CodigoLoja);
             // Picker items are added on every appearance and are not cleared first, so each time
