@@ -1,4 +1,3 @@
-using SoldeTo.Core;
 using SoldeTo.Views;
 using Xamarin.Forms;
 

@@ -1,6 +1,6 @@
 using Acr.UserDialogs;
 using SoldeTo.Classes;
-using SoldeTo.Classes.Configuracao;
+using static SoldeTo.Classes.Configuracao;
 using SoldeTo.Services;
 using SoldeTo.ViewModels;
 using System;

@@ -1,15 +1,11 @@
 using Acr.UserDialogs;
 using Newtonsoft.Json;
-using SoldeTo.Class;
-using SoldeTo.Model;
 using SoldeTo.Services;
-using SoldeTo.UtilidadeEstatica;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 
 namespace SoldeTo.Views
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class ClientesPage : TabbedPage
     {
         /// <summary>

@@ -29,6 +29,8 @@ namespace SoldeTo.Views
 		{
 
 			InitializeComponent();
+			// The receivables row is the page's own piece (.2 CriarTemplateTitulo).
+			TitulosList.ItemTemplate = CriarTemplateTitulo();
 
 			if (vm == null)
 			{

@@ -8,6 +8,72 @@ namespace SoldeTo.Views
 {
 	public partial class DashboardFiscalPage : ContentPage
 	{
+		// The elements InitializeComponent builds and the page's code names.
+		private AbsoluteLayout DashboardCelularVertical;
+		private StackLayout StackLayoutTopoTv1;
+		private AbsoluteLayout DashboardTabletVertical;
+		private StackLayout StackLayoutTopoTv2;
+		private AbsoluteLayout DashboardCelularHorizontal;
+		private StackLayout StackLayoutTopoTv4;
+		private AbsoluteLayout DashboardTabletHorizontal;
+		private StackLayout StackLayoutTopoTv3;
+		private StackLayout SearchContent_Cliente;
+		private AlternatingListView MediaList;
+		private StackLayout SearchForm_Cliente;
+		private StartButton AdicionarNovoCliente;
+		private SearchBarCuston searchBarClientes;
+		private StackLayout SearchContent_Produtos;
+		private AlternatingListView MediaList2;
+		private StackLayout SearchForm_Produtos;
+		private SearchBarCuston searchBarProdutos;
+		private Picker pckTipoFiltro;
+
+		/// <summary>
+		/// Customer row of the search list: credit colour strip, name, customer data and address.
+		/// </summary>
+		private sealed class fd
+		{
+			internal object[] parentValues;
+			internal DashboardFiscalPage root;
+
+			internal object LoadDataTemplate ()
+			{
+				var grid = new Grid ();
+				grid.ColumnDefinitions.Add (new ColumnDefinition { Width = new GridLength (15) });
+				grid.ColumnDefinitions.Add (new ColumnDefinition { Width = GridLength.Star });
+				var cor = new StackLayout ();
+				cor.SetBinding (VisualElement.BackgroundColorProperty, "CorLimiteDeCredito");
+				grid.Children.Add (cor, 0, 0);
+				grid.Children.Add (Linhas ("Nome", "DadosCliente", "DadosEndereco"), 1, 0);
+				return new ViewCell { View = grid };
+			}
+		}
+
+		/// <summary>
+		/// Product row of the search list: name, product data and price.
+		/// </summary>
+		private sealed class fe
+		{
+			internal object[] parentValues;
+			internal DashboardFiscalPage root;
+
+			internal object LoadDataTemplate ()
+			{
+				return new ViewCell { View = Linhas ("Nome", "DadosProduto", "DadosPrecoProduto") };
+			}
+		}
+
+		private static StackLayout Linhas (params string[] caminhos)
+		{
+			var dados = new StackLayout { Margin = new Thickness (15, 10), VerticalOptions = LayoutOptions.Center };
+			foreach (var caminho in caminhos) {
+				var label = new Label { TextColor = Color.FromRgb (77, 77, 77), FontAttributes = caminho == "Nome" ? FontAttributes.Bold : FontAttributes.None };
+				label.SetBinding (Label.TextProperty, caminho);
+				dados.Children.Add (label);
+			}
+			return dados;
+		}
+
 		private void InitializeComponent ()
 		{
 			// RGBA components in the 0 to 1 range, reused by every header band and both search

@@ -1,7 +1,4 @@
-using Welnoto.Balcao.BsLayer.Model;
 using SoldeTo.Controlls;
-using SoldeTo.Views.Dialog;
-using SoldeTo.Views.Orcamento;
 using SoldeTo.Views.Renderers;
 using System;
 using Xamarin.Forms;
@@ -9,13 +6,28 @@ using Xamarin.Forms.Xaml;
 
 namespace SoldeTo.Views
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class DashboardPage2 : ContentPage
     {        
-        public DashboardPage2()
-        {
-            InitializeComponent();
-        }
+        // The elements InitializeComponent builds and the page's code names.
+        private AbsoluteLayout DashboardCelularVertical;
+        private AbsoluteLayout DashboardTabletVertical;
+        private AbsoluteLayout DashboardCelularHorizontal;
+        private AbsoluteLayout DashboardTabletHorizontal;
+        private StackLayout StackLayoutTopoTv1;
+        private StackLayout StackLayoutTopoTv2;
+        private StackLayout StackLayoutTopoTv3;
+        private StackLayout StackLayoutTopoTv4;
+        private StackLayout SearchContent_Cliente;
+        private StackLayout SearchForm_Cliente;
+        private AlternatingListView MediaList;
+        private Grid gridCliente;
+        private StartButton AdicionarNovoCliente;
+        private SearchBarCuston searchBarClientes;
+        private StackLayout SearchContent_Produtos;
+        private StackLayout SearchForm_Produtos;
+        private AlternatingListView MediaList2;
+        private SearchBarCuston searchBarProdutos;
+        private Picker pckTipoFiltro;
 
         /// <summary>
         /// Builds all four orientation layouts up front; later children of the shared

@@ -12,14 +12,44 @@ namespace SoldeTo.Views
     using Welnoto.ForcaDeVendas;
     using Newtonsoft.Json;
     using SoldeTo.ViewModels;
-    using SoldeTo.BD;
-    using Welnoto.ForcaDeVendas.Controle;
     using Preferences = Xamarin.Essentials.Preferences;
 
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class DashboardPage2 : ContentPage
     {
-        
+        /// <summary>
+        /// Customer row of the search list (InitializeComponent): the page's CriarTemplateClientes.
+        /// </summary>
+        private sealed class ClienteItemTemplate
+        {
+            internal object[] parentValues;
+            internal DashboardPage2 root;
+
+            internal object LoadDataTemplate()
+            {
+                return root.CriarTemplateClientes().CreateContent();
+            }
+        }
+
+        /// <summary>
+        /// Product row of the search list (InitializeComponent): name, product data and price.
+        /// </summary>
+        private sealed class ProdutoItemTemplate
+        {
+            internal object[] parentValues;
+            internal DashboardPage2 root;
+
+            internal object LoadDataTemplate()
+            {
+                var dados = new StackLayout { Margin = new Thickness(15, 10), VerticalOptions = LayoutOptions.Center };
+                foreach (var caminho in new[] { "Nome", "DadosProduto", "DadosPrecoProduto" })
+                {
+                    var label = new Label { TextColor = Color.FromRgb(77, 77, 77), FontAttributes = caminho == "Nome" ? FontAttributes.Bold : FontAttributes.None };
+                    label.SetBinding(Label.TextProperty, caminho);
+                    dados.Children.Add(label);
+                }
+                return new ViewCell { View = dados };
+            }
+        }
     }
 
     /// <summary>

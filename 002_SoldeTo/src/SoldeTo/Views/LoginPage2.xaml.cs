@@ -1,13 +1,9 @@
 using FFImageLoading.Forms;
-using Welnoto.ForcaDeVendas.Controls;
 using Welnoto.ForcaDeVendas.Models;
 using SoldeTo.Classes;
-using SoldeTo.ModelViews.popups;
-using SoldeTo.Repositorio;
 using SoldeTo.Services;
 using SoldeTo.ViewModels;
 using SCEFocus.Mobile.ModelViews;
-using SCEFocus.Mobile.ModelViews.popups;
 using System;
 using System.Linq;
 using System.Threading.Tasks;

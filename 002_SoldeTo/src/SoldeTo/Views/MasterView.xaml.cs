@@ -32,10 +32,10 @@ namespace SoldeTo.Views
             // branch.
             if (item.TargetType.ToString() == "SoldeTo.Views.LoginPage2")
             {
-                MobileConfiguracoes.ExibirLogin = true;
+                Classes.Configuracao.MobileConfiguracoes.ExibirLogin = true;
                 using (var rep = new MobileConfiguracoesRep())
                 {
-                    rep.Update(MobileConfiguracoes);
+                    rep.Update(Classes.Configuracao.MobileConfiguracoes);
                 }
                 Xamarin.Forms.Application.Current.MainPage = new LoginPage();
                 return;

@@ -7,43 +7,14 @@ using Xamarin.Essentials;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using SoldeTo.Models;
-using SoldeTo.ViewModels.Retaguarda;
 using Rg.Plugins.Popup.Extensions;
 using Newtonsoft.Json;
-using SoldeTo.Classes.Configuracao;
+using static SoldeTo.Classes.Configuracao;
 
 namespace SoldeTo.Views
 {
-	[XamlCompilation(XamlCompilationOptions.Compile)]
 	public partial class OrcamentosPage : ContentPage
 	{
-		public OrcamentosPage()
-		{
-			InitializeComponent();
-		}
-
-		/// <summary>
-		/// Resets the client filter to all clients on every appearance; the delete and release
-		/// handlers call this method directly to refresh the screen after they change a quote.
-		/// </summary>
-		protected override async void OnAppearing()
-		{
-			vm.NomeClientePesquisa = "Todos os clientes";
-			vm.CodigoClientePesquisa = 0;
-
-			base.OnAppearing();
-
-			// The client search form and its result list fade out and are hidden so the page
-			// always opens on the quote list with the navigation bar shown.
-			await Task.WhenAny(SearchForm_Cliente.FadeTo(0, 250));
-			await Task.WhenAny(SearchContent_Cliente.FadeTo(0, 250));
-
-			SearchForm_Cliente.IsVisible = false;
-			SearchContent_Cliente.IsVisible = false;
-
-			NavigationPage.SetHasNavigationBar(this, true);
-	    }
-
         /// <summary>
         /// Picking a client in the search list filters the quotes by that client's code and reloads
         /// them before the search panel is hidden.

@@ -4,24 +4,13 @@ using System.Threading.Tasks;
 using Acr.UserDialogs;
 using SoldeTo.Classes;
 using SoldeTo.Models;
-using SoldeTo.Views.Cadastro;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 
 namespace SoldeTo.Views
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class OrcamentosPage : ContentPage
     {
-        protected override async void OnAppearing()
-        {
-            UserDialogs.Instance.Loading("Sincronizando orçamentos", null, null, true);
-            await Task.Delay(500);
-            await vm.ExecuteSincronizar(vm.Orcamentos.ToList());
-            base.OnAppearing();
-            UserDialogs.Instance.Loading().Hide();
-        }
-
         private async void DtInicio_DateSelected(object sender, DateChangedEventArgs e)
         {
             // Start is taken at midnight and end at 23:59:59, so picking the same day for both

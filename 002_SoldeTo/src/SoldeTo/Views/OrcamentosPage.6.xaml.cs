@@ -7,6 +7,8 @@ namespace SoldeTo.Views
 	{
 		private sealed partial class kb
 		{
+			internal OrcamentosPage root;
+
 			/// <summary>
 			/// Mid gray, about 77 of 255 per channel, fully opaque.
 			/// </summary>

@@ -1,4 +1,3 @@
-using SoldeTo.ViewsModels;
 using Xamarin.Forms;
 using Xamarin.Forms.PlatformConfiguration;
 using Xamarin.Forms.PlatformConfiguration.AndroidSpecific;
@@ -6,18 +5,8 @@ using Xamarin.Forms.Xaml;
 
 namespace SoldeTo.Views
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class OrcamentosPage : ContentPage
     {
-        public OrcamentosPage()
-        {
-            InitializeComponent();
-
-            #region Toolbar do aplicativos android
-            ConfigurationAndroid();
-            #endregion
-        }
-
         /// <summary>
         /// Builds a list row for one customer; the bindings resolve against each item's
         /// BindingContext, so items must expose CorLimiteDeCredito, Nome, DadosCliente and
@@ -42,7 +31,7 @@ namespace SoldeTo.Views
                 };
                 // The strip has no content, so its colour is the only credit-limit signal; an item
                 // without CorLimiteDeCredito leaves it at the default background.
-                limiteDeCredito.SetBinding(VisualElement.BackgroundColorProperty, "CorLimiteDeCredito");
+                limiteDeCredito.SetBinding(Xamarin.Forms.VisualElement.BackgroundColorProperty, "CorLimiteDeCredito");
                 Grid.SetColumn(limiteDeCredito, 0);
                 grid.Children.Add(limiteDeCredito);
 
@@ -85,7 +74,7 @@ namespace SoldeTo.Views
                 // column 1.
                 grid.Children.Add(dados);
 
-                return new ViewCell { View = grid };
+                return new Xamarin.Forms.ViewCell { View = grid };
             });
         }
     }

@@ -38,6 +38,9 @@ namespace SoldeTo.Views
         public OrcamentosPage()
         {
             InitializeComponent();
+            // The row templates are the page's own pieces: the quote row kb (.6), the customer row (.7).
+            MediaList.ItemTemplate = new DataTemplate(new kb { root = this }.LoadDataTemplate);
+            ClienteList.ItemTemplate = CriarTemplateCliente();
 
             CustomBackButtonAction = async () =>
             {

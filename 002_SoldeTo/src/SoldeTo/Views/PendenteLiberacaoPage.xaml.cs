@@ -3,7 +3,7 @@ using System.Linq;
 using System.Threading.Tasks;
 using Acr.UserDialogs;
 using SoldeTo.Classes;
-using SoldeTo.Classes.Configuracao;
+using static SoldeTo.Classes.Configuracao;
 using SoldeTo.Models;
 using SoldeTo.ViewModels;
 using Newtonsoft.Json;
@@ -165,12 +165,12 @@ namespace SoldeTo.Views
                 UserDialogs.Instance.Loading().Hide();
                 return;
             }
-            if (MobileConfiguracoes.ModuloFiscal)
+            if (Configuracao.MobileConfiguracoes.ModuloFiscal)
             {
                 using (ContraSenha cs = new ContraSenha())
                 {
                     cs.codigoVenda = ourSender.CODIGOVENDA;
-                    cs.tokenCliente = MobileConfiguracoes.Token_Cliente;
+                    cs.tokenCliente = Configuracao.MobileConfiguracoes.Token_Cliente;
 
                     // The three flags are set before serializing, so the JSON sent to the server
                     // already shows the quote as released. They are set on the bound item even

@@ -1,6 +1,4 @@
-using ForcaDeVendas.Models;
 using SoldeTo.Controlls;
-using SoldeTo.ViewModels.Produto;
 using SoldeTo.Views.Renderers;
 using System;
 using System.Collections.Generic;
@@ -10,7 +8,6 @@ using PancakeView = Xamarin.Forms.PancakeView.PancakeView;
 
 namespace SoldeTo.Views
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class ProdutosPage : TabbedPage
     {
         /// <summary>
@@ -41,11 +38,7 @@ namespace SoldeTo.Views
         private ContentPage TitleTabPage;
         private Grid ProdutoGradeList;
         private AlternatingListView MultiplasUnidadeList;
-
-        public ProdutosPage()
-        {
-            InitializeComponent();
-        }
+        private CollectionView ProdutoGradeView;
 
         /// <summary>
         /// Builds the three tabs in code; their order here is the tab order shown to the user.
@@ -132,7 +125,6 @@ namespace SoldeTo.Views
                 RowHeight = 300,
                 HasUnevenRows = false,
                 HorizontalOptions = LayoutOptions.FillAndExpand,
-                ItemTemplate = new DataTemplate(new ImagemItemTemplate { root = this }.LoadDataTemplate)
             };
             MediaList.SetBinding(ListView.ItemsSourceProperty, new Binding("ImagensProduto", BindingMode.OneWay));
 
@@ -149,7 +141,7 @@ namespace SoldeTo.Views
         /// </summary>
         private ContentPage CriarPaginaGrade()
         {
-            var gradeView = new CollectionView
+            ProdutoGradeView = new CollectionView
             {
                 EmptyView = new StackLayout
                 {
@@ -167,16 +159,15 @@ namespace SoldeTo.Views
                     }
                 },
                 ItemsLayout = new GridItemsLayout(ItemsLayoutOrientation.Vertical) { Span = 1 },
-                ItemTemplate = new DataTemplate(new GradeItemTemplate { root = this }.LoadDataTemplate)
             };
             // Row 1 of the header grid; note the card wrapping it is what is actually placed in
             // the grid.
-            Grid.SetRow(gradeView, 1);
-            gradeView.SetBinding(ItemsView.ItemsSourceProperty, "GradeProduto");
+            Grid.SetRow(ProdutoGradeView, 1);
+            ProdutoGradeView.SetBinding(ItemsView.ItemsSourceProperty, "GradeProduto");
 
             ProdutoGradeList = CriarGridCabecalho();
             ProdutoGradeList.IsVisible = false;
-            ProdutoGradeList.Children.Add(CriarCartao(gradeView));
+            ProdutoGradeList.Children.Add(CriarCartao(ProdutoGradeView));
 
             MultiplasUnidadeList = new AlternatingListView
             {
@@ -186,7 +177,7 @@ namespace SoldeTo.Views
                 RowHeight = 240,
                 HasUnevenRows = false,
                 IsPullToRefreshEnabled = true,
-                ItemTemplate = new DataTemplate(new MultiplasUnidadeItemTemplate { root = this }.LoadDataTemplate)
+                ItemTemplate = new DataTemplate(new ProdutoCellTemplate().LoadDataTemplate)
             };
             // Layout bounds only take effect if the list sits inside an AbsoluteLayout; inside the
             // StackLayout used below they are ignored.

@@ -2,24 +2,10 @@ using Acr.UserDialogs;
 using ForcaDeVendas;
 using FFImageLoading.Forms;
 using Microsoft.EntityFrameworkCore;
-using Welnoto.ForcaDeVendas.Mobile.Classes;
-using Welnoto.ForcaDeVendas.Mobile.Custom;
-using Welnoto.ForcaDeVendas.Mobile.DataAccess;
-using Welnoto.ForcaDeVendas.Mobile.DataAccess.BancoDeDados;
-using Welnoto.ForcaDeVendas.Mobile.DataAccess.Entities;
-using Welnoto.ForcaDeVendas.Mobile.Helpers;
-using Welnoto.ForcaDeVendas.Mobile.Renderers;
-using Welnoto.ForcaDeVendas.Mobile.Service;
-using Welnoto.ForcaDeVendas.Mobile.ViewModels.Produto;
 using Rg.Plugins.Popup.Extensions;
 using Rg.Plugins.Popup.Services;
 using SoldeTo.Controlls;
-using SoldeTo.Entities;
-using SoldeTo.Service;
-using SoldeTo.Utils.Message;
 using SoldeTo.ViewModels;
-using SoldeTo.ViewModels.Produto;
-using SoldeTo.Views.Promocoes;
 using SoldeTo.Views.Renderers;
 using System;
 using Xamarin.Forms;
@@ -62,9 +48,9 @@ namespace SoldeTo.Views
 
             });
 
-            // Each variant row has three rows: barcode and current stock, then number and colour,
-            // then a separator line.
-            MultiplasUnidadeList.ItemTemplate = new DataTemplate(() =>
+            // Each grade row has three rows: barcode and current stock, then number and colour,
+            // then a separator line. The grade tab's CollectionView takes a View, not a cell.
+            ProdutoGradeView.ItemTemplate = new DataTemplate(() =>
             {
                 var grid = new Grid
                 {

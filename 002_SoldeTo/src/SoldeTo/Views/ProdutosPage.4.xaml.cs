@@ -1,11 +1,5 @@
 using System.Net.Http;
 using Acr.UserDialogs;
-using Welnoto.ForcaDeVendas.Application.Client;
-using Welnoto.ForcaDeVendas.Application.ViewModel;
-using SoldeTo.Helper;
-using SoldeTo.Helper.Extensions;
-using SoldeTo.ViewModel;
-using SoldeTo.ViewModel.Produto;
 using Xamarin.Essentials;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
@@ -13,14 +7,8 @@ using ZXing.Net.Mobile.Forms;
 
 namespace SoldeTo.Views
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class ProdutosPage : TabbedPage
     {
-        public ProdutosPage()
-        {
-            InitializeComponent();
-        }
-
         private sealed class ProdutoCellTemplate
         {
             private static readonly Color CorTexto = Color.FromRgb(77, 77, 77);

@@ -1,5 +1,5 @@
 using Welnoto.ForcaDeVendas.Repositorio;
-using SoldeTo.Classes.Configuracao;
+using static SoldeTo.Classes.Configuracao;
 using SoldeTo.Models;
 using SoldeTo.ViewModels;
 using System.Collections.Generic;
@@ -28,13 +28,8 @@ namespace SoldeTo.Views
 
         private bool Portrait { get; set; }
 
-        public ProdutosPage()
+        public ProdutosPage(SCE_Produto produto) : this()
         {
-        }
-
-        public ProdutosPage(SCE_Produto produto)
-        {
-            InitializeComponent();
 
             // vm is always null at this point in a new instance, so a fresh view model is always
             // created and becomes the BindingContext.
@@ -61,7 +56,7 @@ namespace SoldeTo.Views
 
             vm?.OnAppearing();
 
-            if (MobileConfiguracoes.ModoAtacado)
+            if (Classes.Configuracao.MobileConfiguracoes.ModoAtacado)
             {
                 TabelaDePrecos tp = new TabelaDePrecos();
 

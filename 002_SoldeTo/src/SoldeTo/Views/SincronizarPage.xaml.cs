@@ -1,7 +1,7 @@
 using Acr.UserDialogs;
 using Welnoto.ForcaDeVendas.Repositorio;
 using SoldeTo.Classes;
-using SoldeTo.Classes.Configuracao;
+using static SoldeTo.Classes.Configuracao;
 using SoldeTo.Services;
 using SoldeTo.ViewModels;
 using System;

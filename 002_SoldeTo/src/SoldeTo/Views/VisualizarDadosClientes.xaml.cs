@@ -32,6 +32,8 @@ namespace SoldeTo.Views
         public VisualizarDadosClientes(SCE_Cliente cliente, bool cadastro = false)
         {
             InitializeComponent();
+            // The purchase history row is the page's own piece (.3 dl).
+            HistoricoList.ItemTemplate = new DataTemplate(new dl().LoadDataTemplate);
 
             if (vm == null)
                 ViewModel = new ClienteViewModel();

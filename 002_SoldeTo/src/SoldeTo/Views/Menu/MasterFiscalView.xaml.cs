@@ -27,10 +27,10 @@ namespace SoldeTo.Views.Menu
             if (m.TargetType.ToString() == "SoldeTo.Views.LoginPage2")
             {
 
-                MobileConfiguracoes.ExibirLogin = true;
+                Classes.Configuracao.MobileConfiguracoes.ExibirLogin = true;
                 using (var config = new Welnoto.ForcaDeVendas.Repositorio.MobileConfiguracoesRep())
                 {
-                    config.Update(MobileConfiguracoes);
+                    config.Update(Classes.Configuracao.MobileConfiguracoes);
                 }
 
                 Application.Current.MainPage = new ForcaDeVendas.Views.Login.LoginPage();
