@@ -2,7 +2,6 @@ using Acr.UserDialogs;
 using Welnoto.ForcaDeVendas.Models;
 using Welnoto.ForcaDeVendas.Repositorio;
 using Rg.Plugins.Popup.Animations;
-using Rg.Plugins.Popup.Extensions;
 using SoldeTo.Classes;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;

@@ -1,6 +1,4 @@
 using System;
-using Rg.Plugins.Popup.Contracts;
-using Rg.Plugins.Popup.Extensions;
 using SoldeTo.ViewModels;
 using Xamarin.Forms;
 using SoldeTo.Classes;

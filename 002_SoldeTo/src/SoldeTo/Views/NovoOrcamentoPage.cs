@@ -24,6 +24,7 @@ namespace SoldeTo.Views
         bool flagClientePalmteado = false;
         int idClientePalmteado = 0;
         private bool _portrait;
+        bool uiInitialized;
 
         #endregion
         #region Metodos

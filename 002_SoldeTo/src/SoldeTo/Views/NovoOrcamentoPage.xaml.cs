@@ -1,4 +1,3 @@
-using Rg.Plugins.Popup.Extensions;
 using Rg.Plugins.Popup.Pages;
 using SoldeTo.Classes;
 using SoldeTo.Controlls;

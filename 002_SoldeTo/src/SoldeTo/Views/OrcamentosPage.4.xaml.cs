@@ -7,7 +7,6 @@ using Xamarin.Essentials;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using SoldeTo.Models;
-using Rg.Plugins.Popup.Extensions;
 using Newtonsoft.Json;
 using static SoldeTo.Classes.Configuracao;
 

@@ -2,7 +2,6 @@ using Acr.UserDialogs;
 using ForcaDeVendas;
 using FFImageLoading.Forms;
 using Microsoft.EntityFrameworkCore;
-using Rg.Plugins.Popup.Extensions;
 using Rg.Plugins.Popup.Services;
 using SoldeTo.Controlls;
 using SoldeTo.ViewModels;
