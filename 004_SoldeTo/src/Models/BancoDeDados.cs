@@ -1,4 +1,3 @@
-using SoldeTo.Repositorio;
 using System;
 
 namespace SoldeTo.Models

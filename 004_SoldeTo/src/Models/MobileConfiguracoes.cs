@@ -3,7 +3,7 @@ using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
 using Newtonsoft.Json;
 using Welnoto.ForcaDeVendas.Repositorio;
-using SoldeTo.Classes.Configuracao;
+using static SoldeTo.Classes.Configuracao;
 
 namespace SoldeTo.Models
 {
@@ -117,5 +117,11 @@ namespace SoldeTo.Models
         /// </summary>
         [NotMapped]
         public bool ValidouV20 { get; set; }
+
+        /// <summary>
+        /// Taller quote rows in landscape on the new-quote screen (device setting)
+        /// </summary>
+        [NotMapped]
+        public bool NovoLayout { get; set; }
     }
 }

@@ -3,7 +3,7 @@ using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
 using Newtonsoft.Json;
 using Welnoto.ForcaDeVendas.Repositorio;
-using SoldeTo.Classes.Configuracao;
+using static SoldeTo.Classes.Configuracao;
 
 namespace SoldeTo.Models
 {

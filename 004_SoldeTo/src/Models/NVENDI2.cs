@@ -1,6 +1,5 @@
 using Welnoto.ForcaDeVendas.Repositorio;
-using SoldeTo.Classes.Configuracao;
-using SoldeTo.Repositorio;
+using static SoldeTo.Classes.Configuracao;
 using System;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;

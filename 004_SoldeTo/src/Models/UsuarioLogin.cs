@@ -1,5 +1,5 @@
 using LiteDB;
-using SoldeTo.ViewModels;
+using SoldeTo.ViewModels.Base;
 
 namespace SoldeTo.Models
 {
@@ -7,7 +7,7 @@ namespace SoldeTo.Models
     /// Login state for the device; inherits BaseViewModel, but these setters raise no change
     /// notification, so bound views do not refresh on change.
     /// </summary>
-    public class UsuarioLogin : BaseViewModel
+    public class UsuarioLogin : ViewModelBase
     {
         private long id;
         private string senha;

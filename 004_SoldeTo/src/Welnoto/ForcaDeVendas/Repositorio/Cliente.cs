@@ -4,7 +4,6 @@ using System.Linq;
 using Welnoto.ForcaDeVendas.Interfaces;
 using Microsoft.EntityFrameworkCore;
 using System.Threading.Tasks;
-using Welnoto.ForcaDeVendas.Dao;
 
 namespace Welnoto.ForcaDeVendas.Repositorio
 {
