@@ -119,7 +119,7 @@ namespace SoldeTo.Models
         public bool ValidouV20 { get; set; }
 
         /// <summary>
-        /// Taller quote rows in landscape on the new-quote screen (device setting)
+        /// Taller quote rows in landscape on the new-quote screen (device setting).
         /// </summary>
         [NotMapped]
         public bool NovoLayout { get; set; }
