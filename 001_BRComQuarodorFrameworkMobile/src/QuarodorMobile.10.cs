@@ -54,7 +54,6 @@ namespace BR.Com.Quarodor.Framework.Mobile
 		/// Cached in a static field, so the marshalling delegate is built only once per process and
 		/// stays referenced while Java may still call through it.
 		/// </summary>
-		static Delegate? cb_eCarregarBitmapPromocional_ECF_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_;
 #pragma warning disable 0169
 		/// <summary>
 		/// Reached by name through the third Register argument, not called from C#. Renaming it, or
@@ -106,7 +105,6 @@ namespace BR.Com.Quarodor.Framework.Mobile
 			}
 		}
 
-		static Delegate? cb_eCarregarLogoBMP_Ljava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetECarregarLogoBMP_Ljava_lang_String_Handler ()
 		{
@@ -144,7 +142,6 @@ namespace BR.Com.Quarodor.Framework.Mobile
 			}
 		}
 
-		static Delegate? cb_eCompararDataHora_NFCe_arrayC;
 #pragma warning disable 0169
 		static Delegate GetECompararDataHora_NFCe_arrayCHandler ()
 		{
@@ -200,7 +197,6 @@ namespace BR.Com.Quarodor.Framework.Mobile
 			}
 		}
 
-		static Delegate? cb_eGerarQrCode_NFCe_Ljava_lang_String_Ljava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetEGerarQrCode_NFCe_Ljava_lang_String_Ljava_lang_String_Handler ()
 		{
@@ -239,7 +235,6 @@ namespace BR.Com.Quarodor.Framework.Mobile
 			}
 		}
 
-		static Delegate? cb_eImprimirBMPTecToy_Ljava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetEImprimirBMPTecToy_Ljava_lang_String_Handler ()
 		{
@@ -272,7 +267,6 @@ namespace BR.Com.Quarodor.Framework.Mobile
 			}
 		}
 
-		static Delegate? cb_enviarComando_Ljava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetEnviarComando_Ljava_lang_String_Handler ()
 		{
@@ -309,7 +303,6 @@ namespace BR.Com.Quarodor.Framework.Mobile
 			}
 		}
 
-		static Delegate? cb_enviarComandoDual_Ljava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetEnviarComandoDual_Ljava_lang_String_Handler ()
 		{
@@ -342,7 +335,6 @@ namespace BR.Com.Quarodor.Framework.Mobile
 			}
 		}
 
-		static Delegate? cb_enviarComando_FS_Ljava_lang_String_Ljava_lang_String_arrayC;
 #pragma warning disable 0169
 		static Delegate GetEnviarComando_FS_Ljava_lang_String_Ljava_lang_String_arrayCHandler ()
 		{
@@ -401,7 +393,6 @@ namespace BR.Com.Quarodor.Framework.Mobile
 			}
 		}
 
-		static Delegate? cb_enviarComando_FS_C_Ljava_lang_String_arrayC;
 #pragma warning disable 0169
 		static Delegate GetEnviarComando_FS_C_Ljava_lang_String_arrayCHandler ()
 		{
@@ -450,7 +441,6 @@ namespace BR.Com.Quarodor.Framework.Mobile
 			}
 		}
 
-		static Delegate? cb_enviarComando_FS_F_Ljava_lang_String_arrayC;
 #pragma warning disable 0169
 		static Delegate GetEnviarComando_FS_F_Ljava_lang_String_arrayCHandler ()
 		{
@@ -493,7 +483,6 @@ namespace BR.Com.Quarodor.Framework.Mobile
 			}
 		}
 
-		static Delegate? cb_enviarComando_FS_R_Ljava_lang_String_arrayC;
 #pragma warning disable 0169
 		static Delegate GetEnviarComando_FS_R_Ljava_lang_String_arrayCHandler ()
 		{
@@ -536,7 +525,6 @@ namespace BR.Com.Quarodor.Framework.Mobile
 			}
 		}
 
-		static Delegate? cb_enviarResponderComando_Ljava_lang_String_arrayC;
 #pragma warning disable 0169
 		static Delegate GetEnviarResponderComando_Ljava_lang_String_arrayCHandler ()
 		{
@@ -581,7 +569,6 @@ namespace BR.Com.Quarodor.Framework.Mobile
 			}
 		}
 
-		static Delegate? cb_fecharComunicacao;
 #pragma warning disable 0169
 		static Delegate GetFecharComunicacaoHandler ()
 		{

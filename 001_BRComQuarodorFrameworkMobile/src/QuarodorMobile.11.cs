@@ -4,7 +4,7 @@ using Java.Interop;
 
 namespace BR.Com.Quarodor.Framework.Mobile {
 
-	public partial class QuarodorMobile : global::Java.Lang.Object, global::Com.Quarodor.Moderninternalprinterexamplev5.Print.PrinterManager.IPrinterManagerListener {
+	public partial class QuarodorMobile : global::Java.Lang.Object, global::BR.Com.Quarodor.Framework.Mobile.PrinterManager.IPrinterManagerListener {
 
 		/// <summary>
 		/// Register names this method as the handler for the Java native method. The delegate is

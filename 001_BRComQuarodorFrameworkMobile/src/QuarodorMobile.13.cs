@@ -5,7 +5,7 @@ using Java.Interop;
 
 namespace BR.Com.Quarodor.Framework.Mobile
 {
-	public partial class QuarodorMobile : global::Java.Lang.Object, global::Android_POS.SDK.PrinterManager.IPrinterManagerListener {
+	public partial class QuarodorMobile : global::Java.Lang.Object, global::BR.Com.Quarodor.Framework.Mobile.PrinterManager.IPrinterManagerListener {
 
 #pragma warning disable 0169
 		/// <summary>

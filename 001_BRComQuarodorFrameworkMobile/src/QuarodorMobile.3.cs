@@ -4,21 +4,7 @@ using Java.Interop;
 
 namespace BR.Com.Quarodor.Framework.Mobile {
 	// Metadata.xml XPath class reference: path="/api/package[@name='br.com.quarodor.framework.mobile']/class[@name='QuarodorMobile']"
-	[global::Android.Runtime.Register ("br/com/quarodor/framework/mobile/QuarodorMobile", DoNotGenerateAcw=true)]
-	public partial class QuarodorMobile : global::Java.Lang.Object, global::PrinterManager.IPrinterManagerListener {
-		/// <summary>
-		/// Each cb_ field caches the marshaling delegate for one Java method. It is created on
-		/// first request and then kept in a static field for the life of the process. The delegate
-		/// must stay reachable because native code calls through it. If it were recreated or
-		/// collected, a later call from Java would reach a collected delegate.
-		/// </summary>
-		static Delegate cb_aCFConfICMS20_NFCe_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_;
-		static Delegate cb_aCFConfICMS30_NFCe_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_;
-		static Delegate cb_aCFConfICMS40_NFCe_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_;
-		static Delegate cb_aCFConfICMS51_NFCe_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_;
-		static Delegate cb_aCFConfICMS60_NFCe_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_;
-		static Delegate cb_aCFConfICMS70_NFCe_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_;
-
+	public partial class QuarodorMobile : global::Java.Lang.Object, global::BR.Com.Quarodor.Framework.Mobile.PrinterManager.IPrinterManagerListener {
 		// Metadata.xml XPath method reference: path="/api/package[@name='br.com.quarodor.framework.mobile']/class[@name='QuarodorMobile']/method[@name='aCFConfICMS10_NFCe' and count(parameter)=9 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.lang.String'] and parameter[3][@type='java.lang.String'] and parameter[4][@type='java.lang.String'] and parameter[5][@type='java.lang.String'] and parameter[6][@type='java.lang.String'] and parameter[7][@type='java.lang.String'] and parameter[8][@type='java.lang.String'] and parameter[9][@type='java.lang.String']]"
 		[Register ("aCFConfICMS10_NFCe", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;)I", "GetACFConfICMS10_NFCe_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Handler")]
 		public virtual unsafe int ACFConfICMS10_NFCe (string? pszOrig, string? pszCST, string? pszModBC, string? pszpICMS, string? pszModBCST, string? pszpMVAST, string? pszpRedBCST, string? pszvBCST, string? pszpICMSST)

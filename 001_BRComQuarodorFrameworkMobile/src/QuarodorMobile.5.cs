@@ -4,25 +4,7 @@ using Java.Interop;
 
 namespace BR.Com.Quarodor.Framework.Mobile
 {
-	[global::Android.Runtime.Register ("br/com/quarodor/framework/mobile/QuarodorMobile", DoNotGenerateAcw=true)]
-	public partial class QuarodorMobile : global::Java.Lang.Object, global::PrinterManager.IPrinterManagerListener {
-		/// <summary>
-		/// Each cb_ field caches the delegate that Java uses to call into the managed override. It
-		/// stays null until the runtime first asks for the matching Get…Handler, and it is then
-		/// reused for every later call.
-		/// </summary>
-		static Delegate cb_aCFConfICMSSN201_NFCe_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_;
-		static Delegate cb_aCFConfICMSSN202_NFCe_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_;
-		static Delegate cb_aCFConfICMSSN500_NFCe_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_;
-		static Delegate cb_aCFConfICMSSN900_NFCe_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_;
-		static Delegate cb_aCFConfICMSST_NFCe_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_;
-		static Delegate cb_aCFConfImposto_NFCe_Ljava_lang_String_Ljava_lang_String_;
-		/// <summary>
-		/// The JNI class name here must match the one in the Register attribute on the class. The
-		/// method lookups made through _members resolve against that Java class.
-		/// </summary>
-		static readonly JniPeerMembers _members = new XAPeerMembers ("br/com/quarodor/framework/mobile/QuarodorMobile", typeof (QuarodorMobile));
-
+	public partial class QuarodorMobile : global::Java.Lang.Object, global::BR.Com.Quarodor.Framework.Mobile.PrinterManager.IPrinterManagerListener {
 		/// <summary>
 		/// The runtime finds this method by the exact name given as the third argument of the
 		/// RegisterAttribute on ACFConfICMSSN201_NFCe. Renaming either one alone breaks the binding

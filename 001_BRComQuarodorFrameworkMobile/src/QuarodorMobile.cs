@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Diagnostics;
 using Android.Runtime;
 using Java.Interop;
-using BR.Com.Quarodor.Framework.Mobile.Printer;
 
 namespace BR.Com.Quarodor.Framework.Mobile
 {
@@ -276,7 +275,7 @@ namespace BR.Com.Quarodor.Framework.Mobile
 			}
 		}
 
-		public static bool IsSatNativo {
+		public static unsafe bool IsSatNativo {
 			[Register ("isSatNativo", "()Z", "")]
 			get {
 				// Static Java call made on every read. The result is not cached, so it reflects

@@ -171,7 +171,7 @@ namespace BR.Com.Quarodor.Framework.Mobile.Sat
         /// <summary>
         /// P.:  EstadoVenda
         /// </summary>
-        public virtual int EstadoVenda
+        public virtual unsafe int EstadoVenda
         {
             // The Register attribute sits on the getter because the Java member is the method
             // getEstadoVenda. The property has no setter because Java exposes none.
@@ -199,7 +199,7 @@ namespace BR.Com.Quarodor.Framework.Mobile.Sat
         /// <summary>
         /// P.:  SatFrameworkXml
         /// </summary>
-        public virtual SAT_Framework_XML SatFrameworkXml
+        public virtual unsafe SAT_Framework_XML SatFrameworkXml
         {
             // The return type in the signature names the Java class of SAT_Framework_XML. If that
             // class moves to another package, this string, the Invoke key and the wrapper binding

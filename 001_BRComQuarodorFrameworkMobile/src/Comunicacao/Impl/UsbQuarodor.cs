@@ -7,7 +7,7 @@ namespace BR.Com.Quarodor.Framework.Mobile.Comunicacao.Impl
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='br.com.quarodor.framework.mobile.comunicacao.impl']/class[@name='UsbQuarodor']"
 	[global::Android.Runtime.Register ("br/com/quarodor/framework/mobile/comunicacao/impl/UsbQuarodor", DoNotGenerateAcw=true)]
-	public class UsbQuarodor : global::BR.Com.Quarodor.Framework.Mobile.Comunicacao.Impl.AComunicacao {
+	public class UsbQuarodor : global::BR.Com.Quarodor.Framework.Mobile.Comunicacao.AComunicacao {
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='br.com.quarodor.framework.mobile.comunicacao.impl']/class[@name='UsbQuarodor']/field[@name='mEnableAsyncReads']"
 		[Register ("mEnableAsyncReads")]

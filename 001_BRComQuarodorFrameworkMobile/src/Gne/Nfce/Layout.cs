@@ -113,7 +113,7 @@ namespace BR.Com.Quarodor.Framework.Mobile.Gne.Nfce
         }
 
         [Register(".ctor", "()V", "")]
-        public Layout() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe Layout() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             const string signature = "()V";
             // When Java constructed this object and then activated the managed peer, the handle is

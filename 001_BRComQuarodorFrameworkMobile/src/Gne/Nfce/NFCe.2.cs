@@ -4,7 +4,7 @@ using Java.Interop;
 
 namespace BR.Com.Quarodor.Framework.Mobile.Gne.Nfce
 {
-    public partial class NFCe : global::BR.Com.Quarodor.Framework.Mobile.Gne.Nfce.Utils {
+    public partial class NFCe : global::BR.Com.Quarodor.Framework.Mobile.Gne.Utils {
 
         // Metadata.xml XPath method reference: path="/api/package[@name='br.com.quarodor.framework.mobile.gne.nfce']/class[@name='NFCe']/method[@name='contingenciaCanc' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
         [Register ("contingenciaCanc", "(Ljava/lang/String;)Ljava/lang/String;", "GetContingenciaCanc_Ljava_lang_String_Handler")]

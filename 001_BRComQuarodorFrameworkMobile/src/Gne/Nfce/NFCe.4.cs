@@ -4,12 +4,11 @@ using Java.Interop;
 using BR.Com.Quarodor.Framework.Mobile.Gne.Nfce;
 using Android.App;
 using Android.Content;
-using Android.Database;
 using Android.OS;
 
 namespace BR.Com.Quarodor.Framework.Mobile.Gne.Nfce
 {
-	public partial class NFCe : global::BR.Com.Quarodor.Framework.Mobile.Gne.Nfce.Utils {
+	public partial class NFCe : global::BR.Com.Quarodor.Framework.Mobile.Gne.Utils {
 		/// <summary>
 		/// Creates the native callback delegate on first use and caches it in a static field, so
 		/// every Java call to an override reuses the same delegate and it is not collected while

@@ -4,7 +4,7 @@ using System;
 
 namespace BR.Com.Quarodor.Framework.Mobile.Gne.Nfce {
 
-	public partial class NFCe : global::BR.Com.Quarodor.Framework.Mobile.Gne.Nfce.Utils {
+	public partial class NFCe : global::BR.Com.Quarodor.Framework.Mobile.Gne.Utils {
 #pragma warning disable 0169
 		/// <summary>
 		/// This is the callback used when Java calls an override of this method in a managed

@@ -11,8 +11,7 @@ namespace BR.Com.Quarodor.Framework.Mobile.Gne.Nfce {
 	/// <version>1.0.1</version>
 	/// <since>1.0</since>
 	/// <date>9/8/2017</date>
-	[global::Android.Runtime.Register ("br/com/quarodor/framework/mobile/gne/nfce/NFCe", DoNotGenerateAcw=true)]
-	public partial class NFCe : global::BR.Com.Quarodor.Framework.Mobile.Gne.Nfce.Utils {
+	public partial class NFCe : global::BR.Com.Quarodor.Framework.Mobile.Gne.Utils {
 		// Metadata.xml XPath method reference: path="/api/package[@name='br.com.quarodor.framework.mobile.gne.nfce']/class[@name='NFCe']/method[@name='fnUrlQrCode' and count(parameter)=1 and parameter[1][@type='char[]']]"
 		[Register ("fnUrlQrCode", "([C)I", "GetFnUrlQrCode_arrayCHandler")]
 		public virtual unsafe int FnUrlQrCode (char[] valor)

@@ -4,7 +4,7 @@ using Android.Runtime;
 using Java.Interop;
 
 namespace BR.Com.Quarodor.Framework.Mobile.Gne.Nfce {
-	public partial class NFCe : global::BR.Com.Quarodor.Framework.Mobile.Gne.Nfce.Utils {
+	public partial class NFCe : global::BR.Com.Quarodor.Framework.Mobile.Gne.Utils {
 #pragma warning disable 0169
 		/// <summary>
 		/// Java calls this when the Java-side geraLayoutTef reaches a managed override. The

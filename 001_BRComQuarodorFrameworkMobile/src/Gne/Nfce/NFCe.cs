@@ -5,7 +5,7 @@ using Java.Interop;
 namespace BR.Com.Quarodor.Framework.Mobile.Gne.Nfce
 {
 	[global::Android.Runtime.RegisterAttribute("br/com/quarodor/framework/mobile/gne/nfce/NFCe", DoNotGenerateAcw=true)]
-	public partial class NFCe : global::BR.Com.Quarodor.Framework.Mobile.Gne.Nfce.Utils {
+	public partial class NFCe : global::BR.Com.Quarodor.Framework.Mobile.Gne.Utils {
 		/// <summary>
 		/// Delegates for Java-to-managed callbacks, each created on first use by its Get...Handler
 		/// method and then reused. Each handler name is referenced by string in a Register

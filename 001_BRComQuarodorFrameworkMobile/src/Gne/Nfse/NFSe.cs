@@ -1,6 +1,5 @@
 using System;
 using Android.Runtime;
-using Java.IO;
 using Java.Interop;
 
 namespace BR.Com.Quarodor.Framework.Mobile.Gne.Nfse

@@ -6,7 +6,7 @@ namespace BR.Com.Quarodor.Framework.Mobile.Gne.Sat {
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='br.com.quarodor.framework.mobile.gne.sat']/class[@name='Sat']"
 	[global::Android.Runtime.Register ("br/com/quarodor/framework/mobile/gne/sat/Sat", DoNotGenerateAcw=true)]
-	public class Sat : global::BR.Com.Quarodor.Framework.Mobile.Gne.Sat.Utils {
+	public class Sat : global::BR.Com.Quarodor.Framework.Mobile.Gne.Utils {
 		/// <summary>
 		/// Cached marshalling delegates, created on first use, for the native entry points through
 		/// which Java calls reach managed overrides.

@@ -12,7 +12,7 @@ namespace BR.Com.Quarodor.Framework.Mobile.Gne.Nfce.Xml
 	/// br/com/quarodor/framework/mobile/gne/nfce/xml/Xml_ElementosEnvioNFCe
 	/// </java-name>
 	[global::Android.Runtime.Register ("br/com/quarodor/framework/mobile/gne/nfce/xml/Xml_ElementosEnvioNFCe", DoNotGenerateAcw=true)]
-	public class Xml_ElementosEnvioNFCe : global::BR.Com.Quarodor.Framework.Mobile.Gne.Nfce.Xml.Utils {
+	public class Xml_ElementosEnvioNFCe : global::BR.Com.Quarodor.Framework.Mobile.Gne.Utils {
 		/// <summary>
 		/// Managed peer of the Java class named here. Each public member forwards to the Java
 		/// method of the same name, and a managed subclass can override any of them. Java then

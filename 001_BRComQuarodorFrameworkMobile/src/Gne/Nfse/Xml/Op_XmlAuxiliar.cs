@@ -55,7 +55,7 @@ namespace BR.Com.Quarodor.Framework.Mobile.Gne.Nfse.Xml
             // When a managed subclass is constructed, GetType() returns that subclass, so the Java
             // object created is of the subclass's own Java type rather than of Op_XmlAuxiliar.
             var __r = _members.InstanceMethods.StartCreateInstance ("()V", ((object) this).GetType (), null);
-            ((global::Java.Lang.Object) this).SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+            SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
             _members.InstanceMethods.FinishCreateInstance ("()V", this, null);
         }
 

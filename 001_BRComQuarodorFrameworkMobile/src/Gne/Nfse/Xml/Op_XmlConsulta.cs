@@ -61,7 +61,7 @@ namespace BR.Com.Quarodor.Framework.Mobile.Gne.Nfse.Xml
             // GetType() gives the actual managed subclass, so a derived type gets an instance of
             // its own Java type.
             var __r = _members.InstanceMethods.StartCreateInstance ("()V", ((object) this).GetType (), null);
-            ((global::Java.Lang.Object) this).SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+            SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
             _members.InstanceMethods.FinishCreateInstance ("()V", this, null);
         }
 

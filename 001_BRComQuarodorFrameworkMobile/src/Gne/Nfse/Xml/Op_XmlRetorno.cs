@@ -12,7 +12,7 @@ namespace BR.Com.Quarodor.Framework.Mobile.Gne.Nfse.Xml
     /// base.
     /// </summary>
     [Register("br/com/quarodor/framework/mobile/gne/nfse/xml/Op_XmlRetorno", DoNotGenerateAcw = true)]
-    public class Op_XmlRetorno : global::BR.Com.Quarodor.Framework.Mobile.Gne.Util.Utils
+    public class Op_XmlRetorno : global::BR.Com.Quarodor.Framework.Mobile.Gne.Utils
     {
         static readonly JniPeerMembers _members = new XAPeerMembers("br/com/quarodor/framework/mobile/gne/nfse/xml/Op_XmlRetorno", typeof(Op_XmlRetorno));
 

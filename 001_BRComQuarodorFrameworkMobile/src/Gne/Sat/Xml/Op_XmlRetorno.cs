@@ -11,7 +11,7 @@ namespace BR.Com.Quarodor.Framework.Mobile.Gne.Sat.Xml
 	/// time, not at build time.
 	/// </summary>
 	[Register ("br/com/quarodor/framework/mobile/gne/sat/xml/Op_XmlRetorno", DoNotGenerateAcw=true)]
-	public class Op_XmlRetorno : BR.Com.Quarodor.Framework.Mobile.Gne.Sat.Xml.Utils
+	public class Op_XmlRetorno : BR.Com.Quarodor.Framework.Mobile.Gne.Utils
 	{
 
 		/// <summary>

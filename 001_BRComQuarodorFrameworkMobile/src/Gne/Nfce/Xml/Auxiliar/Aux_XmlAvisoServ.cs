@@ -48,7 +48,7 @@ namespace BR.Com.Quarodor.Framework.Mobile.Gne.Nfce.Xml.Auxiliar
 		}
 
 		[Register (".ctor", "()V", "")]
-		public Aux_XmlAvisoServ ()
+		public unsafe Aux_XmlAvisoServ ()
 			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// If a handle was already set during base construction, return so that a second Java

@@ -10,7 +10,7 @@ namespace BR.Com.Quarodor.Framework.Mobile.Gne.Nfce.Xml.Auxiliar {
 	/// name must match that class exactly, or the lookup fails when the type is first used.
 	/// </summary>
 	[global::Android.Runtime.Register("br/com/quarodor/framework/mobile/gne/nfce/xml/auxiliar/Aux_XmlIde", DoNotGenerateAcw=true)]
-	public class Aux_XmlIde : global::BR.Com.Quarodor.Framework.Mobile.Gne.Nfce.Xml.Auxiliar.Tags {
+	public class Aux_XmlIde : global::BR.Com.Quarodor.Framework.Mobile.Gne.Tags {
 		/// <summary>
 		/// This caches the class and method lookups for every invocation below, and the name must
 		/// equal the one in Register. Each "name.(args)return" key passed to InstanceMethods must

@@ -7,7 +7,7 @@ namespace BR.Com.Quarodor.Framework.Mobile.Gne.Nfce.Xml.Auxiliar {
   /// The Java class already exists, so no Java callable wrapper is generated for it.
   /// </summary>
   [global::Android.Runtime.Register ("br/com/quarodor/framework/mobile/gne/nfce/xml/auxiliar/Aux_XmlInfIntermed", DoNotGenerateAcw=true)]
-  public class Aux_XmlInfIntermed : global::BR.Com.Quarodor.Framework.Mobile.Gne.Nfce.Xml.Auxiliar.Tags {
+  public class Aux_XmlInfIntermed : global::BR.Com.Quarodor.Framework.Mobile.Gne.Tags {
     /// <summary>
     /// Created once and then reused; the handler is found by the name given in the Register
     /// attribute, so renaming it breaks the binding.

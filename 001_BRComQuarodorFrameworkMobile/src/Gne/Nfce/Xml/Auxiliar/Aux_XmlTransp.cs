@@ -7,7 +7,7 @@ namespace BR.Com.Quarodor.Framework.Mobile.Gne.Nfce.Xml.Auxiliar
 	// Metadata.xml XPath class reference: path="/api/package[@name='br.com.quarodor.framework.mobile.gne.nfce.xml.auxiliar']/class[@name='Aux_XmlTransp']"
 
 	[global::Android.Runtime.RegisterAttribute ("br/com/quarodor/framework/mobile/gne/nfce/xml/auxiliar/Aux_XmlTransp", DoNotGenerateAcw = true)]
-	public partial class Aux_XmlTransp : global::BR.Com.Quarodor.Framework.Mobile.Gne.Nfce.Xml.Tags {
+	public partial class Aux_XmlTransp : global::BR.Com.Quarodor.Framework.Mobile.Gne.Tags {
 
 		internal new static nint class_ref {
 			get {

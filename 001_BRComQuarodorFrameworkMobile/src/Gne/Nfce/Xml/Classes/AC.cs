@@ -12,7 +12,7 @@ namespace BR.Com.Quarodor.Framework.Mobile.Gne.Nfce.Xml.Classes
     /// generated. The path must match its Java package and class name exactly.
     /// </summary>
     [global::Android.Runtime.Register("br/com/quarodor/framework/mobile/gne/nfce/xml/classes/AC", DoNotGenerateAcw = true)]
-    public class AC : BR.Com.Quarodor.Framework.Mobile.Gne.Nfce.Xml.Classes.Tags
+    public class AC : BR.Com.Quarodor.Framework.Mobile.Gne.Tags
     {
         private static readonly JniPeerMembers _members = new XAPeerMembers("br/com/quarodor/framework/mobile/gne/nfce/xml/classes/AC", typeof(AC));
 
@@ -66,7 +66,7 @@ namespace BR.Com.Quarodor.Framework.Mobile.Gne.Nfce.Xml.Classes
                 // GetType() rather than typeof(AC) lets a managed subclass be created as its own
                 // Java type instead of a plain AC.
                 JniObjectReference val = ((JniPeerMembers)_members).InstanceMethods.StartCreateInstance("()V", ((object)this).GetType(), null);
-                ((global::Java.Lang.Object)this).SetHandle(val.Handle, JniHandleOwnership.TransferLocalRef);
+                SetHandle(val.Handle, JniHandleOwnership.TransferLocalRef);
                 _members.InstanceMethods.FinishCreateInstance("()V", (global::Java.Lang.Object)this, null);
             }
             finally

@@ -6,7 +6,7 @@ namespace BR.Com.Quarodor.Framework.Mobile.Gne.Nfce.Xml.Classes
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='br.com.quarodor.framework.mobile.gne.nfce.xml.classes']/class[@name='AL']"
 	[global::Android.Runtime.Register("br/com/quarodor/framework/mobile/gne/nfce/xml/classes/AL", DoNotGenerateAcw = true)]
-	public partial class AL : global::BR.Com.Quarodor.Framework.Mobile.Gne.Nfce.Xml.Classes.Tags
+	public partial class AL : global::BR.Com.Quarodor.Framework.Mobile.Gne.Tags
 	{
 		/// <summary>
 		/// This hides the base class's class_ref, so code in this class gets AL's JNI class rather

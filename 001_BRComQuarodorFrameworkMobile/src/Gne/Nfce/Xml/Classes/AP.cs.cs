@@ -4,7 +4,7 @@ using Android.Runtime;
 namespace BR.Com.Quarodor.Framework.Mobile.Gne.Nfce.Xml.Classes {
 
 	[global::Android.Runtime.Register ("br/com/quarodor/framework/mobile/gne/nfce/xml/classes/AP", DoNotGenerateAcw=true)]
-	public partial class AP : global::BR.Com.Quarodor.Framework.Mobile.Gne.Nfce.Xml.Classes.Tags {
+	public partial class AP : global::BR.Com.Quarodor.Framework.Mobile.Gne.Tags {
 
 		/// <summary>
 		/// The JNI class name here must match the Register attribute on the class. Every method

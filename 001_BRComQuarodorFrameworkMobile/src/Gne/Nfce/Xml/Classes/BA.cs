@@ -8,7 +8,7 @@ namespace BR.Com.Quarodor.Framework.Mobile.Gne.Nfce.Xml.Classes
 	/// DoNotGenerateAcw because the Java class already exists. No Java wrapper is generated for it.
 	/// </summary>
 	[global::Android.Runtime.Register ("br/com/quarodor/framework/mobile/gne/nfce/xml/classes/BA", DoNotGenerateAcw=true)]
-	public class BA : global::BR.Com.Quarodor.Framework.Mobile.Gne.Nfce.Xml.Classes.Tags {
+	public class BA : global::BR.Com.Quarodor.Framework.Mobile.Gne.Tags {
 		/// <summary>
 		/// This string must match the Java binary class name. Method IDs for this class are looked
 		/// up and cached through these members.

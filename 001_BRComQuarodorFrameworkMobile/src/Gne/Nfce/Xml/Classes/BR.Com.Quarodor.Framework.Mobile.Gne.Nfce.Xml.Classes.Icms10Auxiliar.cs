@@ -10,7 +10,7 @@ namespace BR.Com.Quarodor.Framework.Mobile.Gne.Nfce.Xml.Classes
     /// forwards to the Java object, which holds all the values, each as a string.
     /// </summary>
     [global::Android.Runtime.Register ("br/com/quarodor/framework/mobile/gne/nfce/xml/classes/Icms10Auxiliar", DoNotGenerateAcw=true)]
-    public class Icms10Auxiliar : global::BR.Com.Quarodor.Framework.Mobile.Gne.Nfce.Xml.Classes.Tags {
+    public class Icms10Auxiliar : global::BR.Com.Quarodor.Framework.Mobile.Gne.Tags {
         /// <summary>
         /// One JniPeerMembers per bound class caches the Java class reference and the method IDs,
         /// looked up by the "name.signature" keys below. Its managed type must stay Icms10Auxiliar.

@@ -5,7 +5,7 @@ using Java.Interop;
 namespace BR.Com.Quarodor.Framework.Mobile.Gne.Nfce.Xml.Classes {
 	// Metadata.xml XPath class reference: path="/api/package[@name='br.com.quarodor.framework.mobile.gne.nfce.xml.classes']/class[@name='RO']"
 	[global::Android.Runtime.Register ("br/com/quarodor/framework/mobile/gne/nfce/xml/classes/RO", DoNotGenerateAcw=true)]
-	public class RO : global::BR.Com.Quarodor.Framework.Mobile.Gne.Nfce.Xml.Classes.Tags {
+	public class RO : global::BR.Com.Quarodor.Framework.Mobile.Gne.Tags {
 
 		/// <summary>
 		/// Hides the inherited class_ref so that code in this type resolves to RO's Java class

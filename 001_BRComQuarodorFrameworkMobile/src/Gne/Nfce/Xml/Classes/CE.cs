@@ -4,7 +4,6 @@ using System.Diagnostics;
 using Android.OS;
 using Android.Runtime;
 using Java.Interop;
-using Javax.Xml.Transform;
 
 namespace BR.Com.Quarodor.Framework.Mobile.Gne.Nfce.Xml.Classes
 {

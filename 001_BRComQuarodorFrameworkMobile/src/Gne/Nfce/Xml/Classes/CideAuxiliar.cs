@@ -9,7 +9,7 @@ namespace BR.Com.Quarodor.Framework.Mobile.Gne.Nfce.Xml.Classes;
 /// callable wrapper is generated for it.
 /// </summary>
 [global::Android.Runtime.RegisterAttribute("br/com/quarodor/framework/mobile/gne/nfce/xml/classes/CideAuxiliar", DoNotGenerateAcw=true)]
-public class CideAuxiliar : global::BR.Com.Quarodor.Framework.Mobile.Gne.Nfce.Xml.Classes.Tags {
+public class CideAuxiliar : global::BR.Com.Quarodor.Framework.Mobile.Gne.Tags {
 
 
 	/// <summary>

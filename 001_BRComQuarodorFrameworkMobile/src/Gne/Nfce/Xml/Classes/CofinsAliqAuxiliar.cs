@@ -9,7 +9,7 @@ namespace BR.Com.Quarodor.Framework.Mobile.Gne.Nfce.Xml.Classes {
 	/// Java wrapper, so the Java side must already define every method registered below.
 	/// </summary>
 	[global::Android.Runtime.Register ("br/com/quarodor/framework/mobile/gne/nfce/xml/classes/CofinsAliqAuxiliar", DoNotGenerateAcw=true)]
-	public class CofinsAliqAuxiliar : global::BR.Com.Quarodor.Framework.Mobile.Gne.Nfce.Xml.Classes.Tags {
+	public class CofinsAliqAuxiliar : global::BR.Com.Quarodor.Framework.Mobile.Gne.Tags {
 		/// <summary>
 		/// Hides the base class_ref so that code in this assembly gets the JNI class handle for
 		/// this type rather than for Tags.

@@ -9,7 +9,7 @@ namespace BR.Com.Quarodor.Framework.Mobile.Gne.Nfce.Xml.Classes {
 	/// DoNotGenerateAcw means the Java side must already define them.
 	/// </summary>
 	[global::Android.Runtime.Register ("br/com/quarodor/framework/mobile/gne/nfce/xml/classes/CofinsNtAuxiliar", DoNotGenerateAcw=true)]
-	public class CofinsNtAuxiliar : global::BR.Com.Quarodor.Framework.Mobile.Gne.Nfce.Xml.Classes.Tags {
+	public class CofinsNtAuxiliar : global::BR.Com.Quarodor.Framework.Mobile.Gne.Tags {
 		/// <summary>
 		/// Hides the base class_ref so that code in this assembly gets this type's JNI class
 		/// handle.

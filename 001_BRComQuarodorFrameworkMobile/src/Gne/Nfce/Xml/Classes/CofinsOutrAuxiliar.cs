@@ -7,7 +7,7 @@ using Java.Interop;
 namespace BR.Com.Quarodor.Framework.Mobile.Gne.Nfce.Xml.Classes
 {
     [global::Android.Runtime.Register("br/com/quarodor/framework/mobile/gne/nfce/xml/classes/CofinsOutrAuxiliar", DoNotGenerateAcw=true)]
-    public partial class CofinsOutrAuxiliar : global::BR.Com.Quarodor.Framework.Mobile.Gne.Nfce.Xml.Classes.Tags
+    public partial class CofinsOutrAuxiliar : global::BR.Com.Quarodor.Framework.Mobile.Gne.Tags
     {
 		/// <summary>
 		/// Hides the base member so that code using this class's class_ref gets the JNI class of

@@ -5,7 +5,7 @@ using Java.Interop;
 namespace BR.Com.Quarodor.Framework.Mobile.Gne.Nfce.Xml.Classes {
 	// Metadata.xml XPath class reference: path="/api/package[@name='br.com.quarodor.framework.mobile.gne.nfce.xml.classes']/class[@name='CofinsStAuxiliar']"
 	[global::Android.Runtime.Register ("br/com/quarodor/framework/mobile/gne/nfce/xml/classes/CofinsStAuxiliar", DoNotGenerateAcw=true)]
-	public class CofinsStAuxiliar : global::BR.Com.Quarodor.Framework.Mobile.Gne.Nfce.Xml.Classes.Tags {
+	public class CofinsStAuxiliar : global::BR.Com.Quarodor.Framework.Mobile.Gne.Tags {
 		/// <summary>
 		/// Managed peer of the Java class that holds one contribution's substitution values. The
 		/// JNI name here must stay identical to the one in the Register attribute, because

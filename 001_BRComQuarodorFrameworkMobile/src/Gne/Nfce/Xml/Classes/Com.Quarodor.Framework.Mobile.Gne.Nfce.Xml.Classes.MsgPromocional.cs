@@ -6,7 +6,7 @@ namespace BR.Com.Quarodor.Framework.Mobile.Gne.Nfce.Xml.Classes
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='br.com.quarodor.framework.mobile.gne.nfce.xml.classes']/class[@name='MsgPromocional']"
 	[global::Android.Runtime.Register ("br/com/quarodor/framework/mobile/gne/nfce/xml/classes/MsgPromocional", DoNotGenerateAcw=true)]
-	public class MsgPromocional : global::BR.Com.Quarodor.Framework.Mobile.Gne.Nfce.Xml.Classes.Tags  {
+	public class MsgPromocional : global::BR.Com.Quarodor.Framework.Mobile.Gne.Tags  {
 		static Delegate cb_getImprimir;
 #pragma warning disable 0169
 		/// <summary>

@@ -1,7 +1,6 @@
 using Android.Runtime;
 using Java.Interop;
 using Java.Lang;
-using Java.Math;
 using System;
 
 #pragma warning disable CS0108
@@ -14,7 +13,7 @@ namespace BR.Com.Quarodor.Framework.Mobile.Gne.Nfce.Xml.Classes
 	/// class is produced for it, because the Java class already ships in the jar.
 	/// </summary>
 	[global::Android.Runtime.RegisterAttribute ("br/com/quarodor/framework/mobile/gne/nfce/xml/classes/CombAuxiliar", DoNotGenerateAcw=true)]
-	public class CombAuxiliar : global::BR.Com.Quarodor.Framework.Mobile.Gne.Nfce.Xml.Classes.Tags {
+	public class CombAuxiliar : global::BR.Com.Quarodor.Framework.Mobile.Gne.Tags {
 		/// <summary>
 		/// Looks up and caches the Java class, method IDs and constructor IDs. The keys are the
 		/// "name.signature" strings in each __id constant, so they must match the Java signatures

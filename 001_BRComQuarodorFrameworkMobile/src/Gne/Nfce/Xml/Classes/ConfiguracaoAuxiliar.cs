@@ -7,7 +7,7 @@ namespace BR.Com.Quarodor.Framework.Mobile.Gne.Nfce.Xml.Classes
 {
 	// Metadata.xml XPath class reference: path="/package[@name='br.com.quarodor.framework.mobile.gne.nfce.xml.classes']/class[@name='ConfiguracaoAuxiliar']"
 	[global::Android.Runtime.Register ("br/com/quarodor/framework/mobile/gne/nfce/xml/classes/ConfiguracaoAuxiliar", DoNotGenerateAcw=true)]
-	public class ConfiguracaoAuxiliar : global::BR.Com.Quarodor.Framework.Mobile.Gne.Nfce.Xml.Classes.Tags {
+	public class ConfiguracaoAuxiliar : global::BR.Com.Quarodor.Framework.Mobile.Gne.Tags {
 		/// <summary>
 		/// ConfiguracaoAuxiliar is the managed peer of the Java class with the same JNI name.
 		/// DoNotGenerateAcw on the class means no Java wrapper is emitted for it, so that Java

@@ -1,6 +1,7 @@
 using System;
 using System.Text;
 using Android.Runtime;
+using Java.Interop;
 
 namespace BR.Com.Quarodor.Framework.Mobile.Gne.Nfce.Xml.Classes
 {
@@ -9,7 +10,7 @@ namespace BR.Com.Quarodor.Framework.Mobile.Gne.Nfce.Xml.Classes
 	/// match the Java class exactly, or the type lookup fails at run time.
 	/// </summary>
 	[global::Android.Runtime.Register ("br/com/quarodor/framework/mobile/gne/nfce/xml/classes/Email", DoNotGenerateAcw=true)]
-	public class Email : global::BR.Com.Quarodor.Framework.Mobile.Gne.Nfce.Xml.Classes.Tags {
+	public class Email : global::BR.Com.Quarodor.Framework.Mobile.Gne.Tags {
 		/// <summary>
 		/// Caches the JNI class and method lookups for this type. Every __id below is resolved
 		/// against this class path.

@@ -10,7 +10,7 @@ namespace BR.Com.Quarodor.Framework.Mobile.Gne.Nfce.Xml.Classes {
 	/// <c>br.com.quarodor.framework.mobile.gne.nfce.xml.classes.Tags</c>
 	/// <c>br.com.quarodor.framework.mobile.gne.nfce.xml.classes.EmitAuxiliar</c>
 	[global::Android.Runtime.Register ("br/com/quarodor/framework/mobile/gne/nfce/xml/classes/EmitAuxiliar", DoNotGenerateAcw=true)]
-	public class EmitAuxiliar : global::BR.Com.Quarodor.Framework.Mobile.Gne.Nfce.Xml.Classes.Tags {
+	public class EmitAuxiliar : global::BR.Com.Quarodor.Framework.Mobile.Gne.Tags {
 		/// <summary>
 		/// The class name must match the Register attribute and the Java class exactly. Every
 		/// method lookup below is resolved against it by the "name.signature" ids.

@@ -5,7 +5,7 @@ using Java.Interop;
 namespace BR.Com.Quarodor.Framework.Mobile.Gne.Nfce.Xml.Classes {
 	// Metadata.xml XPath class reference: path="/api/package[@name='br.com.quarodor.framework.mobile.gne.nfce.xml.classes']/class[@name='EnderEmitAuxiliar']"
 	[global::Android.Runtime.Register ("br/com/quarodor/framework/mobile/gne/nfce/xml/classes/EnderEmitAuxiliar", DoNotGenerateAcw=true)]
-	public class EnderEmitAuxiliar : global::BR.Com.Quarodor.Framework.Mobile.Gne.Nfce.Xml.Classes.Tags {
+	public class EnderEmitAuxiliar : global::BR.Com.Quarodor.Framework.Mobile.Gne.Tags {
 		/// <summary>
 		/// Binds this wrapper to the Java class by its JNI name, which must match the Register
 		/// attribute on the class. Every method ID and the class handle below are looked up through

@@ -7,7 +7,7 @@ namespace BR.Com.Quarodor.Framework.Mobile.Gne.Nfce.Xml.Classes
 {
     // Metadata.xml XPath class reference: path="/api/package[@name='br.com.quarodor.framework.mobile.gne.nfce.xml.classes']/class[@name='Icms20Auxiliar']"
     [global::Android.Runtime.Register("br/com/quarodor/framework/mobile/gne/nfce/xml/classes/Icms20Auxiliar", DoNotGenerateAcw = true)]
-    public class Icms20Auxiliar : global::BR.Com.Quarodor.Framework.Mobile.Gne.Nfce.Xml.Classes.Tags
+    public class Icms20Auxiliar : global::BR.Com.Quarodor.Framework.Mobile.Gne.Tags
     {
         /// <summary>
         /// Hides the base class's class_ref so code in this type resolves the Java class for

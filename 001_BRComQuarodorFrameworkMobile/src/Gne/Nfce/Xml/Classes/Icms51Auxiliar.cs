@@ -6,7 +6,7 @@ namespace BR.Com.Quarodor.Framework.Mobile.Gne.Nfce.Xml.Classes
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='br.com.quarodor.framework.mobile.gne.nfce.xml.classes']/class[@name='Icms51Auxiliar']"
 	[global::Android.Runtime.Register("br/com/quarodor/framework/mobile/gne/nfce/xml/classes/Icms51Auxiliar", DoNotGenerateAcw=true)]
-	public partial class Icms51Auxiliar : global::BR.Com.Quarodor.Framework.Mobile.Gne.Nfce.Xml.Classes.Tags {
+	public partial class Icms51Auxiliar : global::BR.Com.Quarodor.Framework.Mobile.Gne.Tags {
 
 		/// <summary>
 		/// Binds the Java class named in Register. Every member forwards to that class over JNI and

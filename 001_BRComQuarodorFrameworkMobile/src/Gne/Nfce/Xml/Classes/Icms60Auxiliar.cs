@@ -12,7 +12,7 @@ namespace BR.Com.Quarodor.Framework.Mobile.Gne.Nfce.Xml.Classes {
 	/// br/com/quarodor/framework/mobile/gne/nfce/xml/classes/Icms60Auxiliar
 	/// </java-name>
 	[global::Android.Runtime.Register ("br/com/quarodor/framework/mobile/gne/nfce/xml/classes/Icms60Auxiliar", DoNotGenerateAcw=true)]
-	public class Icms60Auxiliar : global::BR.Com.Quarodor.Framework.Mobile.Gne.Nfce.Xml.Classes.Tags {
+	public class Icms60Auxiliar : global::BR.Com.Quarodor.Framework.Mobile.Gne.Tags {
 		/// <summary>
 		/// This hides the class_ref of Tags and returns the JNI class of this Java type, not of the
 		/// base.

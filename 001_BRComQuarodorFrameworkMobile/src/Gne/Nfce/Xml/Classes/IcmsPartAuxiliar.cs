@@ -12,7 +12,7 @@ namespace BR.Com.Quarodor.Framework.Mobile.Gne.Nfce.Xml.Classes;
 /// nothing here parses, rounds or range-checks it.
 /// </summary>
 [global::Android.Runtime.Register ("br/com/quarodor/framework/mobile/gne/nfce/xml/classes/IcmsPartAuxiliar", DoNotGenerateAcw=true)]
-public class IcmsPartAuxiliar : global::BR.Com.Quarodor.Framework.Mobile.Gne.Nfce.Xml.Classes.Tags {
+public class IcmsPartAuxiliar : global::BR.Com.Quarodor.Framework.Mobile.Gne.Tags {
 	/// <summary>
 	/// One cached marshalling delegate per overridable Java method. It stays null until its handler
 	/// getter is first asked for it.

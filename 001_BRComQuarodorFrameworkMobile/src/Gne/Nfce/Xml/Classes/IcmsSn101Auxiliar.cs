@@ -7,7 +7,7 @@ namespace BR.Com.Quarodor.Framework.Mobile.Gne.Nfce.Xml.Classes
 {
     // Metadata.xml XPath class reference: path="/api/package[@name='br.com.quarodor.framework.mobile.gne.nfce.xml.classes']/class[@name='IcmsSn101Auxiliar']"
     [Register ("br/com/quarodor/framework/mobile/gne/nfce/xml/classes/IcmsSn101Auxiliar", DoNotGenerateAcw=true)]
-    public partial class IcmsSn101Auxiliar : global::BR.Com.Quarodor.Framework.Mobile.Gne.Nfce.Xml.Classes.Tags {
+    public partial class IcmsSn101Auxiliar : global::BR.Com.Quarodor.Framework.Mobile.Gne.Tags {
         /// <summary>
         /// Hides the Tags member of the same name, so this class reports its own Java class
         /// reference rather than the base one.

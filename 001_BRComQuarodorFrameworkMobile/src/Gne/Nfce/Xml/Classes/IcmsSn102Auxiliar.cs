@@ -7,7 +7,7 @@ namespace BR.Com.Quarodor.Framework.Mobile.Gne.Nfce.Xml.Classes
 {
     // Metadata.xml XPath class reference: path="/api/package[@name='br.com.quarodor.framework.mobile.gne.nfce.xml.classes']/class[@name='IcmsSn102Auxiliar']"
     [Register ("br/com/quarodor/framework/mobile/gne/nfce/xml/classes/IcmsSn102Auxiliar", DoNotGenerateAcw=true)]
-    public partial class IcmsSn102Auxiliar : global::BR.Com.Quarodor.Framework.Mobile.Gne.Nfce.Xml.Classes.Tags {
+    public partial class IcmsSn102Auxiliar : global::BR.Com.Quarodor.Framework.Mobile.Gne.Tags {
         /// <summary>
         /// Hides Tags.class_ref so this class reports its own Java class reference.
         /// </summary>

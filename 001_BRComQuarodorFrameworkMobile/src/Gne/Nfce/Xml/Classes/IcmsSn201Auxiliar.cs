@@ -6,7 +6,7 @@ namespace BR.Com.Quarodor.Framework.Mobile.Gne.Nfce.Xml.Classes
 {
 	// Metadata.xml XPath class reference: path="/package[@name='br.com.quarodor.framework.mobile.gne.nfce.xml.classes']/class[@name='IcmsSn201Auxiliar']"
 	[global::Android.Runtime.Register ("br/com/quarodor/framework/mobile/gne/nfce/xml/classes/IcmsSn201Auxiliar", DoNotGenerateAcw=true)]
-	public class IcmsSn201Auxiliar : global::BR.Com.Quarodor.Framework.Mobile.Gne.Nfce.Xml.Classes.Tags {
+	public class IcmsSn201Auxiliar : global::BR.Com.Quarodor.Framework.Mobile.Gne.Tags {
 		/// <summary>
 		/// Every Java call in this class is resolved through this object, and method lookups are
 		/// cached here per class. The class name must match the Register attribute exactly,

@@ -8,7 +8,7 @@ namespace BR.Com.Quarodor.Framework.Mobile.Gne.Nfce.Xml.Classes
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='br.com.quarodor.framework.mobile.gne.nfce.xml.classes']/class[@name='IcmsSn202Auxiliar']"
 	[global::Android.Runtime.Register ("br/com/quarodor/framework/mobile/gne/nfce/xml/classes/IcmsSn202Auxiliar", DoNotGenerateAcw=true)]
-	public partial class IcmsSn202Auxiliar : global::BR.Com.Quarodor.Framework.Mobile.Gne.Nfce.Xml.Classes.Tags {
+	public partial class IcmsSn202Auxiliar : global::BR.Com.Quarodor.Framework.Mobile.Gne.Tags {
 
 
 		/// <summary>

@@ -6,7 +6,7 @@ namespace BR.Com.Quarodor.Framework.Mobile.Gne.Nfce.Xml.Classes
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='br.com.quarodor.framework.mobile.gne.nfce.xml.classes']/class[@name='IcmsSn500Auxiliar']"
 	[global::Android.Runtime.Register ("br/com/quarodor/framework/mobile/gne/nfce/xml/classes/IcmsSn500Auxiliar", DoNotGenerateAcw=true)]
-	public class IcmsSn500Auxiliar : global::BR.Com.Quarodor.Framework.Mobile.Gne.Nfce.Xml.Classes.Tags {
+	public class IcmsSn500Auxiliar : global::BR.Com.Quarodor.Framework.Mobile.Gne.Tags {
 		/// <summary>
 		/// Each Java method in this class is bound three ways. The first is a lazily built
 		/// delegate. The second is a static n_ callback that Java invokes when a managed subclass

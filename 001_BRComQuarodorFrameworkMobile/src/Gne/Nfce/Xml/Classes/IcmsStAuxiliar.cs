@@ -5,7 +5,7 @@ using Java.Interop;
 namespace BR.Com.Quarodor.Framework.Mobile.Gne.Nfce.Xml.Classes {
 	// Metadata.xml XPath class reference: path="/api/package[@name='br.com.quarodor.framework.mobile.gne.nfce.xml.classes']/class[@name='IcmsStAuxiliar']"
 	[global::Android.Runtime.Register ("br/com/quarodor/framework/mobile/gne/nfce/xml/classes/IcmsStAuxiliar", DoNotGenerateAcw=true)]
-	public class IcmsStAuxiliar : global::BR.Com.Quarodor.Framework.Mobile.Gne.Nfce.Xml.Classes.Tags {
+	public class IcmsStAuxiliar : global::BR.Com.Quarodor.Framework.Mobile.Gne.Tags {
 
 		/// <summary>
 		/// Returns the JNI class handle of this bound type. It is resolved through the shared peer

@@ -5,7 +5,7 @@ using Java.Interop;
 namespace BR.Com.Quarodor.Framework.Mobile.Gne.Nfce.Xml.Classes {
 	// Metadata.xml XPath class reference: path="/api/package[@name='br.com.quarodor.framework.mobile.gne.nfce.xml.classes']/class[@name='InfRespTecAuxiliar']"
 	[Register ("br/com/quarodor/framework/mobile/gne/nfce/xml/classes/InfRespTecAuxiliar", DoNotGenerateAcw=true)]
-	public class InfRespTecAuxiliar : global::BR.Com.Quarodor.Framework.Mobile.Gne.Nfce.Xml.Classes.Tags {
+	public class InfRespTecAuxiliar : global::BR.Com.Quarodor.Framework.Mobile.Gne.Tags {
 		/// <summary>
 		/// class_ref and ThresholdClass both resolve to the same Java class handle held by
 		/// _members, so the class is looked up once and reused.

@@ -11,7 +11,7 @@ namespace BR.Com.Quarodor.Framework.Mobile.Gne.Nfce.Xml.Classes
 	/// wrapper is generated for this type.
 	/// </summary>
 	[global::Android.Runtime.Register ("br/com/quarodor/framework/mobile/gne/nfce/xml/classes/IssQnAuxiliar", DoNotGenerateAcw=true)]
-	public class IssQnAuxiliar : global::BR.Com.Quarodor.Framework.Mobile.Gne.Nfce.Xml.Classes.Tags {
+	public class IssQnAuxiliar : global::BR.Com.Quarodor.Framework.Mobile.Gne.Tags {
 		/// <summary>
 		/// Hides the base class's class_ref, so code in this binding gets the handle of
 		/// IssQnAuxiliar's Java class rather than that of Tags.

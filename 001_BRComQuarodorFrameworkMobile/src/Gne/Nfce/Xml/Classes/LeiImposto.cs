@@ -6,7 +6,7 @@ namespace BR.Com.Quarodor.Framework.Mobile.Gne.Nfce.Xml.Classes
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='br.com.quarodor.framework.mobile.gne.nfce.xml.classes']/class[@name='LeiImposto']"
 	[global::Android.Runtime.Register("br/com/quarodor/framework/mobile/gne/nfce/xml/classes/LeiImposto", DoNotGenerateAcw=true)]
-	public class LeiImposto : global::BR.Com.Quarodor.Framework.Mobile.Gne.Nfce.Xml.Classes.Tags
+	public class LeiImposto : global::BR.Com.Quarodor.Framework.Mobile.Gne.Tags
 	{
 		/// <summary>
 		/// The JNI class name must match the Register attribute on the class. Every method ID and

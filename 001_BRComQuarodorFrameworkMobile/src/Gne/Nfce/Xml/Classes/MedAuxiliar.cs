@@ -9,7 +9,7 @@ namespace BR.Com.Quarodor.Framework.Mobile.Gne.Nfce.Xml.Classes
 	/// library. No Java wrapper class is produced for it.
 	/// </summary>
 	[global::Android.Runtime.Register("br/com/quarodor/framework/mobile/gne/nfce/xml/classes/MedAuxiliar", DoNotGenerateAcw = true)]
-	public class MedAuxiliar : global::BR.Com.Quarodor.Framework.Mobile.Gne.Nfce.Xml.Classes.Tags
+	public class MedAuxiliar : global::BR.Com.Quarodor.Framework.Mobile.Gne.Tags
 	{
 		/// <summary>
 		/// This hides the inherited class_ref so code in this class gets the MedAuxiliar class

@@ -10,7 +10,7 @@ namespace BR.Com.Quarodor.Framework.Mobile.Gne.Nfce.Xml.Classes
     /// br/com/quarodor/framework/mobile/gne/nfce/xml/classes/PA
     /// </java-name>
     [global::Android.Runtime.Register("br/com/quarodor/framework/mobile/gne/nfce/xml/classes/PA", DoNotGenerateAcw = true)]
-    public class PA : global::BR.Com.Quarodor.Framework.Mobile.Gne.Nfce.Xml.Classes.Tags
+    public class PA : global::BR.Com.Quarodor.Framework.Mobile.Gne.Tags
     {
         /// <summary>
         /// Every member below finds its Java method through this table by a "name.signature"

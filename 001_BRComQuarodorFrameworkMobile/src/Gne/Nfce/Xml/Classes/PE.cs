@@ -7,7 +7,7 @@ namespace BR.Com.Quarodor.Framework.Mobile.Gne.Nfce.Xml.Classes
 {
     // Metadata.xml XPath class reference: path="/api/package[@name='br.com.quarodor.framework.mobile.gne.nfce.xml.classes']/class[@name='PE']"
     [global::Android.Runtime.Register("br/com/quarodor/framework/mobile/gne/nfce/xml/classes/PE", DoNotGenerateAcw=true)]
-    public class PE : global::BR.Com.Quarodor.Framework.Mobile.Gne.Nfce.Xml.Classes.Tags
+    public class PE : global::BR.Com.Quarodor.Framework.Mobile.Gne.Tags
     {
         /// <summary>
         /// Each delegate is built on first request by its Get…Handler method and then reused, so

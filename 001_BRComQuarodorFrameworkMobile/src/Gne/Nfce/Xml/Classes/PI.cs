@@ -7,7 +7,7 @@ using Void = Java.Lang.Void;
 namespace BR.Com.Quarodor.Framework.Mobile.Gne.Nfce.Xml.Classes {
 // Metadata.xml XPath class reference: path="/api/package[@name='br.com.quarodor.framework.mobile.gne.nfce.xml.classes']/class[@name='PI']"
 [global::Android.Runtime.Register ("br/com/quarodor/framework/mobile/gne/nfce/xml/classes/PI", DoNotGenerateAcw=true)]
-public class PI : global::BR.Com.Quarodor.Framework.Mobile.Gne.Nfce.Xml.Classes.Tags {
+public class PI : global::BR.Com.Quarodor.Framework.Mobile.Gne.Tags {
 	/// <summary>
 	/// Binds the Java class PI, whose four string properties and tag calls all go to the Java
 	/// object. No value is kept on the managed side. The JNI class name here must match the Java
@@ -54,7 +54,7 @@ public class PI : global::BR.Com.Quarodor.Framework.Mobile.Gne.Nfce.Xml.Classes.
 
 	// Metadata.xml XPath constructor reference: path="/api/package[@name='br.com.quarodor.framework.mobile.gne.nfce.xml.classes']/class[@name='PI']/constructor[@name='PI' and count(parameter)=0]"
 	[global::Android.Runtime.Register (".ctor", "()V", "")]
-	public PI () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+	public unsafe PI () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 	{
 		// If a subclass constructor or the runtime has already bound this object to a Java
 		// instance, return early so a second Java object is not created.

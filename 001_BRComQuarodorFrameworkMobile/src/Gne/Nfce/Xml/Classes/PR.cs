@@ -10,7 +10,7 @@ namespace BR.Com.Quarodor.Framework.Mobile.Gne.Nfce.Xml.Classes {
 	/// wrapper being generated, because the Java class already exists in the native library.
 	/// </summary>
 	[global::Android.Runtime.Register ("br/com/quarodor/framework/mobile/gne/nfce/xml/classes/PR", DoNotGenerateAcw=true)]
-	public class PR : global::BR.Com.Quarodor.Framework.Mobile.Gne.Nfce.Xml.Classes.Tags {
+	public class PR : global::BR.Com.Quarodor.Framework.Mobile.Gne.Tags {
 		/// <summary>
 		/// Every field, method and constructor lookup below resolves through this one table. It is
 		/// keyed by the JNI class name and the managed type. If the name is wrong, lookups fail at

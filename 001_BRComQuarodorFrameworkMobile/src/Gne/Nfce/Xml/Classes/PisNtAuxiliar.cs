@@ -6,7 +6,7 @@ namespace BR.Com.Quarodor.Framework.Mobile.Gne.Nfce.Xml.Classes
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='br.com.quarodor.framework.mobile.gne.nfce.xml.classes']/class[@name='PisNtAuxiliar']"
 	[global::Android.Runtime.Register("br/com/quarodor/framework/mobile/gne/nfce/xml/classes/PisNtAuxiliar", DoNotGenerateAcw = true)]
-	public class PisNtAuxiliar : global::BR.Com.Quarodor.Framework.Mobile.Gne.Nfce.Xml.Classes.Tags
+	public class PisNtAuxiliar : global::BR.Com.Quarodor.Framework.Mobile.Gne.Tags
 	{
 		/// <summary>
 		/// Wrapper over the Java PisNtAuxiliar, the non-taxed variant, which exposes CST and the

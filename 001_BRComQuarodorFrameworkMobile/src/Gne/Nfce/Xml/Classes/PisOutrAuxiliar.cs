@@ -6,7 +6,7 @@ using Java.Interop;
 
 namespace BR.Com.Quarodor.Framework.Mobile.Gne.Nfce.Xml.Classes {
 	[global::Android.Runtime.Register ("br/com/quarodor/framework/mobile/gne/nfce/xml/classes/PisOutrAuxiliar", DoNotGenerateAcw=true)]
-	public partial class PisOutrAuxiliar : global::BR.Com.Quarodor.Framework.Mobile.Gne.Nfce.Xml.Classes.Tags
+	public partial class PisOutrAuxiliar : global::BR.Com.Quarodor.Framework.Mobile.Gne.Tags
 	{
 		/// <summary>
 		/// JNI class reference of the Java PisOutrAuxiliar. The new modifier hides the Tags member

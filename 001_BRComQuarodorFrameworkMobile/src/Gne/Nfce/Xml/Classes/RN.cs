@@ -10,7 +10,7 @@ namespace BR.Com.Quarodor.Framework.Mobile.Gne.Nfce.Xml.Classes
 	/// or lookups fail at run time.
 	/// </summary>
 	[global::Android.Runtime.Register ("br/com/quarodor/framework/mobile/gne/nfce/xml/classes/RN", DoNotGenerateAcw=true)]
-	public class RN : global::BR.Com.Quarodor.Framework.Mobile.Gne.Nfce.Xml.Classes.Tags {
+	public class RN : global::BR.Com.Quarodor.Framework.Mobile.Gne.Tags {
 		/// <summary>
 		/// Caches the Java class reference and the method IDs, looked up by the "name.signature"
 		/// ids below. Each id must match the Java method's name and JNI signature exactly, or the

@@ -6,7 +6,7 @@ using Java.Interop;
 namespace BR.Com.Quarodor.Framework.Mobile.Gne.Nfce.Xml.Classes {
 	// Metadata.xml XPath class reference: path="/api/package[@name='br.com.quarodor.framework.mobile.gne.nfce.xml.classes']/class[@name='SP']"
 	[global::Android.Runtime.Register ("br/com/quarodor/framework/mobile/gne/nfce/xml/classes/SP", DoNotGenerateAcw=true)]
-	public class SP : global::BR.Com.Quarodor.Framework.Mobile.Gne.Nfce.Xml.Classes.Tags {
+	public class SP : global::BR.Com.Quarodor.Framework.Mobile.Gne.Tags {
 		/// <summary>
 		/// This caches the JNI class and method IDs for SP. The class name here must match the
 		/// Register attribute, or lookups fail at run time.

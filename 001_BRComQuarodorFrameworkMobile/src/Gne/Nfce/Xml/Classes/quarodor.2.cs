@@ -7,7 +7,7 @@ namespace BR.Com.Quarodor.Framework.Mobile.Gne.Nfce.Xml.Classes {
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='br.com.quarodor.framework.mobile.gne.nfce.xml.classes']/class[@name='Icms30Auxiliar']"
 	[global::Android.Runtime.Register ("br/com/quarodor/framework/mobile/gne/nfce/xml/classes/Icms30Auxiliar", DoNotGenerateAcw=true)]
-	public partial class Icms30Auxiliar : global::BR.Com.Quarodor.Framework.Mobile.Gne.Nfce.Xml.Classes.Tags {
+	public partial class Icms30Auxiliar : global::BR.Com.Quarodor.Framework.Mobile.Gne.Tags {
 
 		/// <summary>
 		/// Hides the base class_ref, so code in this class resolves against this Java class rather

@@ -7,7 +7,7 @@ namespace BR.Com.Quarodor.Framework.Mobile.Gne.Nfce.Xml.Classes
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='br.com.quarodor.framework.mobile.gne.nfce.xml.classes']/class[@name='Icms00Auxiliar']"
 	[global::Android.Runtime.Register ("br/com/quarodor/framework/mobile/gne/nfce/xml/classes/Icms00Auxiliar", DoNotGenerateAcw=true)]
-	public class Icms00Auxiliar : global::BR.Com.Quarodor.Framework.Mobile.Gne.Nfce.Xml.Classes.Tags
+	public class Icms00Auxiliar : global::BR.Com.Quarodor.Framework.Mobile.Gne.Tags
 	{
 		/// <summary>
 		/// Each instance wraps a Java object, and every value here lives in that Java instance.

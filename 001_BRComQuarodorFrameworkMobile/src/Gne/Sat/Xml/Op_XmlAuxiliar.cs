@@ -1,0 +1,32 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace BR.Com.Quarodor.Framework.Mobile.Gne.Sat.Xml
+{
+	/// <summary>
+	/// Binds the Java class Op_XmlAuxiliar; the framework hands it out as a field, property or parameter value.
+	/// </summary>
+	[global::Android.Runtime.Register ("br/com/quarodor/framework/mobile/gne/sat/xml/Op_XmlAuxiliar", DoNotGenerateAcw=true)]
+	public class Op_XmlAuxiliar : global::Java.Lang.Object {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("br/com/quarodor/framework/mobile/gne/sat/xml/Op_XmlAuxiliar", typeof (Op_XmlAuxiliar));
+
+		internal static IntPtr class_ref {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		protected Op_XmlAuxiliar (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+	}
+}
