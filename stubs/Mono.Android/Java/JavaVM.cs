@@ -73,6 +73,7 @@ namespace Java.Interop
 		static readonly ConditionalWeakTable<object, JavaObject> boxes = new ConditionalWeakTable<object, JavaObject> ();
 		static readonly ConditionalWeakTable<JavaObject, Java.Lang.Object> peers = new ConditionalWeakTable<JavaObject, Java.Lang.Object> ();
 		static readonly Dictionary<string, Type?> managedTypes = new Dictionary<string, Type?> ();
+		static int assembliesSeen;
 		static long lastRef;
 
 		public static IntPtr NewRef (JavaObject? o)
@@ -146,12 +147,17 @@ namespace Java.Interop
 		/// <summary>The managed binding type registered ([Register]) for a Java class name, if any is loaded.</summary>
 		public static Type? ManagedType (string jniName)
 		{
+			var assemblies = AppDomain.CurrentDomain.GetAssemblies ();
 			lock (Gate) {
-				if (managedTypes.TryGetValue (jniName, out var known) && known != null)
+				if (assemblies.Length != assembliesSeen) {
+					managedTypes.Clear ();
+					assembliesSeen = assemblies.Length;
+				}
+				if (managedTypes.TryGetValue (jniName, out var known))
 					return known;
 			}
 			Type? found = null;
-			foreach (var asm in AppDomain.CurrentDomain.GetAssemblies ()) {
+			foreach (var asm in assemblies) {
 				Type[] types;
 				try {
 					types = asm.GetTypes ();
@@ -245,7 +251,7 @@ namespace Java.Interop
 				if (!ReferenceEquals (result, JavaCall.Unhandled))
 					return result;
 			}
-			Console.Error.WriteLine ($"[jni] {target}.{name}{(signature.StartsWith ("(", StringComparison.Ordinal) ? "" : ":")}{signature}: no managed implementation; default value returned");
+			Console.Error.WriteLine ($"[jni] {target}.{name}{(signature.StartsWith ("(", StringComparison.Ordinal) ? "" : ":")}{signature}: not served by a managed implementation; default value returned");
 			return null;
 		}
 
