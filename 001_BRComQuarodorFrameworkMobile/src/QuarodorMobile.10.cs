@@ -54,6 +54,7 @@ namespace BR.Com.Quarodor.Framework.Mobile
 		/// Cached in a static field, so the marshalling delegate is built only once per process and
 		/// stays referenced while Java may still call through it.
 		/// </summary>
+		static Delegate? cb_eCarregarBitmapPromocional_ECF_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_;
 #pragma warning disable 0169
 		/// <summary>
 		/// Reached by name through the third Register argument, not called from C#. Renaming it, or
@@ -105,6 +106,7 @@ namespace BR.Com.Quarodor.Framework.Mobile
 			}
 		}
 
+		static Delegate? cb_eCarregarLogoBMP_Ljava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetECarregarLogoBMP_Ljava_lang_String_Handler ()
 		{
@@ -142,6 +144,7 @@ namespace BR.Com.Quarodor.Framework.Mobile
 			}
 		}
 
+		static Delegate? cb_eCompararDataHora_NFCe_arrayC;
 #pragma warning disable 0169
 		static Delegate GetECompararDataHora_NFCe_arrayCHandler ()
 		{
@@ -197,6 +200,7 @@ namespace BR.Com.Quarodor.Framework.Mobile
 			}
 		}
 
+		static Delegate? cb_eGerarQrCode_NFCe_Ljava_lang_String_Ljava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetEGerarQrCode_NFCe_Ljava_lang_String_Ljava_lang_String_Handler ()
 		{
@@ -235,6 +239,7 @@ namespace BR.Com.Quarodor.Framework.Mobile
 			}
 		}
 
+		static Delegate? cb_eImprimirBMPTecToy_Ljava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetEImprimirBMPTecToy_Ljava_lang_String_Handler ()
 		{
@@ -267,6 +272,7 @@ namespace BR.Com.Quarodor.Framework.Mobile
 			}
 		}
 
+		static Delegate? cb_enviarComando_Ljava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetEnviarComando_Ljava_lang_String_Handler ()
 		{
@@ -303,6 +309,7 @@ namespace BR.Com.Quarodor.Framework.Mobile
 			}
 		}
 
+		static Delegate? cb_enviarComandoDual_Ljava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetEnviarComandoDual_Ljava_lang_String_Handler ()
 		{
@@ -335,6 +342,7 @@ namespace BR.Com.Quarodor.Framework.Mobile
 			}
 		}
 
+		static Delegate? cb_enviarComando_FS_Ljava_lang_String_Ljava_lang_String_arrayC;
 #pragma warning disable 0169
 		static Delegate GetEnviarComando_FS_Ljava_lang_String_Ljava_lang_String_arrayCHandler ()
 		{
@@ -393,6 +401,7 @@ namespace BR.Com.Quarodor.Framework.Mobile
 			}
 		}
 
+		static Delegate? cb_enviarComando_FS_C_Ljava_lang_String_arrayC;
 #pragma warning disable 0169
 		static Delegate GetEnviarComando_FS_C_Ljava_lang_String_arrayCHandler ()
 		{
@@ -441,6 +450,7 @@ namespace BR.Com.Quarodor.Framework.Mobile
 			}
 		}
 
+		static Delegate? cb_enviarComando_FS_F_Ljava_lang_String_arrayC;
 #pragma warning disable 0169
 		static Delegate GetEnviarComando_FS_F_Ljava_lang_String_arrayCHandler ()
 		{
@@ -483,6 +493,7 @@ namespace BR.Com.Quarodor.Framework.Mobile
 			}
 		}
 
+		static Delegate? cb_enviarComando_FS_R_Ljava_lang_String_arrayC;
 #pragma warning disable 0169
 		static Delegate GetEnviarComando_FS_R_Ljava_lang_String_arrayCHandler ()
 		{
@@ -525,6 +536,7 @@ namespace BR.Com.Quarodor.Framework.Mobile
 			}
 		}
 
+		static Delegate? cb_enviarResponderComando_Ljava_lang_String_arrayC;
 #pragma warning disable 0169
 		static Delegate GetEnviarResponderComando_Ljava_lang_String_arrayCHandler ()
 		{
@@ -569,6 +581,7 @@ namespace BR.Com.Quarodor.Framework.Mobile
 			}
 		}
 
+		static Delegate? cb_fecharComunicacao;
 #pragma warning disable 0169
 		static Delegate GetFecharComunicacaoHandler ()
 		{
