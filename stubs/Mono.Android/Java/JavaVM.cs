@@ -157,7 +157,10 @@ namespace Java.Interop
 					return known;
 			}
 			Type? found = null;
+			var own = typeof (RegisterAttribute).Assembly;
 			foreach (var asm in assemblies) {
+				if (asm != own && !asm.GetReferencedAssemblies ().Any (n => n.Name == own.GetName ().Name))
+					continue;
 				Type[] types;
 				try {
 					types = asm.GetTypes ();
