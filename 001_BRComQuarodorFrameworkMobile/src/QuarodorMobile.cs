@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Diagnostics;
 using Android.Runtime;
 using Java.Interop;
-using BR.Com.Quarodor.Framework.Mobile.Printer;
 
 namespace BR.Com.Quarodor.Framework.Mobile
 {
@@ -97,19 +96,6 @@ namespace BR.Com.Quarodor.Framework.Mobile
 		static Delegate cb_confNumSeriesNF_NFCe_Ljava_lang_String_Ljava_lang_String_;
 		static Delegate cb_confParametros_Ljava_lang_String_;
 		static Delegate cb_eAtualizarEnviarXML_NFCe_Quarodor_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_;
-		static Delegate cb_eCarregarBitmapPromocional_ECF_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_;
-		static Delegate cb_eCarregarLogoBMP_Ljava_lang_String_;
-		static Delegate cb_eCompararDataHora_NFCe_arrayC;
-		static Delegate cb_eGerarQrCode_NFCe_Ljava_lang_String_Ljava_lang_String_;
-		static Delegate cb_eImprimirBMPTecToy_Ljava_lang_String_;
-		static Delegate cb_enviarComando_Ljava_lang_String_;
-		static Delegate cb_enviarComandoDual_Ljava_lang_String_;
-		static Delegate cb_enviarComando_FS_Ljava_lang_String_Ljava_lang_String_arrayC;
-		static Delegate cb_enviarComando_FS_C_Ljava_lang_String_arrayC;
-		static Delegate cb_enviarComando_FS_F_Ljava_lang_String_arrayC;
-		static Delegate cb_enviarComando_FS_R_Ljava_lang_String_arrayC;
-		static Delegate cb_enviarResponderComando_Ljava_lang_String_arrayC;
-		static Delegate cb_fecharComunicacao;
 		static Delegate cb_iCFImprimirParametrizado_NFCe_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_IILjava_lang_String_;
 		static Delegate cb_iCFImprimir_NFCe_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_II;
 		static Delegate cb_iCFReImprimir_NFCe_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_;
@@ -276,7 +262,7 @@ namespace BR.Com.Quarodor.Framework.Mobile
 			}
 		}
 
-		public static bool IsSatNativo {
+		public static unsafe bool IsSatNativo {
 			[Register ("isSatNativo", "()Z", "")]
 			get {
 				// Static Java call made on every read. The result is not cached, so it reflects
