@@ -162,6 +162,8 @@ namespace SoldeTo.Views
 			// The loading dialog stays up until the save returns; OnAppearing also hides it.
 			UserDialogs.Instance.Loading("");
 
+			// Saving a registration clears vm.Cadastro, so the mode is read before the save.
+			var cadastro = vm.Cadastro;
 			var recv = await vm.ExecuteSaveClienteCommand();
 
 			UserDialogs.Instance.Loading().Hide();
@@ -169,7 +171,7 @@ namespace SoldeTo.Views
 			{
 
 				// The new code is shown only after a successful registration.
-				if (vm.Cadastro)
+				if (cadastro)
 				{
 					txtCodigo.Text = vm.CodigoCliente;
 				}

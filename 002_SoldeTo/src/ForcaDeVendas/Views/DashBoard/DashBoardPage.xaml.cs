@@ -67,7 +67,7 @@ namespace ForcaDeVendas.Views.DashBoard
             (sender as CollectionView).SelectedItem = null;
 
             // A null item, or an idMenu outside 1 to 5, matches no case and only resets _IsBusy.
-            switch (item.idMenu)
+            switch (item?.idMenu)
             {
                 case 1:
                     await Navigation.PushAsync(new ClientePage());
