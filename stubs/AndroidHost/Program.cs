@@ -1,10 +1,39 @@
 // Stand-in for the phone: starts the app from its launcher activity and drives its screen from typed commands.
+// Usage: AndroidHost --data <folder> --erp <url> [--printer <name>]...; one command a line on standard input.
+using System;
+using System.Collections.Generic;
+
 namespace AndroidHost
 {
     public static class Program
     {
         public static int Main(string[] args)
         {
+            string data = "phone-data", erp = null;
+            var printers = new List<string>();
+            for (int i = 0; i + 1 < args.Length; i += 2)
+            {
+                switch (args[i])
+                {
+                    case "--data": data = args[i + 1]; break;
+                    case "--erp": erp = args[i + 1]; break;
+                    case "--printer": printers.Add(args[i + 1]); break;
+                    default:
+                        Console.Error.WriteLine("usage: AndroidHost --data <folder> --erp <url> [--printer <name>]...");
+                        return 2;
+                }
+            }
+            var phone = new Phone();
+            phone.Start(data, erp, printers.ToArray());
+            Console.Out.Write(phone.Screen());
+            string line;
+            while ((line = Console.In.ReadLine()) != null)
+            {
+                if (line.Trim() == "quit")
+                    break;
+                Console.Out.WriteLine("> " + line);
+                Console.Out.Write(phone.Do(line));
+            }
             return 0;
         }
     }
