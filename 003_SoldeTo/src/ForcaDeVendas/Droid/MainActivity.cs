@@ -78,6 +78,7 @@ namespace ForcaDeVendas.Droid
             this.MakeStatusBarTranslucent(false);
 
             string pathBase = System.Environment.GetFolderPath(System.Environment.SpecialFolder.Personal);
+            Aplicativo.Contexto = this;
             LoadApplication(new App(pathBase));
             NovoOrcamentoPage.androdAction = () =>
             {
@@ -90,7 +91,6 @@ namespace ForcaDeVendas.Droid
                 var toolbar = FindViewById<AndroidX.AppCompat.Widget.Toolbar>(Resource.Id.toolbar);
                 SetSupportActionBar(toolbar);
             };
-            Aplicativo.Contexto = this;
             CreateNotificationChannel();
         }
 

@@ -5,6 +5,7 @@ using BR.Com.Quarodor.Framework.Mobile;
 using System.Collections.Generic;
 using Welnoto.ForcaDeVendas.Interfaces;
 
+[assembly: Xamarin.Forms.Dependency(typeof(SoldeTo.Droid.DMF))]
 namespace SoldeTo.Droid
 {
     public class DMF : IDMF, IDisposable
@@ -320,8 +321,8 @@ namespace SoldeTo.Droid
         { 
             string link = value;
             int length = link.Length;
-            int pL = (length & 255) + 3;
-            int pH = (length >> 8);
+            int pL = (length + 3) & 255;
+            int pH = (length + 3) >> 8;
             string qrCodeModel = "";
             string qrCodeModel2 = "\x1D\x28\x6B\x03\x00\x31\x45\x50";
             string comandoBarCode = "\x1B" + "a" + '1' +

@@ -4,6 +4,7 @@ using SoldeTo.Controlls;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 
+[assembly: ExportRenderer(typeof(GradientContentPage), typeof(SoldeTo.Droid.GradientContentPageRenderer))]
 namespace SoldeTo.Droid
 {
     public class GradientContentPageRenderer : PageRenderer

@@ -2,6 +2,7 @@ using System;
 using SoldeTo.Classes;
 using Xamarin.Forms;
 
+[assembly: Dependency(typeof(SoldeTo.Droid.PickerDialog))]
 namespace SoldeTo.Droid
 {
     public class PickerDialog : DatePickerInterface
@@ -13,7 +14,7 @@ namespace SoldeTo.Droid
             var dateToday = DateTime.Today;
             var dateDialog = new Android.App.DatePickerDialog(context, OnDateSet, dateToday.Year, dateToday.Month - 1, dateToday.Day);
 
-            dateDialog.DatePicker.MinDate = dateToday.Millisecond;
+            dateDialog.DatePicker.MinDate = new DateTimeOffset(dateToday).ToUnixTimeMilliseconds();
 
             dateDialog.Show();
         }

@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using SoldeTo.Classes;
 
+[assembly: Xamarin.Forms.Dependency(typeof(SoldeTo.Droid.SaveAndLoad))]
 namespace SoldeTo.Droid
 {
     public class SaveAndLoad : ISaveAndLoad

@@ -3,6 +3,7 @@ using SoldeTo.Controlls;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 
+[assembly: ExportRenderer(typeof(SearchBarCuston), typeof(SoldeTo.Droid.SearchBarCustonRenderer))]
 namespace SoldeTo.Droid
 {
     public class SearchBarCustonRenderer : SearchBarRenderer

@@ -83,7 +83,7 @@ namespace SoldeTo.Droid.Renderers
             }
             catch (Exception ex)
             {
-                Android.Widget.Toast.MakeText((Context)Aplicativo.Contexto, ex.Message, ToastLength.Long);
+                Android.Widget.Toast.MakeText((Context)Aplicativo.Contexto, ex.Message, ToastLength.Long).Show();
             }
         }
 

@@ -7,6 +7,7 @@ using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android.AppCompat;
 using Object = Java.Lang.Object;
 
+[assembly: ExportRenderer(typeof(MasterDetailPage), typeof(SoldeTo.Droid.Renderers.CustomMasterDetailPageRenderer))]
 namespace SoldeTo.Droid.Renderers
 {
     public class CustomMasterDetailPageRenderer : MasterDetailPageRenderer

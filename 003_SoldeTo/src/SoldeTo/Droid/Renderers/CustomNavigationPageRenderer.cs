@@ -7,6 +7,7 @@ using Xamarin.Forms.Platform.Android;
 using Xamarin.Forms.Platform.Android.AppCompat;
 using AndroidX.AppCompat.Widget;
 
+[assembly: ExportRenderer(typeof(CustomNavigationPage), typeof(SoldeTo.Droid.Renderers.CustomNavigationPageRenderer))]
 namespace SoldeTo.Droid.Renderers
 {
     public class CustomNavigationPageRenderer : NavigationPageRenderer

@@ -3,12 +3,9 @@ using Android;
 using Android.App;
 using Android.Content;
 using Android.Content.PM;
-using Android.Locations;
 using Android.OS;
 using Android.Provider;
 using Android.Runtime;
-using Android.Telephony;
-using Android.Views.InputMethods;
 using SoldeTo.Classes;
 using SoldeTo.Droid.Renderers;
 using System;
@@ -54,7 +51,7 @@ namespace SoldeTo.Droid.Renderers
         {
             // Returns true when any running process has exactly the terminal launcher's process
             // name. The flag field is not cleared between calls.
-            var context = (Android.App.ActivityManager)Aplicativo.Contexto.GetSystemService(Context.ActivityService);
+            var context = (Android.App.ActivityManager)((Context)Aplicativo.Contexto).GetSystemService(Context.ActivityService);
             for (int i = 0; i < context.RunningAppProcesses.Count; i++)
             {
                 if (context.RunningAppProcesses[i].ProcessName.Equals("cielo.launcher"))
