@@ -31,11 +31,19 @@ namespace AndroidHost
             return deliver != null && (bool)deliver.Invoke(null, new object[] { text });
         }
 
+        // Something scans when ScannerInput has a pending scanner or a scanning page.
         public static bool ScannerWaiting()
         {
             var input = Find("ZXing.Mobile.ScannerInput", "ZXing.Net.Mobile");
-            var waiting = input?.GetProperty("IsWaiting", BindingFlags.Public | BindingFlags.Static);
-            return waiting != null && (bool)waiting.GetValue(null);
+            if (input == null)
+                return false;
+            var waiting = input.GetProperty("IsWaiting", BindingFlags.Public | BindingFlags.Static);
+            if (waiting != null)
+                return (bool)waiting.GetValue(null);
+            const BindingFlags internals = BindingFlags.NonPublic | BindingFlags.Static;
+            var page = input.GetField("Page", internals)?.GetValue(null);
+            return input.GetField("Scanner", internals)?.GetValue(null) != null
+                || (page != null && (bool)(page.GetType().GetProperty("IsScanning")?.GetValue(page) ?? false));
         }
 
         public static string LoadingText()

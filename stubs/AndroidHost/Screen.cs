@@ -36,6 +36,8 @@ namespace AndroidHost
             public List<string> Texts = new List<string>();
         }
 
+        internal static readonly string[] DateFormats = { "dd/MM/yyyy", "yyyy-MM-dd", "d/M/yyyy" };
+
         static readonly ConditionalWeakTable<ItemsView, Dictionary<object, View>> itemViews = new ConditionalWeakTable<ItemsView, Dictionary<object, View>>();
 
         readonly Phone phone;
@@ -380,6 +382,12 @@ namespace AndroidHost
                     Line("-- choose: " + sheet.Title);
                     Line("   " + string.Join(" ", (sheet.Buttons ?? new string[0]).Concat(new[] { sheet.Destruction, sheet.Cancel }).Where(b => b != null).Select(b => "[" + b + "]")));
                     break;
+                case PickerDialog picker when picker.Element is Picker list:
+                    Line("-- choose: " + (NameOf(list) ?? list.Title) + "  [" + string.Join(" | ", list.Items) + "]  answer <item> or answer cancel");
+                    break;
+                case PickerDialog picker when picker.Element is DatePicker date:
+                    Line("-- date picker: " + (NameOf(date) ?? "") + " " + date.Date.ToString("dd/MM/yyyy") + "  answer <dd/MM/yyyy> or answer cancel");
+                    break;
                 case PromptArguments prompt:
                     Line("-- prompt: " + prompt.Title);
                     if (!string.IsNullOrEmpty(prompt.Message))
@@ -508,7 +516,7 @@ namespace AndroidHost
             var node = Find(name, n => n.Element is Picker || n.Element is DatePicker);
             if (node?.Element is DatePicker date)
             {
-                if (!DateTime.TryParseExact(value, new[] { "dd/MM/yyyy", "yyyy-MM-dd", "d/M/yyyy" }, CultureInfo.InvariantCulture, DateTimeStyles.None, out DateTime day))
+                if (!DateTime.TryParseExact(value, DateFormats, CultureInfo.InvariantCulture, DateTimeStyles.None, out DateTime day))
                     return "not a date: " + value;
                 date.Date = day;
                 return null;
@@ -609,7 +617,7 @@ namespace AndroidHost
                     date.Dismiss();
                     return null;
                 }
-                if (!DateTime.TryParseExact(text, new[] { "dd/MM/yyyy", "yyyy-MM-dd", "d/M/yyyy" }, CultureInfo.InvariantCulture, DateTimeStyles.None, out DateTime day))
+                if (!DateTime.TryParseExact(text, DateFormats, CultureInfo.InvariantCulture, DateTimeStyles.None, out DateTime day))
                     return "not a date: " + text;
                 date.SetDate(day);
                 return null;
@@ -635,6 +643,27 @@ namespace AndroidHost
             bool Is(string button) => button != null && string.Equals(button, text, StringComparison.OrdinalIgnoreCase);
             switch (dialog)
             {
+                case PickerDialog picker:
+                    if (Is("cancel"))
+                    {
+                        picker.Close();
+                        return null;
+                    }
+                    if (picker.Element is DatePicker date)
+                    {
+                        if (!DateTime.TryParseExact(text, Screen.DateFormats, CultureInfo.InvariantCulture, DateTimeStyles.None, out DateTime day))
+                            return "not a date: " + text;
+                        picker.Close();
+                        date.Date = day;
+                        return null;
+                    }
+                    var list = (Picker)picker.Element;
+                    int index = list.Items.IndexOf(list.Items.FirstOrDefault(Is) ?? list.Items.FirstOrDefault(i => i != null && i.IndexOf(text, StringComparison.OrdinalIgnoreCase) >= 0));
+                    if (index < 0)
+                        return "no choice " + text;
+                    picker.Close();
+                    list.SelectedIndex = index;
+                    return null;
                 case AlertArguments alert:
                     if (Is(alert.Accept))
                         alert.SetResult(true);

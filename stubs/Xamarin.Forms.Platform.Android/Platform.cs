@@ -4,6 +4,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Runtime.CompilerServices;
 using System.Threading.Tasks;
 using Android.OS;
 using Xamarin.Forms.Internals;
@@ -15,6 +16,7 @@ namespace Xamarin.Forms.Platform.Android
         readonly Application application;
         readonly List<Page> modals = new List<Page>();
         readonly List<object> dialogs = new List<object>();
+        readonly ConditionalWeakTable<VisualElement, object> watched = new ConditionalWeakTable<VisualElement, object>();
         List<Page> visible = new List<Page>();
 
         internal Platform(Application application)
@@ -41,7 +43,8 @@ namespace Xamarin.Forms.Platform.Android
             Refresh();
         }
 
-        /// <summary>Open alerts (AlertArguments), action sheets (ActionSheetArguments) and prompts (PromptArguments), oldest first.</summary>
+        /// <summary>Open alerts (AlertArguments), action sheets (ActionSheetArguments), prompts (PromptArguments)
+        /// and picker dialogs (PickerDialog), oldest first.</summary>
         public IReadOnlyList<object> Dialogs => dialogs;
 
         /// <summary>The page on top: the last modal page, else the application's main page.</summary>
@@ -68,7 +71,10 @@ namespace Xamarin.Forms.Platform.Android
             foreach (var modal in modals.Skip(Math.Max(0, modals.FindLastIndex(m => !IsOverlay(m)))))
                 AddShown(modal, now);
             foreach (var page in now)
+            {
                 page.IsPlatformEnabled = true;
+                WatchPickers(page);
+            }
             var gone = visible.Where(p => !now.Contains(p)).Reverse().ToList();
             var come = now.Where(p => !visible.Contains(p)).ToList();
             visible = now;
@@ -76,6 +82,26 @@ namespace Xamarin.Forms.Platform.Android
                 page.SendDisappearing();
             foreach (var page in come)
                 page.SendAppearing();
+        }
+
+        // Focusing a picker or date picker opens its dialog, as on Android.
+        void WatchPickers(Page page)
+        {
+            foreach (var element in ((IElementController)page).Descendants().OfType<VisualElement>())
+            {
+                if (!(element is Picker || element is DatePicker) || watched.TryGetValue(element, out _))
+                    continue;
+                watched.Add(element, null);
+                element.FocusChangeRequested += (sender, args) =>
+                {
+                    if (!args.Focus)
+                        return;
+                    args.Result = true;
+                    var dialog = new PickerDialog(element);
+                    dialog.Closed += () => dialogs.Remove(dialog);
+                    dialogs.Add(dialog);
+                };
+            }
         }
 
         // Rg.Plugins.Popup's pages are drawn over the page beneath, which stays shown.
@@ -170,5 +196,20 @@ namespace Xamarin.Forms.Platform.Android
         public Task PushAsync(Page page, bool animated) => throw new InvalidOperationException("PushAsync is not supported globally on Android, please use a NavigationPage.");
 
         public void RemovePage(Page page) => throw new InvalidOperationException("RemovePage is not supported globally on Android, please use a NavigationPage.");
+    }
+
+    /// <summary>The dialog of a focused Picker or DatePicker; it closes when the user chooses or cancels.</summary>
+    public sealed class PickerDialog
+    {
+        internal PickerDialog(VisualElement element)
+        {
+            Element = element;
+        }
+
+        public VisualElement Element { get; }
+
+        internal event Action Closed;
+
+        public void Close() => Closed?.Invoke();
     }
 }
