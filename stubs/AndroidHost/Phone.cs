@@ -40,7 +40,9 @@ namespace AndroidHost
         {
             dataFolder = Path.GetFullPath(dataFolder);
             Directory.CreateDirectory(dataFolder);
+            // The app's folder is SpecialFolder.Personal, which .NET reads on Linux from XDG_DOCUMENTS_DIR, else $HOME/Documents.
             Environment.SetEnvironmentVariable("HOME", dataFolder);
+            Environment.SetEnvironmentVariable("XDG_DOCUMENTS_DIR", dataFolder);
             if (!string.IsNullOrEmpty(erpUrl))
                 Environment.SetEnvironmentVariable("SOLDETO_FIXED_HOSTS", erpUrl);
             Devices.InstallPrinter(Path.Combine(dataFolder, "paper.txt"), pairedPrinters ?? new string[0]);
