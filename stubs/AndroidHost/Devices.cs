@@ -1,6 +1,5 @@
-// The phone's other devices, as the stand-ins of the libraries the app uses expose them: the Bluetooth
-// printer (PrinterDevice), the camera scanner (ZXing.Net.Mobile) and Acr.UserDialogs' loading dialog.
-using System;
+// The phone's other devices, through the stand-ins of the libraries the app uses: the Bluetooth printer
+// (PrinterDevice), the camera scanner (ZXing.Net.Mobile) and Acr.UserDialogs' loading dialog.
 using System.Collections.Generic;
 using System.Reflection;
 
@@ -8,48 +7,22 @@ namespace AndroidHost
 {
     static class Devices
     {
-        static Type Find(string typeName, string assemblyName)
-        {
-            try
-            {
-                return Assembly.Load(assemblyName).GetType(typeName);
-            }
-            catch
-            {
-                return null;
-            }
-        }
-
         public static void InstallPrinter(string paperPath, IEnumerable<string> pairedPrinters)
         {
-            Find("PrinterDevice.QuarodorPrinter", "PrinterDevice")?.GetMethod("Install")?.Invoke(null, new object[] { paperPath, pairedPrinters });
+            PrinterDevice.QuarodorPrinter.Install(paperPath, pairedPrinters);
         }
 
-        public static bool Deliver(string text)
-        {
-            var deliver = Find("ZXing.Mobile.ScannerInput", "ZXing.Net.Mobile")?.GetMethod("Deliver");
-            return deliver != null && (bool)deliver.Invoke(null, new object[] { text });
-        }
+        public static bool Deliver(string text) => ZXing.Mobile.ScannerInput.Deliver(text);
 
-        // Something scans when ScannerInput has a pending scanner or a scanning page.
+        // Something scans when ScannerInput holds a pending scanner or a scanning page (it keeps them internal).
         public static bool ScannerWaiting()
         {
-            var input = Find("ZXing.Mobile.ScannerInput", "ZXing.Net.Mobile");
-            if (input == null)
-                return false;
-            var waiting = input.GetProperty("IsWaiting", BindingFlags.Public | BindingFlags.Static);
-            if (waiting != null)
-                return (bool)waiting.GetValue(null);
             const BindingFlags internals = BindingFlags.NonPublic | BindingFlags.Static;
-            var page = input.GetField("Page", internals)?.GetValue(null);
-            return input.GetField("Scanner", internals)?.GetValue(null) != null
-                || (page != null && (bool)(page.GetType().GetProperty("IsScanning")?.GetValue(page) ?? false));
+            var input = typeof(ZXing.Mobile.ScannerInput);
+            var page = input.GetField("Page", internals)?.GetValue(null) as ZXing.Net.Mobile.Forms.ZXingScannerPage;
+            return input.GetField("Scanner", internals)?.GetValue(null) != null || (page != null && page.IsScanning);
         }
 
-        public static string LoadingText()
-        {
-            var dialogs = Find("Acr.UserDialogs.UserDialogs", "Acr.UserDialogs")?.GetProperty("Instance")?.GetValue(null);
-            return dialogs?.GetType().GetProperty("LoadingText")?.GetValue(dialogs) as string;
-        }
+        public static string LoadingText() => Acr.UserDialogs.UserDialogs.Instance.LoadingText;
     }
 }
