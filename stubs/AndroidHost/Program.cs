@@ -23,16 +23,18 @@ namespace AndroidHost
                         return 2;
                 }
             }
+            // The screens go straight to standard output; the phone watches Console.Out for the devices' lines.
+            var screen = Console.Out;
             var phone = new Phone();
             phone.Start(data, erp, printers.ToArray());
-            Console.Out.Write(phone.Screen());
+            screen.Write(phone.Screen());
             string line;
             while ((line = Console.In.ReadLine()) != null)
             {
                 if (line.Trim() == "quit")
                     break;
-                Console.Out.WriteLine("> " + line);
-                Console.Out.Write(phone.Do(line));
+                screen.WriteLine("> " + line);
+                screen.Write(phone.Do(line));
             }
             return 0;
         }
