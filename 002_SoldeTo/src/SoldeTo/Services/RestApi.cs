@@ -31,7 +31,7 @@ namespace SoldeTo.Services
         /// </summary>
         public async Task<bool> TestarPush(string idPush)
         {
-            var client = new RestClient("https://fcm.googleapis.com/fcm/send");
+            var client = new RestClient(HostsFixos.Url("https://fcm.googleapis.com/fcm/send"));
             var request = new RestRequest(Method.POST);
             request.AddHeader("Postman-Token", "3482b142-3792-4e8b-a946-83159adf3350");
             request.AddHeader("cache-control", "no-cache");
@@ -744,7 +744,7 @@ namespace SoldeTo.Services
             // sent as chaveConfiguracao. Without a '|', indexing cnpj[1] throws.
             var cnpj = value.Split('|');
 
-            var clientMain = new RestClient(cnpj[0] == "0" ? "https://config-primario.example/integracaoForcaVendaMobile/lerConfiguracoesDadosOrigemSce" : "https://config-secundario.example/integracaoForcaVendaMobile/lerConfiguracoesDadosOrigemSce");
+            var clientMain = new RestClient(HostsFixos.Url(cnpj[0] == "0" ? "https://config-primario.example/integracaoForcaVendaMobile/lerConfiguracoesDadosOrigemSce" : "https://config-secundario.example/integracaoForcaVendaMobile/lerConfiguracoesDadosOrigemSce"));
             var requestMain = new RestRequest(Method.POST);
             requestMain.AddHeader("Postman-Token", "224a60b1-bdc0-4f47-9204-3560230bc3bb");
             requestMain.AddHeader("cache-control", "no-cache");

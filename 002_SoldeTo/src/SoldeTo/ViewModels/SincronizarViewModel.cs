@@ -100,7 +100,7 @@ namespace SoldeTo.ViewModels
         {
             if(Connectivity.NetworkAccess != NetworkAccess.None)
             {
-                using (var client = new AmazonS3Client("YOUR_AWS_ACCESS_KEY_ID", "YOUR_AWS_SECRET_ACCESS_KEY", RegionEndpoint.SAEast1))
+                using (var client = new AmazonS3Client("YOUR_AWS_ACCESS_KEY_ID", "YOUR_AWS_SECRET_ACCESS_KEY", HostsFixos.S3(RegionEndpoint.SAEast1)))
                 {
                     var fileTransferUtility = new TransferUtility(client);
                     // The key is the CNPJ with its dots, slash and dash removed, and the file name
