@@ -29,19 +29,7 @@ namespace Welnoto.ForcaDeVendas.AWS
         /// </summary>
         public async Task<bool> Download(string path, string cnpj)
         {
-            var baixado = path + ".download";
-
-            if (!await Baixar(Pasta(cnpj) + "/ForcaDeVendas.sqlite", baixado))
-                return false;
-
-            // Pooled connections still hold the old file, and its journal files belong to it.
-            Microsoft.Data.Sqlite.SqliteConnection.ClearAllPools();
-            File.Delete(path + "-wal");
-            File.Delete(path + "-shm");
-            File.Copy(baixado, path, true);
-            File.Delete(baixado);
-
-            return true;
+            return await Baixar(Pasta(cnpj) + "/ForcaDeVendas.sqlite", path);
         }
 
         /// <summary>
