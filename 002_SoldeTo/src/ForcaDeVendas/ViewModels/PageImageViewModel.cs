@@ -1,5 +1,4 @@
 using SoldeTo.Classes;
-using SoldeTo.Database;
 using SoldeTo.Services;
 using SoldeTo.ViewModels.Base;
 using System.Collections.ObjectModel;

@@ -854,7 +854,7 @@ namespace SoldeTo.Services
                 // the customer name and note are placed in the body unencoded.
                 var arquivoJsonB64 = Utils.Base64Encode(vendaJson);
 
-                request.AddParameter("undefined", $"cnpjCliente={Configuracao.MobileConfiguracoes.CNPJ}&tokenCliente={Configuracao.MobileConfiguracoes.Token_Cliente}&conteudoArquivo={arquivoJsonB64}&nomeArquivo=App v1.0&chaveAparelho={aparelho}&nomeVendedor={Aplicativo.NomeVendedor}&codigoVendedor={Configuracao.MobileConfiguracoes.CodigoVendedor}&dispositivo={modelo}&nomeCliente={item.NVENDA2.NOMECLI}&totalPedido={item.NVENDA2.TOTALVENDA}&observacao={item.OBSERVACAO.Obs}&dataEmissao={item.NVENDA2.EMISSAO.ToString("dd/MM/yyyy")}&vendaSimOuNao={eVenda}&chaveMD5={item.NVENDA2.CODIGOVENDA}&versaoAplicativo={Aplicativo.NomeVersao}&undefined=", ParameterType.RequestBody);
+                request.AddParameter("undefined", $"cnpjCliente={Configuracao.MobileConfiguracoes.CNPJ}&tokenCliente={Configuracao.MobileConfiguracoes.Token_Cliente}&conteudoArquivo={arquivoJsonB64}&nomeArquivo=App v1.0&chaveAparelho={aparelho}&nomeVendedor={Aplicativo.NomeVendedor}&codigoVendedor={Configuracao.MobileConfiguracoes.CodigoVendedor}&dispositivo={modelo}&nomeCliente={item.NVENDA2.NOMECLI}&totalPedido={item.NVENDA2.TOTALVENDA}&observacao={item.OBSERVACAO?.Obs}&dataEmissao={item.NVENDA2.EMISSAO.ToString("dd/MM/yyyy")}&vendaSimOuNao={eVenda}&chaveMD5={item.NVENDA2.CODIGOVENDA}&versaoAplicativo={Aplicativo.NomeVersao}&undefined=", ParameterType.RequestBody);
                 IRestResponse response = client.Execute(request);
                 if (response.IsSuccessful)
                 {

@@ -1,7 +1,6 @@
 using Welnoto.ForcaDeVendas.Repositorio;
 using SoldeTo.Classes;
 using static SoldeTo.Classes.Configuracao;
-using SoldeTo.Data;
 using SoldeTo.Models;
 using SoldeTo.ViewModels.Base;
 using System;
@@ -320,7 +319,7 @@ namespace SoldeTo.ViewModels
             LoadViewGradeProdutoCommand = new Command(async () => await ExecuteLoadViewGradeProdutoCommand());
             LoadPedidosClientesCommand = new Command(async () => await ExecuteLoadPedidosClientesCommand());
 
-            ModoAtacado = MobileConfiguracoes.ModoAtacado;
+            ModoAtacado = Configuracao.MobileConfiguracoes.ModoAtacado;
             DescontoAcrecimoSelecionado = "DESCONTO";
             TipoDescontoAcrecimoSelecionado = "Percentual (%)";
 
@@ -338,6 +337,19 @@ namespace SoldeTo.ViewModels
             OnPropertyChanged(nameof(Pagamentos));
 		}
 
+		/// <summary>
+		/// Refreshes what the screen shows of the quote being edited: client, items, instalments
+		/// and plan.
+		/// </summary>
+		public async Task ExecuteLoadVenda()
+		{
+			OnPropertyChanged(nameof(venda));
+			OnPropertyChanged(nameof(NomeClienteView));
+			OnPropertyChanged(nameof(Nvendi2));
+			OnPropertyChanged(nameof(Pagamentos));
+			OnPropertyChanged(nameof(PlanoDePagamento));
+		}
+
 		public async Task ExecuteLoadNvendi1Comand()
         {
 			using (var repNVENDI2 = new NVENDI2Rep())
@@ -349,7 +361,7 @@ namespace SoldeTo.ViewModels
         }
 		public async Task ExecuteLoadClientesCommand()
         {
-			if (new CLIENTES_VENDEXT().Count(MobileConfiguracoes.CodigoVendedor) > 0)
+			if (new CLIENTES_VENDEXT().Count(Configuracao.MobileConfiguracoes.CodigoVendedor) > 0)
 			{
 				// Sellers with linked clients search through FindV, and everyone else through
 				// FindC. FiltroCliente must not be null here.
@@ -427,7 +439,7 @@ namespace SoldeTo.ViewModels
 
 		public async Task ExecuteLoadViewGradeProdutoCommand()
         {
-            venda.ViewGradeProduto = new ObservableCollection<SCE_GradeProduto>(new GradeProduto().FindAllCodigo(MobileConfiguracoes.CodigoLoja, CodigoProdutoComGrade));
+            venda.ViewGradeProduto = new ObservableCollection<SCE_GradeProduto>(new GradeProduto().FindAllCodigo(Configuracao.MobileConfiguracoes.CodigoLoja, CodigoProdutoComGrade));
 
 
         }
@@ -440,9 +452,9 @@ namespace SoldeTo.ViewModels
 			{
 				O_V = "-1",
 				EMISSAO = System.DateTime.Now,
-				CODVENDEDOR = MobileConfiguracoes.CodigoVendedor == 0 ? 1 : MobileConfiguracoes.CodigoVendedor,
-				NomeVendedor = MobileConfiguracoes.NomeUsuario,
-				CODLOJA = MobileConfiguracoes.CodigoLoja,
+				CODVENDEDOR = Configuracao.MobileConfiguracoes.CodigoVendedor == 0 ? 1 : Configuracao.MobileConfiguracoes.CodigoVendedor,
+				NomeVendedor = Configuracao.MobileConfiguracoes.NomeUsuario,
+				CODLOJA = Configuracao.MobileConfiguracoes.CodigoLoja,
 				CODCLIENTE = 0,
 				VALORPROD = 0,
 				DESCONTO = 0,
@@ -457,7 +469,7 @@ namespace SoldeTo.ViewModels
 				ESPECIAL = "M",
 				CAIXA = 1,
 				HORA = DateTime.Now.ToString("hh:mm:ss"),
-				NOMEUSUARIO = MobileConfiguracoes.NomeUsuario,
+				NOMEUSUARIO = Configuracao.MobileConfiguracoes.NomeUsuario,
 				COM_IND = "1",
 				SEQUENCIA = 0,
 				CODIGODEP = 0,
@@ -624,7 +636,7 @@ namespace SoldeTo.ViewModels
 			// Clients with no matching plan fall back to every plan of the store.
 			if (listaPrazos.Count == 0)
 			{
-				listaPrazos = new Prazos().FindAllCodigoLoja(MobileConfiguracoes.CodigoLoja);
+				listaPrazos = new Prazos().FindAllCodigoLoja(Configuracao.MobileConfiguracoes.CodigoLoja);
 			}
 			string[] nomesprazos = new string[listaPrazos.Count];
 			var i = 0;
@@ -968,7 +980,7 @@ namespace SoldeTo.ViewModels
         }
 		public async Task ExecuteUpdateNvendi2Command(NVENDI2 entity)
         {
-            entity.CODVENDEDOR = MobileConfiguracoes.CodigoVendedor == 0 ? 1 : MobileConfiguracoes.CodigoVendedor;
+            entity.CODVENDEDOR = Configuracao.MobileConfiguracoes.CodigoVendedor == 0 ? 1 : Configuracao.MobileConfiguracoes.CodigoVendedor;
             entity.DAV_CHAVE_MD5 = "";
             entity.VD_VENDA_VIDALINK = "";
             using (var repProdEscolhido = new NVENDI2Rep())
@@ -978,7 +990,7 @@ namespace SoldeTo.ViewModels
         }
 		public async Task ExecuteInsertNvendi2Command(NVENDI2 entity)
         {
-            entity.CODVENDEDOR = MobileConfiguracoes.CodigoVendedor == 0 ? 1 : MobileConfiguracoes.CodigoVendedor;
+            entity.CODVENDEDOR = Configuracao.MobileConfiguracoes.CodigoVendedor == 0 ? 1 : Configuracao.MobileConfiguracoes.CodigoVendedor;
 			entity.CHAVE_MD5 = string.Empty;
             entity.IdNvenda2 = Nvenda2.CODIGOVENDA;
             using (var repProdEscolhido = new NVENDI2Rep())
@@ -1035,7 +1047,7 @@ namespace SoldeTo.ViewModels
             // A sale still waiting on a counter-password stays at "-1" whatever value is.
             // Otherwise value picks "1" or "0".
             this.venda.NVENDA2.O_V = Nvenda2.PendenteDeContraSenha ? "-1" : value ? "1" : "0";
-            this.venda.NVENDA2.CODLOJA = MobileConfiguracoes.CodigoLoja;
+            this.venda.NVENDA2.CODLOJA = Configuracao.MobileConfiguracoes.CodigoLoja;
             this.venda.NVENDA2.CODCLIENTE = this.CodigoCliente;
             // These parse the N2 strings made by the total methods. The totals must be computed
             // before this runs, or the parse fails on null.

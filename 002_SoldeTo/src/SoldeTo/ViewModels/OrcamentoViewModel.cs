@@ -1,6 +1,5 @@
 using Welnoto.ForcaDeVendas.Repositorio;
-using SoldeTo.Classes.Configuracao;
-using SoldeTo.ModelsViews;
+using static SoldeTo.Classes.Configuracao;
 using SoldeTo.Services;
 using SoldeTo.ViewModels.Base;
 using System;
@@ -113,7 +112,7 @@ namespace SoldeTo.ViewModels
 
         public async Task ExecuteLoadClientesCommand()
         {
-            if (new CLIENTES_VENDEXT().Count(MobileConfiguracoes.CodigoVendedor) > 0)
+            if (new CLIENTES_VENDEXT().Count(Classes.Configuracao.MobileConfiguracoes.CodigoVendedor) > 0)
                 Clientes = new ObservableCollection<SCE_Cliente>(new Cliente().FindV(FiltroCliente.ToUpper(),Classes.Configuracao.FiltroPesquisa));
             else
                 Clientes = new ObservableCollection<SCE_Cliente>(new Cliente().FindC(FiltroCliente.ToUpper(),Classes.Configuracao.FiltroPesquisa));
@@ -135,7 +134,7 @@ namespace SoldeTo.ViewModels
                 {
                     // With the fiscal module on, discount approvals are requested in one call;
                     // otherwise each pending quote is queried on its own by sale code.
-                    if (MobileConfiguracoes.ModuloFiscal)
+                    if (Classes.Configuracao.MobileConfiguracoes.ModuloFiscal)
                     {
                         await new RestApi().ConsultaSolicitacaoContraSenhaDesconto();
                     }
@@ -151,7 +150,7 @@ namespace SoldeTo.ViewModels
                     // This first read is used only to refresh the status of documents already
                     // sent; the list shown is read again afterwards, so it reflects any updates
                     // made by those calls.
-                    var orcamentoNaoSincronizado = new ObservableCollection<NVENDA2>(db.FindEmissaoAll((float)MobileConfiguracoes.CodigoLoja, dataInicio, dataFim));
+                    var orcamentoNaoSincronizado = new ObservableCollection<NVENDA2>(db.FindEmissaoAll((float)Classes.Configuracao.MobileConfiguracoes.CodigoLoja, dataInicio, dataFim));
 
                     foreach (var doc in orcamentoNaoSincronizado)
                     {
@@ -165,9 +164,9 @@ namespace SoldeTo.ViewModels
                     // A client code of 0 means no client filter, and every quote of the store in
                     // the date range is listed.
                     if (CodigoClientePesquisa.Equals(0))
-                        Orcamentos = new ObservableCollection<NVENDA2>(db.FindEmissaoAll((float)MobileConfiguracoes.CodigoLoja, dataInicio, dataFim));
+                        Orcamentos = new ObservableCollection<NVENDA2>(db.FindEmissaoAll((float)Classes.Configuracao.MobileConfiguracoes.CodigoLoja, dataInicio, dataFim));
                     else
-                        Orcamentos = new ObservableCollection<NVENDA2>(db.FindEmissaoCliente((float)MobileConfiguracoes.CodigoLoja, CodigoClientePesquisa,dataInicio,dataFim));
+                        Orcamentos = new ObservableCollection<NVENDA2>(db.FindEmissaoCliente((float)Classes.Configuracao.MobileConfiguracoes.CodigoLoja, CodigoClientePesquisa,dataInicio,dataFim));
                 }
                 // IsLabel is true when the list is empty.
                 IsLabel = Orcamentos.Count == 0;

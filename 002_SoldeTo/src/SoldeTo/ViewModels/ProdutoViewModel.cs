@@ -1,11 +1,10 @@
-using SoldeTo.ModelsViews;
 using SoldeTo.Models;
 using SoldeTo.ViewModels.Base;
 using System;
 using System.Collections.ObjectModel;
 using Xamarin.Forms;
 using Welnoto.ForcaDeVendas.Repositorio;
-using SoldeTo.Classes.Configuracao;
+using static SoldeTo.Classes.Configuracao;
 using System.Threading.Tasks;
 using Welnoto.ForcaDeVendas.Models;
 
@@ -42,7 +41,7 @@ namespace SoldeTo.ViewModels
             IsBusy = true;
             try
             {
-                GradeProduto = new ObservableCollection<SCE_GradeProduto>(new GradeProduto().FindAllCodigo(MobileConfiguracoes.CodigoLoja, Produto.Codigo));
+                GradeProduto = new ObservableCollection<SCE_GradeProduto>(new GradeProduto().FindAllCodigo(Classes.Configuracao.MobileConfiguracoes.CodigoLoja, Produto.Codigo));
 
                 IsLabelGrade = GradeProduto.Count == 0;
                 return;

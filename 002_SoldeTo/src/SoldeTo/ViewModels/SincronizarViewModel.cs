@@ -4,9 +4,8 @@ using Amazon.S3.Transfer;
 using Newtonsoft.Json;
 using Welnoto.ForcaDeVendas.Repositorio;
 using SoldeTo.Classes;
-using SoldeTo.Classes.Configuracao;
+using static SoldeTo.Classes.Configuracao;
 using SoldeTo.Models;
-using SoldeTo.Models.Agrupadores;
 using SoldeTo.Services;
 using SoldeTo.ViewModels.Base;
 using SoldeTo.Views;
@@ -42,7 +41,7 @@ namespace SoldeTo.ViewModels
         public SincronizarViewModel()
         {
             // The seller module is shown only when the fiscal module is off.
-            ModuloVendedor = !MobileConfiguracoes.ModuloFiscal;
+            ModuloVendedor = !Configuracao.MobileConfiguracoes.ModuloFiscal;
         }
 
         private async Task ExecuteLoadSincronizadoCommand()
@@ -106,7 +105,7 @@ namespace SoldeTo.ViewModels
                     // The key is the CNPJ with its dots, slash and dash removed, and the file name
                     // carries a timestamp. The "hh" format is 12-hour with no AM/PM, so a morning
                     // and an evening upload can map to the same name.
-                    await fileTransferUtility.UploadAsync(Aplicativo.LocalLiteDBPathVendas, "integracao.mobile/" + MobileConfiguracoes.CNPJ.Replace(".", "").Replace("/", "").Replace("-", ""), "BancoErro_" + DateTime.Now.ToString("ddMMyyyyhhmmss") + ".sqlite");
+                    await fileTransferUtility.UploadAsync(Aplicativo.LocalLiteDBPathVendas, "integracao.mobile/" + Configuracao.MobileConfiguracoes.CNPJ.Replace(".", "").Replace("/", "").Replace("-", ""), "BancoErro_" + DateTime.Now.ToString("ddMMyyyyhhmmss") + ".sqlite");
                 } 
 
                 List<NVENDA2> nVENDA2 = new List<NVENDA2>();
@@ -121,8 +120,8 @@ namespace SoldeTo.ViewModels
                     using (ContraSenha item = new ContraSenha())
                     {
                         item.codigoVenda = itemNVenda.CODIGOVENDA;
-                        item.tokenCliente = MobileConfiguracoes.Token_Cliente;
-                        item.codigoVendedor = MobileConfiguracoes.CodigoVendedor.ToString();
+                        item.tokenCliente = Configuracao.MobileConfiguracoes.Token_Cliente;
+                        item.codigoVendedor = Configuracao.MobileConfiguracoes.CodigoVendedor.ToString();
 
                         VENDA_CONTASENHA venda = new VENDA_CONTASENHA();
                         venda.NVENDA2 = itemNVenda;
@@ -152,7 +151,7 @@ namespace SoldeTo.ViewModels
                         item.itensResposta = "{}";
 
                         item.statusSolicitacao = "P";
-                        item.cnpjCliente = MobileConfiguracoes.CNPJ;
+                        item.cnpjCliente = Configuracao.MobileConfiguracoes.CNPJ;
 
                         item.chaveAparelho = strChaveUnica;
                         item.nomeCliente = venda.NVENDA2.NOMECLI;
