@@ -99,7 +99,7 @@ namespace ErpServer
                 db.SCE_TabelaPrecos.Add(new SCE_TabelaPrecos { Codigo = 1, CodigoLoja = loja, Nome = "VAREJO", Ativa = true, DescricaoPersonalizada = "Tabela Varejo" });
                 db.SCE_Pauta.Add(new SCE_Pauta
                 {
-                    CodigoLoja = loja, PautaDataInicial = data.AddDays(-1).ToString("dd/MM/yyyy"), PautaDataFinal = data.AddDays(30).ToString("dd/MM/yyyy")
+                    CodigoLoja = loja, PautaDataInicial = data.AddDays(-1).ToString("yyyy-MM-dd"), PautaDataFinal = data.AddDays(30).ToString("yyyy-MM-dd")
                 });
 
                 db.SCE_Prazos.Add(new SCE_Prazos { CODIGO = 1, CODLOJA = loja, NOME = "A VISTA", ORDEM = "1", QTEPARCELAS = 1, ENTRADA = "S", TIPO_CALCULO = "N" });
