@@ -344,7 +344,7 @@ namespace ErpServer
                 xml_assinado = File.ReadAllText(assinado),
                 xml_retorno = File.ReadAllText(retorno),
                 deOlhoNoImposto = File.Exists(imposto) ? File.ReadAllText(imposto) : "",
-                dataFaturamentoSCE = File.GetLastWriteTime(assinado).ToString("dd/MM/yyyy HH:mm:ss")
+                dataFaturamentoSCE = File.GetLastWriteTime(assinado).ToString("yyyy-MM-dd HH:mm:ss")
             });
         }
 
