@@ -194,8 +194,9 @@ namespace ErpServer
             foreach (var cliente in venda["CLIENTES"] as JArray ?? new JArray())
                 File.WriteAllText(Caminho("clientes", Arquivo($"{cliente["Codigo"]}_{cliente["CNPJ_CPF"]}") + ".json"), cliente.ToString());
 
+            // A quote with no items only carries the new customers (the app's sync sends one so).
             var chave = campos.Valor("chaveMD5");
-            if (!string.IsNullOrEmpty(chave))
+            if (!string.IsNullOrEmpty(chave) && (venda["NVENDI2"] as JArray)?.Count > 0)
             {
                 var registro = new JObject { ["recebidoEm"] = Agora() };
                 foreach (var nome in new[] { "chaveMD5", "chaveAparelho", "nomeArquivo", "nomeVendedor", "codigoVendedor", "dispositivo", "nomeCliente", "totalPedido", "observacao", "dataEmissao", "vendaSimOuNao", "versaoAplicativo" })
