@@ -1,6 +1,4 @@
 using System;
-using Rg.Plugins.Popup.Contracts;
-using Rg.Plugins.Popup.Extensions;
 using SoldeTo.ViewModels;
 using Xamarin.Forms;
 using SoldeTo.Classes;
@@ -13,9 +11,8 @@ using ZXing.Net.Mobile.Forms;
 using System.Timers;
 using SoldeTo.Models;
 using Acr.UserDialogs;
+using ForcaDeVendas;
 using SoldeTo.Controlls;
-using SoldeTo.Service;
-using SoldeTo.Extensions;
 
 namespace SoldeTo.Views
 {
