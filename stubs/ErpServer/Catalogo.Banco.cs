@@ -87,12 +87,12 @@ namespace ErpServer
                 }
                 db.SCE_ProdutosMultiplasUnidade.Add(new SCE_ProdutosMultiplasUnidade
                 {
-                    Item = 1, CodigoProdutos = 1, CodigoLoja = loja, Ativo = "S", Unidade = "UN", Fator = 1, PrecoVenda = Produtos[0].preco,
+                    Item = 2, CodigoProdutos = 1, CodigoLoja = loja, Ativo = "S", Unidade = "UN", Fator = 1, PrecoVenda = Produtos[0].preco,
                     NomeProuto = Produtos[0].nome, Estoque = Produtos[0].estoque, Embalagem = "1", CodigoDeBarras = Produtos[0].barras
                 });
                 db.SCE_ProdutosMultiplasUnidade.Add(new SCE_ProdutosMultiplasUnidade
                 {
-                    Item = 2, CodigoProdutos = 1, CodigoLoja = loja, Ativo = "S", Unidade = "CX", Fator = 12, PrecoVenda = Produtos[0].preco * 12,
+                    Item = 1, CodigoProdutos = 1, CodigoLoja = loja, Ativo = "S", Unidade = "CX", Fator = 12, PrecoVenda = Produtos[0].preco * 12,
                     NomeProuto = Produtos[0].nome, Estoque = Produtos[0].estoque / 12, Embalagem = "12", CodigoDeBarras = "1" + Produtos[0].barras
                 });
 
