@@ -1,7 +1,10 @@
 // Stand-in for the phone: starts the app from its launcher activity and drives its screen from typed commands.
-// Usage: AndroidHost --data <folder> --erp <url> [--printer <name>]...; one command a line on standard input.
+// Usage: AndroidHost --data <folder> [--erp <url>] [--printer <name>]...; one command a line on standard input.
+// Without --erp the host starts the ERP stand-in itself (on a free port, its data in <folder>-erp).
 using System;
 using System.Collections.Generic;
+using System.IO;
+using System.Linq;
 
 namespace AndroidHost
 {
@@ -19,9 +22,16 @@ namespace AndroidHost
                     case "--erp": erp = args[i + 1]; break;
                     case "--printer": printers.Add(args[i + 1]); break;
                     default:
-                        Console.Error.WriteLine("usage: AndroidHost --data <folder> --erp <url> [--printer <name>]...");
+                        Console.Error.WriteLine("usage: AndroidHost --data <folder> [--erp <url>] [--printer <name>]...");
                         return 2;
                 }
+            }
+            Microsoft.AspNetCore.Builder.WebApplication erpServer = null;
+            if (erp == null)
+            {
+                erpServer = ErpServer.ErpHost.Start("http://127.0.0.1:0", Path.GetFullPath(data).TrimEnd('/') + "-erp");
+                erp = erpServer.Urls.First();
+                Console.Error.WriteLine("ERP stand-in on " + erp);
             }
             // The screens go straight to standard output; the phone watches Console.Out for the devices' lines.
             var screen = Console.Out;
@@ -36,6 +46,7 @@ namespace AndroidHost
                 screen.WriteLine("> " + line);
                 screen.Write(phone.Do(line));
             }
+            erpServer?.StopAsync().Wait();
             return 0;
         }
     }
