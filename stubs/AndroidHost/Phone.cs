@@ -62,10 +62,30 @@ namespace AndroidHost
             ActivityThread.Host = this;
 
             var assembly = Assembly.Load(AppAssembly);
+            Preload(assembly, new HashSet<string>());
             var launcher = assembly.GetTypes().FirstOrDefault(t => t.GetCustomAttribute<ActivityAttribute>()?.MainLauncher == true)
                 ?? throw new InvalidOperationException(AppAssembly + " has no [Activity(MainLauncher = true)] class");
             Post(() => Launch(new Intent { Component = launcher }));
             Settle();
+        }
+
+        // Xamarin.Android loads every assembly of the package at start, so Forms finds the [Dependency] and
+        // [ExportRenderer] attributes of all of them (Xamarin.Forms.Xaml's resource loader among them).
+        static void Preload(Assembly assembly, HashSet<string> loaded)
+        {
+            if (!loaded.Add(assembly.GetName().Name))
+                return;
+            foreach (var reference in assembly.GetReferencedAssemblies())
+            {
+                try
+                {
+                    Preload(Assembly.Load(reference), loaded);
+                }
+                catch (Exception)
+                {
+                    // Not in the package: nothing to load.
+                }
+            }
         }
 
         public string Screen()
