@@ -337,19 +337,6 @@ namespace SoldeTo.ViewModels
             OnPropertyChanged(nameof(Pagamentos));
 		}
 
-		/// <summary>
-		/// Refreshes what the screen shows of the quote being edited: client, items, instalments
-		/// and plan.
-		/// </summary>
-		public async Task ExecuteLoadVenda()
-		{
-			OnPropertyChanged(nameof(venda));
-			OnPropertyChanged(nameof(NomeClienteView));
-			OnPropertyChanged(nameof(Nvendi2));
-			OnPropertyChanged(nameof(Pagamentos));
-			OnPropertyChanged(nameof(PlanoDePagamento));
-		}
-
 		public async Task ExecuteLoadNvendi1Comand()
         {
 			using (var repNVENDI2 = new NVENDI2Rep())
