@@ -1,4 +1,6 @@
 using System;
+using System.Diagnostics;
+using System.IO;
 using SoldeTo.Droid;
 using Xunit;
 
@@ -40,6 +42,29 @@ namespace SoldeTo.Tests
             Assert.Equal((length + 3) % 256, dmf.Impressao[store]);
             Assert.Equal((length + 3) / 256, dmf.Impressao[store + 1]);
             Assert.Equal("1P0" + link, dmf.Impressao.Substring(store + 2, length + 3));
+        }
+    
+        // The phone starts the app as Android does (SplashActivity, then MainActivity loading App) and
+        // shows the login page; it runs in its own process, as Android's statics are the process's.
+        [Fact]
+        public void PhoneStartsTheAppAtTheLoginPage()
+        {
+            string data = Path.Combine(Path.GetTempPath(), "phone-" + Guid.NewGuid().ToString("N"));
+            var start = new ProcessStartInfo("dotnet", "AndroidHost.dll --data \"" + data + "\" --erp http://127.0.0.1:9")
+            {
+                WorkingDirectory = AppContext.BaseDirectory,
+                RedirectStandardInput = true,
+                RedirectStandardOutput = true,
+            };
+            using (var host = Process.Start(start))
+            {
+                host.StandardInput.WriteLine("quit");
+                string screen = host.StandardOutput.ReadToEnd();
+                Assert.True(host.WaitForExit(120000));
+                Assert.StartsWith("== LoginPage ==", screen);
+                Assert.Contains("entry UsuarioEntry", screen);
+            }
+            Directory.Delete(data, true);
         }
     }
 }
