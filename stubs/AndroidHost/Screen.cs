@@ -98,7 +98,7 @@ namespace AndroidHost
                 Line("-- scanner: waiting for a code (scan <text>)");
             string loading = Devices.LoadingText();
             if (loading != null)
-                Line("loading: " + loading);
+                Line("loading: " + (loading.Length > 0 ? loading : "..."));
         }
 
         void CollectNames(Page page)
@@ -242,9 +242,11 @@ namespace AndroidHost
             if (!(element is View view) || !view.GestureRecognizers.OfType<TapGestureRecognizer>().Any() || currentRow != null)
                 return false;
             string name = NameOf(element);
-            string first = element is Label l ? l.Text : FirstText(element);
+            string first = element is Label l ? l.Text : element is Image image ? (image.Source as FileImageSource)?.File : FirstText(element);
             nodes.Add(new Node { Element = element, Kind = "tap", Name = name, Text = first });
-            if (!(element is Label))
+            if (element is Image)
+                Line("tap" + (name != null ? " " + name : "") + ": [image " + first + "]");
+            else if (!(element is Label))
                 Line("tap" + (name != null ? " " + name : "") + ":");
             return true;
         }
@@ -403,6 +405,9 @@ namespace AndroidHost
         {
             string verb = command.Split(' ')[0].ToLowerInvariant();
             string rest = command.Length > verb.Length ? command.Substring(verb.Length).Trim() : "";
+            bool dialogOpen = phone.Dialogs.Count > 0 || (phone.Platform?.Dialogs.Count ?? 0) > 0;
+            if (dialogOpen && verb != "answer" && verb != "back" && verb != "scan")
+                return "a dialog is open: answer it first";
             switch (verb)
             {
                 case "tap": return Tap(rest);
@@ -429,13 +434,29 @@ namespace AndroidHost
             return space < 0 ? (s, "") : (s.Substring(0, space), s.Substring(space + 1).Trim());
         }
 
+        // "text#2" is the second element that matches.
         Node Find(string key, Func<Node, bool> filter = null)
         {
-            var candidates = nodes.Where(n => filter == null || filter(n)).ToList();
-            return candidates.FirstOrDefault(n => string.Equals(n.Name, key, StringComparison.OrdinalIgnoreCase))
-                ?? candidates.FirstOrDefault(n => string.Equals(n.Text, key, StringComparison.OrdinalIgnoreCase))
-                ?? candidates.FirstOrDefault(n => string.Equals(n.Hint, key, StringComparison.OrdinalIgnoreCase))
-                ?? candidates.FirstOrDefault(n => n.Text != null && n.Text.IndexOf(key, StringComparison.OrdinalIgnoreCase) >= 0);
+            int nth = 1, hash = key.LastIndexOf('#');
+            if (hash > 0 && int.TryParse(key.Substring(hash + 1), out int n) && n > 0)
+            {
+                nth = n;
+                key = key.Substring(0, hash);
+            }
+            var candidates = nodes.Where(c => filter == null || filter(c)).ToList();
+            foreach (var match in new Func<Node, bool>[]
+            {
+                c => string.Equals(c.Name, key, StringComparison.OrdinalIgnoreCase),
+                c => string.Equals(c.Text, key, StringComparison.OrdinalIgnoreCase),
+                c => string.Equals(c.Hint, key, StringComparison.OrdinalIgnoreCase),
+                c => c.Text != null && c.Text.IndexOf(key, StringComparison.OrdinalIgnoreCase) >= 0,
+            })
+            {
+                var found = candidates.Where(match).ToList();
+                if (found.Count > 0)
+                    return found.Count >= nth ? found[nth - 1] : null;
+            }
+            return null;
         }
 
         string Tap(string key)
