@@ -20,7 +20,7 @@ namespace SoldeTo.Classes
         /// <summary>
         /// Folder the product pictures are unpacked into ("{code}.png", "{code}-1.png" ...).
         /// </summary>
-        private const string PastaImagensProdutos = "/data/user/0/com.welnoto.vendas/files/Imagens_Produtos";
+        private static readonly string PastaImagensProdutos = System.Environment.GetFolderPath(System.Environment.SpecialFolder.Personal) + "/Imagens_Produtos";
 
         public static string Base64Encode(string texto)
         {

@@ -61,9 +61,9 @@ namespace SoldeTo.Models
             get
             {
                 bool eRetorno = default;
-                // Checks a fixed absolute app-data path on every read, so image display depends on
+                // Checks the app's files folder on every read, so image display depends on
                 // that folder existing on the device, not on the Imagem field.
-                if (System.IO.Directory.Exists("/data/user/0/com.welnoto.vendas/files/Imagens_Produtos"))
+                if (System.IO.Directory.Exists(System.Environment.GetFolderPath(System.Environment.SpecialFolder.Personal) + "/Imagens_Produtos"))
                 { eRetorno = true; }
                 else
                 { eRetorno = false; }

@@ -1354,7 +1354,7 @@ namespace SoldeTo.Services
 
                         // Absolute path inside the app's private storage. Any earlier file for the
                         // same key is deleted before writing.
-                        var caminho = "/data/user/0/com.welnoto.vendas/files/XmlAssinado";
+                        var caminho = System.Environment.GetFolderPath(System.Environment.SpecialFolder.Personal) + "/XmlAssinado";
 
                         var xmlLocation = caminho + "/" + chaveMD5 + ".xml";
                         if (!System.IO.Directory.Exists(caminho))
@@ -1384,7 +1384,7 @@ namespace SoldeTo.Services
 
                     try
                     {
-                        var caminho = "/data/user/0/com.welnoto.vendas/files/XmlRetorno";
+                        var caminho = System.Environment.GetFolderPath(System.Environment.SpecialFolder.Personal) + "/XmlRetorno";
 
                         var xmlLocation = caminho + "/" + chaveMD5 + ".xml";
                         if (!System.IO.Directory.Exists(caminho))
@@ -1411,7 +1411,7 @@ namespace SoldeTo.Services
 
                     try
                     {
-                        var caminho = "/data/user/0/com.welnoto.vendas/files/Imposto";
+                        var caminho = System.Environment.GetFolderPath(System.Environment.SpecialFolder.Personal) + "/Imposto";
 
                         var xmlLocation = caminho + "/" + chaveMD5 + ".txt";
                         if (!System.IO.Directory.Exists(caminho))

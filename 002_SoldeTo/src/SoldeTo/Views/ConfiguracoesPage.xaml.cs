@@ -170,7 +170,7 @@ namespace SoldeTo.Views
 
             using (var aws = new Welnoto.ForcaDeVendas.AWS.S3())
             {
-                string aplicationDataPath = "/data/user/0/com.welnoto.vendas/files/Imagens_Produtos/Imagens_Produtos.zip";
+                string aplicationDataPath = System.Environment.GetFolderPath(System.Environment.SpecialFolder.Personal) + "/Imagens_Produtos/Imagens_Produtos.zip";
                 var resultado = await aws.DownloadImagensProduto(aplicationDataPath, MobileConfiguracoes.CNPJ);
 
                 // A failed download is reported as an outdated integrator, not as a network error.

@@ -139,7 +139,7 @@ namespace SoldeTo.Views
                 return;
             }
 
-            string path = "/data/user/0/com.welnoto.vendas/files";
+            string path = System.Environment.GetFolderPath(System.Environment.SpecialFolder.Personal);
 
             // All three files must exist for this sale code; File.ReadAllText throws if one is
             // missing, and nothing below catches it.
