@@ -11,6 +11,9 @@ namespace ZXing.Mobile
         internal static MobileBarcodeScanner Scanner;
         internal static ZXingScannerPage Page;
 
+        /// <summary>True while a scanner or a scanning page waits for a code.</summary>
+        public static bool IsWaiting => Scanner != null || (Page != null && Page.IsScanning);
+
         /// <summary>Hands a scanned code to whatever is scanning; false when nothing scans.</summary>
         public static bool Deliver(string text)
         {
