@@ -188,9 +188,9 @@ namespace SoldeTo.Views
 
         async void Dtp_DateSelected(object sender, DateChangedEventArgs e)
         {
-            // Builds today's date with no time of day, so any due date from today on passes and
-            // only earlier days are refused.
-            if (((DatePicker)sender).Date < Convert.ToDateTime(DateTime.Now.ToString("dd/MM/yyyy")))
+            // Today's date with no time of day, so any due date from today on passes and only
+            // earlier days are refused.
+            if (((DatePicker)sender).Date < DateTime.Today)
             {
                 await (Application.Current?.MainPage?.DisplayAlert(Aplicativo.Title, "A data do vencimento não pode ser menor que a data atual.", "OK") ?? Task.CompletedTask);
                 return;
@@ -320,6 +320,9 @@ namespace SoldeTo.Views
                     // The existing item is edited in place. Client, seller and item number are set
                     // on that same object.
                     vm.NVENDI = itemExistente;
+                    vm._qtdeAtacarejo = QtdAtacarejo = ((SCE_Produto)e.Item).QTD_Minima_Atacarejo;
+                    vm._valorAtacarejo = ValorAtacarejo = ((SCE_Produto)e.Item).Pco_Atacarejo;
+                    DescontoPorProduto = ((SCE_Produto)e.Item).DescMaximo;
                     vm.NVENDI.CODCLIENTE = vm.CodigoCliente;
                     vm.NVENDI.CODVENDEDOR = Convert.ToInt32(Configuracao.MobileConfiguracoes.CodigoVendedor);
                     vm.NVENDI.ITEM = itemExistente.ITEM;

@@ -36,6 +36,8 @@ namespace SoldeTo.Views
             TabDesconto.Text = "0";
             TabValorTotal.Text = produto.Preco_De_Venda.ToString("N2");
             TabProduto.Text = produto.Nome;
+            TabTotalBruto.Text = produto.Preco_De_Venda.ToString("N2");
+            TabTotalLiquido.Text = produto.Preco_De_Venda.ToString("N2");
 
             // Only "S" marks a product with a size and colour grade. Any other value is treated as
             // no grade.
@@ -292,6 +294,12 @@ namespace SoldeTo.Views
             // From here on, the tapped row itself is edited, not a copy. ITEM is kept, so the
             // edited line keeps its position number.
             vm.NVENDI = (NVENDI2)e.Item;
+
+            // The limits checked when the item is saved are the tapped item's product's.
+            var produtoItem = new Produto().FindOneCodigo(vm.NVENDI.CODPRODUTO);
+            vm._qtdeAtacarejo = QtdAtacarejo = produtoItem.QTD_Minima_Atacarejo;
+            vm._valorAtacarejo = ValorAtacarejo = produtoItem.Pco_Atacarejo;
+            DescontoPorProduto = produtoItem.DescMaximo;
             vm.NVENDI.CODCLIENTE = vm.CodigoCliente;
             vm.NVENDI.CODVENDEDOR = Convert.ToInt32(Configuracao.MobileConfiguracoes.CodigoVendedor);
             vm.NVENDI.ITEM = ((NVENDI2)e.Item).ITEM;
