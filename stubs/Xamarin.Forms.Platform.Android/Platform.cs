@@ -82,6 +82,24 @@ namespace Xamarin.Forms.Platform.Android
                 page.SendDisappearing();
             foreach (var page in come)
                 page.SendAppearing();
+            Layout(now);
+        }
+
+        // Android lays the shown pages out to the screen after they appear (a phone held upright; the
+        // flyout's renderer gives its menu and detail the screen too), so their SizeAllocated runs.
+        static void Layout(List<Page> shown)
+        {
+            var screen = new Rectangle(Point.Zero, Device.Info.ScaledScreenSize);
+            foreach (var page in shown)
+            {
+                if (page is FlyoutPage flyout)
+                {
+                    ((IFlyoutPageController)flyout).FlyoutBounds = screen;
+                    ((IFlyoutPageController)flyout).DetailBounds = screen;
+                }
+                if (page.Bounds != screen)
+                    page.Layout(screen);
+            }
         }
 
         // Focusing a picker or date picker opens its dialog, as on Android.
