@@ -461,7 +461,9 @@ namespace AndroidHost
 
         string Tap(string key)
         {
-            var node = Find(key, n => n.Kind != "list");
+            // A button is what a finger finds first, before a label showing the same text.
+            var node = Find(key, n => n.Kind != "list" && (n.Element is Button || n.Element is ImageButton || n.Element is MenuItem))
+                ?? Find(key, n => n.Kind != "list");
             if (node == null)
                 return "nothing to tap: " + key;
             if (node.Element is VisualElement ve && !ve.IsEnabled)
