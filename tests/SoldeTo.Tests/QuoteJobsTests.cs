@@ -1,0 +1,131 @@
+using System;
+using System.IO;
+using System.Linq;
+using Newtonsoft.Json.Linq;
+using Xunit;
+
+namespace SoldeTo.Tests
+{
+    /// <summary>Jobs 7 and 9: a quote made, edited and sent; the sync of unsent quotes and new customers.</summary>
+    [Collection("Jobs")]
+    public class QuoteJobsTests
+    {
+        readonly JobsFixture phone;
+
+        public QuoteJobsTests(JobsFixture f)
+        {
+            phone = f;
+        }
+
+        /// <summary>The quote the ERP stand-in received with this note.</summary>
+        JObject Venda(string nota) => Directory.GetFiles(Path.Combine(phone.ErpData, "vendas"), "*.json")
+            .Select(f => JObject.Parse(File.ReadAllText(f))).Single(v => (string)v["observacao"] == nota);
+
+        // Job 7: finishing with no items is refused; a customer, a note, a box (CX) of coffee, beans
+        // by barcode, 3% off the whole quote, paid cash: the ERP receives it.
+        [Fact]
+        public void QuoteIsMadeAndSent()
+        {
+            string nota = "j7 " + Guid.NewGuid().ToString("N");
+            var screens = phone.Run(phone.ActivatedCopy(), JobsFixture.Login("VENDEDOR", "1234").Concat(new[]
+            {
+                "tap Novo Orçamento", "tap Faturamento_Button", "answer OK",
+                "tap Selecionar cliente", "type searchBarClientes MERCADO", "enter searchBarClientes", "select ClienteList 0",
+                "tap Observação", "type EntryObservacao " + nota, "tap Salvar observação",
+                "tap NovoProduto_Button", "type searchBarProdutos CAFE", "enter searchBarProdutos", "select ProdutoList 0",
+                "select MultiplasUnidadeProdutoList 1", "type TabQuantidade 2", "tap AdicionarProduto",
+                "tap NovoProduto_Button", "tap N", "type searchBarProdutos 7891000100042", "enter searchBarProdutos", "tap AdicionarProduto",
+                "tap Desconto total", "type TabDescontoTotal 3", "tap Aplicar desconto", "answer Desconto em percentual (%)",
+                "tap Faturamento_Button", "answer A VISTA", "tap Concluir pedido", "answer Sim", "answer Sim",
+            }).ToArray());
+
+            Assert.Contains("Nenhum item foi adicionado.", screens[5]);
+            Assert.Contains("entry TabTotalLiquido: \"8.75\"", screens[24]);
+            Assert.Contains("label ValorTotalLabel: 448.48", screens[29]);
+            Assert.Contains("Dados enviados com sucesso.", screens.Last());
+
+            var venda = Venda(nota);
+            Assert.Equal("MERCADO BOA VISTA", (string)venda["nomeCliente"]);
+            Assert.Equal("448.48", (string)venda["totalPedido"]);
+            Assert.Equal(new[] { "CAFE TORRADO 500G 2 CX 439.99", "FEIJAO CARIOCA 1KG 1 UN 8.49" },
+                venda["venda"]["NVENDI2"].Select(i => $"{i["DESCRICAO"]} {i["QUANTIDADE"]} {i["UNIDADE"]} {i["NVTOTAL"]}"));
+        }
+
+        // Job 9: nothing to send at first; with "Sincronizar DAV" off a quote is finished, opened
+        // again from the list and changed, and a customer registered; the sync sends both.
+        [Fact]
+        public void SyncSendsUnsentQuotesAndNewCustomers()
+        {
+            string nota = "j9 " + Guid.NewGuid().ToString("N"), cliente = "CLIENTE J9 " + Guid.NewGuid().ToString("N").Substring(0, 8).ToUpper();
+            string[] finalizar = { "tap Faturamento_Button", "answer A VISTA", "tap Concluir pedido", "answer Sim", "answer Sim" };
+            var screens = phone.Run(phone.ActivatedCopy(), JobsFixture.Login("VENDEDOR", "1234").Concat(new[]
+            {
+                "select menuItemsListView 2", "switch swAtivo off", "select menuItemsListView 0",
+                "tap Sincronizar", "tap Sincronizar", "answer OK", "back",
+                "tap Clientes", "tap Cadastrar novo cliente", "type txtCPFCNPJ 12345678909", "type txtNome " + cliente,
+                "pick pckUF SP", "pick pckCidade VALINHOS", "tap Salvar", "answer OK", "back", "back",
+                "tap Novo Orçamento", "tap Observação", "type EntryObservacao " + nota, "tap Salvar observação",
+                "tap NovoProduto_Button", "type searchBarProdutos OLEO", "enter searchBarProdutos", "select ProdutoList 0",
+                "type TabQuantidade 4", "tap AdicionarProduto",
+            }).Concat(finalizar).Concat(new[]
+            {
+                "tap Orçamentos", "select MediaList 0", "select MediaList 0", "type TabQuantidade 5", "tap AdicionarProduto",
+            }).Concat(finalizar).Concat(new[] { "back", "tap Sincronizar", "tap Sincronizar", "answer OK" }).ToArray());
+
+            Assert.Contains("Nenhum orçamento concluído foi encontrado.", screens[8]);
+            Assert.Contains("5 OLEO DE SOJA 900ML | 5 | UN | x R$ 7.20 | R$ 36.00", screens[40]);
+            Assert.Contains("label LabelNaoSincronizado: 1", screens[47]);
+            Assert.Contains("label LabelNovoCliente: 1", screens[47]);
+            Assert.Contains("Dados enviados com sucesso.", screens[48]);
+            Assert.Contains("label LabelSincronizado: 1", screens[49]);
+            Assert.Contains("label LabelNovoCliente: 0", screens[49]);
+
+            Assert.Equal(5m, (decimal)Venda(nota)["venda"]["NVENDI2"].Single()["QUANTIDADE"]);
+            Assert.Contains(Directory.GetFiles(Path.Combine(phone.ErpData, "clientes"), "*_12345678909.json"),
+                f => (string)JObject.Parse(File.ReadAllText(f))["Nome"] == cliente);
+        }
+
+        // The instalment rules (a user allowed to change due dates): no date before today, no more
+        // than 40 days between instalments when finishing.
+        [Fact]
+        public void InstalmentDueDatesFollowTheRules()
+        {
+            string Dia(int dias) => DateTime.Today.AddDays(dias).ToString("dd/MM/yyyy");
+            var screens = phone.Run(phone.ActivatedCopy(), JobsFixture.Login("APROVADOR", "4321").Concat(new[]
+            {
+                "tap Novo Orçamento", "tap Selecionar cliente", "type searchBarClientes PADARIA", "enter searchBarClientes", "select ClienteList 0",
+                "tap NovoProduto_Button", "type searchBarProdutos ARROZ", "enter searchBarProdutos", "select ProdutoList 0", "tap AdicionarProduto",
+                "tap Faturamento_Button", "answer 30/60 DIAS",
+                "select OrcParcList 1", "answer " + Dia(-1), "answer OK",
+                "select OrcParcList 1", "answer " + Dia(75), "tap Concluir pedido", "answer OK",
+                "select OrcParcList 1", "answer " + Dia(50), "tap Concluir pedido",
+            }).ToArray());
+
+            Assert.Contains("A data do vencimento não pode ser menor que a data atual.", screens[17]);
+            Assert.Contains("[1] 2 | R$: 14.95 | " + Dia(75), screens[20]);
+            Assert.Contains("O intervalo de dias de vencimento entre as parcelas não pode ser maior que 40 dias.", screens[21]);
+            Assert.Contains("[1] 2 | R$: 14.95 | " + Dia(50), screens[24]);
+            Assert.Contains("Deseja concluir o pedido?", screens[25]);
+        }
+
+        // The discount limit of an item being edited is its own product's (rice 10%), not that of
+        // the product picked last (oil 3%).
+        [Fact]
+        public void EditedItemKeepsItsProductsDiscountLimit()
+        {
+            var screens = phone.Run(phone.ActivatedCopy(), JobsFixture.Login("VENDEDOR", "1234").Concat(new[]
+            {
+                "tap Novo Orçamento",
+                "tap NovoProduto_Button", "type searchBarProdutos ARROZ", "enter searchBarProdutos", "select ProdutoList 0",
+                "type TabDesconto 6", "tap AdicionarProduto",
+                "tap NovoProduto_Button", "type searchBarProdutos OLEO", "enter searchBarProdutos", "select ProdutoList 0", "tap AdicionarProduto",
+                "select MediaList 0", "type TabQuantidade 2", "tap AdicionarProduto",
+                "select MediaList 1", "type TabDesconto 12", "tap AdicionarProduto",
+            }).ToArray());
+
+            Assert.DoesNotContain("Desconto acima do permitido", screens[18]);
+            Assert.Contains("3 ARROZ TIPO 1 5KG | 2 | FD | x R$ 29.90 | - 3.59 Desconto | R$ 56.21", screens[18]);
+            Assert.Contains("Desconto acima do permitido, será necessário solicitar liberação do fiscal de venda", screens[21]);
+        }
+    }
+}
