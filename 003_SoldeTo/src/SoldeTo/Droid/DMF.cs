@@ -150,8 +150,14 @@ namespace SoldeTo.Droid
         /// </summary>
         public void Imprimir()
         {
-            
+            try
+            {
                 this.objDMF.EnviarComando(this.Impressao);
+            }
+            catch (Exception ex)
+            {
+                Toast.MakeText((Android.Content.Context)Aplicativo.Contexto, ex.Message, ToastLength.Long).Show();
+            }
 
             this.Impressao = string.Empty;
         }
