@@ -216,6 +216,10 @@ namespace AndroidHost
                 case CheckBox check:
                     Add(check, "check", null, (check.IsChecked ? "on" : "off") + Marks(check));
                     return;
+                case Image image when currentRow != null && (image.Source == null || image.Source is FileImageSource { File: var path } && System.IO.Path.IsPathRooted(path)):
+                    // A row's picture from the device's files shows as its file name, "no image" when it has none.
+                    Add(image, "image", image.Source == null ? "[no image]" : "[image " + System.IO.Path.GetFileName(((FileImageSource)image.Source).File) + "]", null);
+                    return;
                 case ActivityIndicator indicator:
                     if (indicator.IsRunning)
                         Line("(working...)");
@@ -340,6 +344,15 @@ namespace AndroidHost
                 cache[pair.Key] = pair.Value;
             object selected = view is SelectableItemsView selectable ? selectable.SelectedItem : null;
             ShowList(view, "list", name, listRows, selected, "");
+            // With no rows the list shows its EmptyView (a text or a view), as on Android.
+            if (listRows.Count == 0 && view.EmptyView is string empty)
+                Line("  (empty) " + empty);
+            else if (listRows.Count == 0 && view.EmptyView is View emptyView)
+            {
+                depth++;
+                View(emptyView);
+                depth--;
+            }
         }
 
         void ShowList(Element list, string kind, string name, List<Row> listRows, object selected, string extra)
@@ -525,7 +538,9 @@ namespace AndroidHost
                     editor.SendCompleted();
                     return null;
                 case SearchBar search:
-                    ((ISearchBarController)search).OnSearchButtonPressed();
+                    // Android's SearchView submits no empty (or blank) query.
+                    if (!string.IsNullOrWhiteSpace(search.Text))
+                        ((ISearchBarController)search).OnSearchButtonPressed();
                     return null;
             }
             return "no entry named " + name;

@@ -80,7 +80,7 @@ namespace ErpServer
                     db.SCE_Produto.Add(new SCE_Produto
                     {
                         Codigo = p.codigo, Codigoloja = loja, Nome = p.nome, Unidade = p.unidade, Embalagem = 1, CodigoGrupo = 1,
-                        NomeGrupo = "MERCEARIA", MarcaNome = "MODELO", Est_Atual = p.estoque, TEMGRADE = "N", Pco_Remar = p.preco,
+                        NomeGrupo = "MERCEARIA", MarcaNome = "MODELO", Est_Atual = p.estoque, TEMGRADE = p.codigo == ProdutoComGrade ? "S" : "N", Pco_Remar = p.preco,
                         Pco_02 = p.preco, Pco_03 = p.preco, Pco_04 = p.preco, Pco_Aremar = p.preco, DescMaximo = p.descMaximo,
                         AcreMaximo = 100m, CBARRA = p.barras, ORIGINAL = "REF" + p.codigo, Imagem = p.codigo + ".png"
                     });
@@ -96,7 +96,14 @@ namespace ErpServer
                     NomeProuto = Produtos[0].nome, Estoque = Produtos[0].estoque / 12, Embalagem = "12", CodigoDeBarras = "1" + Produtos[0].barras
                 });
 
-                db.SCE_TabelaPrecos.Add(new SCE_TabelaPrecos { Codigo = 1, CodigoLoja = loja, Nome = "VAREJO", Ativa = true, DescricaoPersonalizada = "Tabela Varejo" });
+                foreach (var (grade, numero, cor, estoque) in new[] { (1, 40, "AZUL", 18m), (2, 42, "BRANCA", 12m) })
+                    db.SCE_GradeProduto.Add(new SCE_GradeProduto
+                    {
+                        CodigoProduto = ProdutoComGrade, CodigoLoja = loja, CodigoProGrade = grade, CodigoCor = grade, Numero = numero,
+                        Est_Atual = estoque, NomeCor = cor, CBarra = "789100010006" + grade, Referencia = "REF6-" + grade
+                    });
+
+                db.SCE_TabelaPrecos.Add(new SCE_TabelaPrecos { Codigo = 1, CodigoLoja = loja, Nome = "R$ VENDA", Ativa = true, DescricaoPersonalizada = "Tabela Varejo" });
                 db.SCE_Pauta.Add(new SCE_Pauta
                 {
                     CodigoLoja = loja, PautaDataInicial = data.AddDays(-1).ToString("yyyy-MM-dd"), PautaDataFinal = data.AddDays(30).ToString("yyyy-MM-dd")

@@ -17,7 +17,11 @@ namespace ErpServer
             (3, "ARROZ TIPO 1 5KG", "FD", 29.90m, 10m, 60m, "7891000100035", 0),
             (4, "FEIJAO CARIOCA 1KG", "UN", 8.75m, 10m, 200m, "7891000100042", 0),
             (5, "OLEO DE SOJA 900ML", "UN", 7.20m, 3m, 150m, "7891000100059", 0),
+            (6, "CAMISETA PROMOCIONAL", "UN", 29.90m, 5m, 30m, "7891000100066", 0),
         };
+
+        /// <summary>The product sold in sizes and colours (its grade).</summary>
+        public const int ProdutoComGrade = 6;
 
         /// <summary>
         /// Builds and uploads the catalogue and the images; gives the catalogue's date (the

@@ -62,9 +62,12 @@ namespace SoldeTo.Classes
             return decimal.TryParse(texto, NumberStyles.Number, CultureInfo.CurrentCulture, out _);
         }
 
+        /// <summary>
+        /// Whether the text is a whole number; the callers test 13-digit barcodes with it.
+        /// </summary>
         public static bool EInt(string texto)
         {
-            return int.TryParse(texto, out _);
+            return long.TryParse(texto, out _);
         }
 
         public static string SomenteNumeros(string texto)

@@ -139,7 +139,7 @@ namespace SoldeTo.ViewModels
 
                     this.Cliente.Codigo = _oldCodigo.Codigo - 1;
 
-                    if (_oldCodigo.Codigo == 0)
+                    if (this.Cliente.Codigo == 0)
                     {
                         this.Cliente.Codigo = -1;
                     }
