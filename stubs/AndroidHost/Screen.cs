@@ -39,6 +39,7 @@ namespace AndroidHost
         internal static readonly string[] DateFormats = { "dd/MM/yyyy", "yyyy-MM-dd", "d/M/yyyy" };
 
         static readonly ConditionalWeakTable<ItemsView, Dictionary<object, View>> itemViews = new ConditionalWeakTable<ItemsView, Dictionary<object, View>>();
+        static readonly ConditionalWeakTable<ItemsView, object> itemSources = new ConditionalWeakTable<ItemsView, object>();
 
         readonly Phone phone;
         readonly List<Node> nodes = new List<Node>();
@@ -312,6 +313,10 @@ namespace AndroidHost
         {
             string name = ListName(view);
             var cache = itemViews.GetOrCreateValue(view);
+            // A new items source gets new item views (Android makes a new adapter), not the old source's.
+            if (!itemSources.TryGetValue(view, out object source) || source != view.ItemsSource)
+                cache.Clear();
+            itemSources.AddOrUpdate(view, view.ItemsSource);
             var listRows = new List<Row>();
             var seen = new Dictionary<object, View>();
             int i = 0;

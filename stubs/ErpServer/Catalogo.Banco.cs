@@ -46,15 +46,15 @@ namespace ErpServer
 
                 var clientes = new[]
                 {
-                    (codigo: 1, nome: "MERCADO BOA VISTA", documento: "45.723.174/0001-10", cidade: "CAMPINAS", limite: 5000m),
-                    (codigo: 2, nome: "PADARIA PAO QUENTE", documento: "27.865.757/0001-02", cidade: "CAMPINAS", limite: 2000m),
-                    (codigo: 3, nome: "JOSE DA SILVA", documento: "529.982.247-25", cidade: "VALINHOS", limite: 800m),
+                    (codigo: 1, nome: "MERCADO BOA VISTA", documento: "45723174000110", cidade: "CAMPINAS", limite: 5000m),
+                    (codigo: 2, nome: "PADARIA PAO QUENTE", documento: "27865757000102", cidade: "CAMPINAS", limite: 2000m),
+                    (codigo: 3, nome: "JOSE DA SILVA", documento: "52998224725", cidade: "VALINHOS", limite: 800m),
                 };
                 foreach (var c in clientes)
                 {
                     db.SCE_Cliente.Add(new SCE_Cliente
                     {
-                        Codigo = c.codigo, CodigoLoja = loja, Nome = c.nome, Razao = c.nome, JF = c.documento.Length > 14 ? "J" : "F",
+                        Codigo = c.codigo, CodigoLoja = loja, Nome = c.nome, Razao = c.nome, JF = c.documento.Length > 11 ? "J" : "F",
                         CNPJ_CPF = c.documento, Endereco = "AVENIDA BRASIL", NumeroEndereco = (100 * c.codigo).ToString(), Bairro = "CENTRO",
                         Cidade = c.cidade, Estado = "SP", CEP = "13010-000", Telefone = "(19) 3200-000" + c.codigo, AtivoInativo = 1,
                         CodVendedor = 1, CodigoVendedorExterno = "[1]", LimeteDeCredito = c.limite, SaldoCredito = c.limite,

@@ -26,31 +26,33 @@ namespace SoldeTo.Tests
             }).ToArray());
 
             Assert.Contains("search searchBarClientes: (documento (CPF/CNPJ))", screens[7]);
-            Assert.Contains("list MediaList: 1 rows\n  [0] MERCADO BOA VISTA | Código: 1    CPF/CNPJ: 45.723.174/0001-10", screens[9]);
+            Assert.Contains("list MediaList: 1 rows\n  [0] MERCADO BOA VISTA | Código: 1    CPF/CNPJ: 45723174000110", screens[9]);
             Assert.Contains("list MediaList: 0 rows", screens[11]);
             Assert.Contains("Nenhum cliente encontrado", screens[11]);
         }
 
-        // Job 5: a customer's receivables and history; a new customer is refused an invalid CPF,
-        // then saved with the code below the lowest (1 -> -1: 0 is the direct sale's customer).
+        // Job 5: a customer's receivables and history, an edit; a new customer is refused an
+        // invalid CPF, then saved with the code below the lowest (1 -> -1: 0 is the direct sale's).
         [Fact]
-        public void CustomerIsViewedAndRegistered()
+        public void CustomerIsViewedEditedAndRegistered()
         {
             var screens = phone.Run(phone.ActivatedCopy(), JobsFixture.Login("VENDEDOR", "1234").Concat(new[]
             {
                 "tap Clientes", "type searchBarClientes merc", "enter searchBarClientes", "select MediaList 0",
-                "tap Contas a receber", "tap Histórico de vendas", "back",
+                "tap Contas a receber", "tap Histórico de vendas", "tap Dados do cliente",
+                "type txtNome MERCADO BOA VISTA LTDA", "tap Salvar", "answer OK", "back",
                 "tap Cadastrar novo cliente", "type txtCPFCNPJ 12345678900", "type txtNome MARIA TESTE", "tap Salvar",
                 "answer OK", "type txtCPFCNPJ 11144477735", "pick pckUF SP", "pick pckCidade VALINHOS", "tap Salvar",
-                "answer OK", "back", "type searchBarClientes maria", "enter searchBarClientes",
+                "answer OK", "back", "type searchBarClientes m", "enter searchBarClientes",
             }).ToArray());
 
             Assert.Contains("Total de Débitos: 350.00", screens[8]);
             Assert.Contains("[0] CAFE TORRADO 500G | Quantidade: 10.0", screens[9]);
-            Assert.Contains("Informe um CPF válido.", screens[14]);
-            Assert.Contains("Item salvo com sucesso.", screens[19]);
-            Assert.Contains("entry txtCodigo: \"-1\"", screens[20]);
-            Assert.Contains("[0] MARIA TESTE | Código: -1    CPF/CNPJ: 11144477735", screens[23]);
+            Assert.Contains("Item salvo com sucesso.", screens[12]);
+            Assert.Contains("Informe um CPF válido.", screens[18]);
+            Assert.Contains("entry txtCodigo: \"-1\"", screens[24]);
+            Assert.Contains("MERCADO BOA VISTA LTDA | Código: 1", screens[27]);
+            Assert.Contains("MARIA TESTE | Código: -1    CPF/CNPJ: 11144477735", screens[27]);
         }
 
         // Job 6: the settings page downloads the images; a 13-digit barcode in CB mode opens the
