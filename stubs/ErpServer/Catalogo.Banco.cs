@@ -46,15 +46,15 @@ namespace ErpServer
 
                 var clientes = new[]
                 {
-                    (codigo: 1, nome: "MERCADO BOA VISTA", documento: "45.723.174/0001-10", cidade: "CAMPINAS", limite: 5000m),
-                    (codigo: 2, nome: "PADARIA PAO QUENTE", documento: "27.865.757/0001-02", cidade: "CAMPINAS", limite: 2000m),
-                    (codigo: 3, nome: "JOSE DA SILVA", documento: "529.982.247-25", cidade: "VALINHOS", limite: 800m),
+                    (codigo: 1, nome: "MERCADO BOA VISTA", documento: "45723174000110", cidade: "CAMPINAS", limite: 5000m),
+                    (codigo: 2, nome: "PADARIA PAO QUENTE", documento: "27865757000102", cidade: "CAMPINAS", limite: 2000m),
+                    (codigo: 3, nome: "JOSE DA SILVA", documento: "52998224725", cidade: "VALINHOS", limite: 800m),
                 };
                 foreach (var c in clientes)
                 {
                     db.SCE_Cliente.Add(new SCE_Cliente
                     {
-                        Codigo = c.codigo, CodigoLoja = loja, Nome = c.nome, Razao = c.nome, JF = c.documento.Length > 14 ? "J" : "F",
+                        Codigo = c.codigo, CodigoLoja = loja, Nome = c.nome, Razao = c.nome, JF = c.documento.Length > 11 ? "J" : "F",
                         CNPJ_CPF = c.documento, Endereco = "AVENIDA BRASIL", NumeroEndereco = (100 * c.codigo).ToString(), Bairro = "CENTRO",
                         Cidade = c.cidade, Estado = "SP", CEP = "13010-000", Telefone = "(19) 3200-000" + c.codigo, AtivoInativo = 1,
                         CodVendedor = 1, CodigoVendedorExterno = "[1]", LimeteDeCredito = c.limite, SaldoCredito = c.limite,
@@ -80,7 +80,7 @@ namespace ErpServer
                     db.SCE_Produto.Add(new SCE_Produto
                     {
                         Codigo = p.codigo, Codigoloja = loja, Nome = p.nome, Unidade = p.unidade, Embalagem = 1, CodigoGrupo = 1,
-                        NomeGrupo = "MERCEARIA", MarcaNome = "MODELO", Est_Atual = p.estoque, TEMGRADE = "N", Pco_Remar = p.preco,
+                        NomeGrupo = "MERCEARIA", MarcaNome = "MODELO", Est_Atual = p.estoque, TEMGRADE = p.codigo == ProdutoComGrade ? "S" : "N", Pco_Remar = p.preco,
                         Pco_02 = p.preco, Pco_03 = p.preco, Pco_04 = p.preco, Pco_Aremar = p.preco, DescMaximo = p.descMaximo,
                         AcreMaximo = 100m, CBARRA = p.barras, ORIGINAL = "REF" + p.codigo, Imagem = p.codigo + ".png"
                     });
@@ -96,7 +96,14 @@ namespace ErpServer
                     NomeProuto = Produtos[0].nome, Estoque = Produtos[0].estoque / 12, Embalagem = "12", CodigoDeBarras = "1" + Produtos[0].barras
                 });
 
-                db.SCE_TabelaPrecos.Add(new SCE_TabelaPrecos { Codigo = 1, CodigoLoja = loja, Nome = "VAREJO", Ativa = true, DescricaoPersonalizada = "Tabela Varejo" });
+                foreach (var (grade, numero, cor, estoque) in new[] { (1, 40, "AZUL", 18m), (2, 42, "BRANCA", 12m) })
+                    db.SCE_GradeProduto.Add(new SCE_GradeProduto
+                    {
+                        CodigoProduto = ProdutoComGrade, CodigoLoja = loja, CodigoProGrade = grade, CodigoCor = grade, Numero = numero,
+                        Est_Atual = estoque, NomeCor = cor, CBarra = "789100010006" + grade, Referencia = "REF6-" + grade
+                    });
+
+                db.SCE_TabelaPrecos.Add(new SCE_TabelaPrecos { Codigo = 1, CodigoLoja = loja, Nome = "R$ VENDA", Ativa = true, DescricaoPersonalizada = "Tabela Varejo" });
                 db.SCE_Pauta.Add(new SCE_Pauta
                 {
                     CodigoLoja = loja, PautaDataInicial = data.AddDays(-1).ToString("yyyy-MM-dd"), PautaDataFinal = data.AddDays(30).ToString("yyyy-MM-dd")
