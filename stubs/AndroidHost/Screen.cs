@@ -39,6 +39,7 @@ namespace AndroidHost
         internal static readonly string[] DateFormats = { "dd/MM/yyyy", "yyyy-MM-dd", "d/M/yyyy" };
 
         static readonly ConditionalWeakTable<ItemsView, Dictionary<object, View>> itemViews = new ConditionalWeakTable<ItemsView, Dictionary<object, View>>();
+        static readonly ConditionalWeakTable<ItemsView, object> itemSources = new ConditionalWeakTable<ItemsView, object>();
 
         readonly Phone phone;
         readonly List<Node> nodes = new List<Node>();
@@ -216,6 +217,10 @@ namespace AndroidHost
                 case CheckBox check:
                     Add(check, "check", null, (check.IsChecked ? "on" : "off") + Marks(check));
                     return;
+                case Image image when currentRow != null && (image.Source == null || image.Source is FileImageSource { File: var path } && System.IO.Path.IsPathRooted(path)):
+                    // A row's picture from the device's files shows as its file name, "no image" when it has none.
+                    Add(image, "image", image.Source == null ? "[no image]" : "[image " + System.IO.Path.GetFileName(((FileImageSource)image.Source).File) + "]", null);
+                    return;
                 case ActivityIndicator indicator:
                     if (indicator.IsRunning)
                         Line("(working...)");
@@ -308,6 +313,10 @@ namespace AndroidHost
         {
             string name = ListName(view);
             var cache = itemViews.GetOrCreateValue(view);
+            // A new items source gets new item views (Android makes a new adapter), not the old source's.
+            if (!itemSources.TryGetValue(view, out object source) || source != view.ItemsSource)
+                cache.Clear();
+            itemSources.AddOrUpdate(view, view.ItemsSource);
             var listRows = new List<Row>();
             var seen = new Dictionary<object, View>();
             int i = 0;
@@ -340,6 +349,15 @@ namespace AndroidHost
                 cache[pair.Key] = pair.Value;
             object selected = view is SelectableItemsView selectable ? selectable.SelectedItem : null;
             ShowList(view, "list", name, listRows, selected, "");
+            // With no rows the list shows its EmptyView (a text or a view), as on Android.
+            if (listRows.Count == 0 && view.EmptyView is string empty)
+                Line("  (empty) " + empty);
+            else if (listRows.Count == 0 && view.EmptyView is View emptyView)
+            {
+                depth++;
+                View(emptyView);
+                depth--;
+            }
         }
 
         void ShowList(Element list, string kind, string name, List<Row> listRows, object selected, string extra)
@@ -527,7 +545,9 @@ namespace AndroidHost
                     editor.SendCompleted();
                     return null;
                 case SearchBar search:
-                    ((ISearchBarController)search).OnSearchButtonPressed();
+                    // Android's SearchView submits no empty (or blank) query.
+                    if (!string.IsNullOrWhiteSpace(search.Text))
+                        ((ISearchBarController)search).OnSearchButtonPressed();
                     return null;
             }
             return "no entry named " + name;
