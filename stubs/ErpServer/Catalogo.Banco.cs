@@ -44,8 +44,10 @@ namespace ErpServer
                 db.SCE_Funcionario.Add(new SCE_Funcionario { CodigoLoja = loja, Codigo = 1, NomeVendedor = "JOAO VENDEDOR" });
                 db.SCE_Funcionario.Add(new SCE_Funcionario { CodigoLoja = loja, Codigo = 2, NomeVendedor = "MARIA APROVADORA" });
 
+                // Code 0 is the consumer the app's direct sales (no customer chosen) look up.
                 var clientes = new[]
                 {
+                    (codigo: 0, nome: "CONSUMIDOR FINAL", documento: "", cidade: "CAMPINAS", limite: 0m),
                     (codigo: 1, nome: "MERCADO BOA VISTA", documento: "45723174000110", cidade: "CAMPINAS", limite: 5000m),
                     (codigo: 2, nome: "PADARIA PAO QUENTE", documento: "27865757000102", cidade: "CAMPINAS", limite: 2000m),
                     (codigo: 3, nome: "JOSE DA SILVA", documento: "52998224725", cidade: "VALINHOS", limite: 800m),
