@@ -257,6 +257,12 @@ namespace AndroidHost
         /// <summary>The back key, given to the top activity.</summary>
         internal void Back()
         {
+            var formsDialog = Platform?.Dialogs.LastOrDefault();
+            if (formsDialog != null)
+            {
+                Prompts.Cancel(formsDialog);
+                return;
+            }
             if (dialogs.Count > 0)
             {
                 dialogs[dialogs.Count - 1].Dismiss();

@@ -681,6 +681,18 @@ namespace AndroidHost
             return inputs.TryGetValue(prompt, out string input) ? input : prompt.InitialValue;
         }
 
+        /// <summary>The back key on an open dialog: it closes as its cancel button would.</summary>
+        public static void Cancel(object dialog)
+        {
+            switch (dialog)
+            {
+                case PickerDialog picker: picker.Close(); break;
+                case AlertArguments alert: alert.SetResult(false); break;
+                case ActionSheetArguments sheet: sheet.SetResult(sheet.Cancel); break;
+                case PromptArguments prompt: prompt.SetResult(null); break;
+            }
+        }
+
         public static string Answer(object dialog, string text)
         {
             bool Is(string button) => button != null && string.Equals(button, text, StringComparison.OrdinalIgnoreCase);
