@@ -461,7 +461,9 @@ namespace AndroidHost
                 nth = n;
                 key = key.Substring(0, hash);
             }
-            var candidates = nodes.Where(c => filter == null || filter(c)).ToList();
+            // A modal page (a popup too) takes the touches from what it covers.
+            var modal = phone.Platform?.ModalStack.LastOrDefault();
+            var candidates = nodes.Where(c => (filter == null || filter(c)) && (modal == null || Within(c.Element, modal))).ToList();
             foreach (var match in new Func<Node, bool>[]
             {
                 c => string.Equals(c.Name, key, StringComparison.OrdinalIgnoreCase),
@@ -475,6 +477,14 @@ namespace AndroidHost
                     return found.Count >= nth ? found[nth - 1] : null;
             }
             return null;
+        }
+
+        static bool Within(Element element, Page page)
+        {
+            for (; element != null; element = element.Parent)
+                if (element == page)
+                    return true;
+            return false;
         }
 
         string Tap(string key)

@@ -26,7 +26,7 @@ namespace SoldeTo.Tests
             string data = phone.ActivatedCopy();
             // Setup as a user does: quotes stay on the phone at finish, the printer is saved, one quote made.
             phone.Run(data, Seller("select menuItemsListView 2", "switch swAtivo off", "tap Configurar",
-                "type entryName DPP-250", "type entryAddress 00:11:22:33:44:55", "tap Conectar", "tap Sair#2",
+                "type entryName DPP-250", "type entryAddress 00:11:22:33:44:55", "tap Conectar", "tap Sair",
                 "select menuItemsListView 0", "select list2 4", "tap Selecionar cliente", "type searchBarClientes JOSE",
                 "enter searchBarClientes", "select ClienteList 0", "tap NovoProduto_Button", "type searchBarProdutos ARROZ",
                 "enter searchBarProdutos", "select ProdutoList 0", "type TabQuantidade 3", "tap AdicionarProduto",
