@@ -63,7 +63,7 @@ namespace SoldeTo.Views
 			}
 		}
 
-		private static StackLayout Linhas (params string[] caminhos)
+		internal static StackLayout Linhas (params string[] caminhos)
 		{
 			var dados = new StackLayout { Margin = new Thickness (15, 10), VerticalOptions = LayoutOptions.Center };
 			foreach (var caminho in caminhos) {

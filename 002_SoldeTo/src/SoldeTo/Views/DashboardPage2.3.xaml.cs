@@ -40,14 +40,7 @@ namespace SoldeTo.Views
 
             internal object LoadDataTemplate()
             {
-                var dados = new StackLayout { Margin = new Thickness(15, 10), VerticalOptions = LayoutOptions.Center };
-                foreach (var caminho in new[] { "Nome", "DadosProduto", "DadosPrecoProduto" })
-                {
-                    var label = new Label { TextColor = Color.FromRgb(77, 77, 77), FontAttributes = caminho == "Nome" ? FontAttributes.Bold : FontAttributes.None };
-                    label.SetBinding(Label.TextProperty, caminho);
-                    dados.Children.Add(label);
-                }
-                return new ViewCell { View = dados };
+                return new ViewCell { View = DashboardFiscalPage.Linhas("Nome", "DadosProduto", "DadosPrecoProduto") };
             }
         }
     }
