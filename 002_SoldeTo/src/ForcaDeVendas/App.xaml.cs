@@ -24,6 +24,7 @@ namespace ForcaDeVendas
 
             Aplicativo.LocalDBPath = Path.Combine(pathBase, "ForcaDeVendas.db3");
             Aplicativo.LocalLiteDBPathVendas = Path.Combine(pathBase, "ForcaDeVendasLite.db");
+            if (Aplicativo.db == null) Aplicativo.db = new AppDbContext(Aplicativo.LocalDBPath);
 
             Configuracao.IgnoreBson();
 

@@ -184,7 +184,7 @@ namespace SoldeTo.Models
                     // A date on or before 2000-01-01 is treated as unset, so no time is shown. For
                     // example, default(DateTime) gives "Orçamento liberado " with nothing after
                     // it.
-                    var quando = DATA_IMPRESSAO_ECF_DAV > Convert.ToDateTime("01/01/2000") ? $"em {DATA_IMPRESSAO_ECF_DAV:dd/MM/yyyy hh:mm}" : "";
+                    var quando = DATA_IMPRESSAO_ECF_DAV > Convert.ToDateTime("01/01/2000") ? $"em {DATA_IMPRESSAO_ECF_DAV:dd/MM/yyyy HH:mm}" : "";
 
                     resposta = $"Orçamento liberado {quando}";
                 }

@@ -455,7 +455,7 @@ namespace SoldeTo.ViewModels
 				FRETE = 0,
 				ESPECIAL = "M",
 				CAIXA = 1,
-				HORA = DateTime.Now.ToString("hh:mm:ss"),
+				HORA = DateTime.Now.ToString("HH:mm:ss"),
 				NOMEUSUARIO = Configuracao.MobileConfiguracoes.NomeUsuario,
 				COM_IND = "1",
 				SEQUENCIA = 0,

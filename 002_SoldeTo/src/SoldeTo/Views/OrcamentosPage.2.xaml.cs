@@ -44,7 +44,7 @@ namespace SoldeTo.Views
             share.AppendLine("");
             share.AppendLine("ORCAMENTO DE VENDAS");
             // "hh" is the 12-hour clock with no AM/PM marker, so 14:05 prints as 02:05.
-            share.AppendLine(DateTime.Now.ToString("dd/MM/yyyy hh:mm:ss"));
+            share.AppendLine(DateTime.Now.ToString("dd/MM/yyyy HH:mm:ss"));
             share.AppendLine("");
             share.AppendLine("Cliente: " + nvenda.NOMECLI);
 
@@ -232,7 +232,7 @@ namespace SoldeTo.Views
             SoldeTo.Classes.Aplicativo.dmf.EnviarComando3(
                     string.Format("NFC-e n {0} Serie {1} ", nnum, serie),
                     string.Format("Protocolo Autorizacao {0}", protocol), 
-                    "Data Autorizacao " + dt.ToString("dd/MM/yyyy hh:mm:ss"));
+                    "Data Autorizacao " + dt.ToString("dd/MM/yyyy HH:mm:ss"));
             
                 SoldeTo.Classes.Aplicativo.dmf.EnviarComandoSeparador();
 
