@@ -32,16 +32,25 @@ namespace SoldeTo.Tests
 
         // Job 1, scanned codes: a 10-character "<selector>|<code>" goes to the configuration lookup,
         // anything else is the settings themselves (Base64 QR JSON); root/root sets up a seller
-        // device, fiscal/fiscal a fiscal one. An unknown keypad code shows the server's message.
+        // device, fiscal/fiscal a fiscal one. An unknown keypad code shows the server's message; the
+        // right code in a later start of the same phone activates it and downloads the catalogue.
         [Fact]
         public void ActivatesFromScannedCodes()
         {
             string seller = NewPhone();
             var screens = phone.Run(seller, Commands(JobsFixture.Login("root", "root"),
-                new[] { "tap 8", "tap 7", "tap 6", "tap 5", "tap 4", "tap 3", "tap 2", "tap 1", "tap ok", "answer OK", "tap Ler QrCode", "scan 0|12345678" }));
+                new[] { "tap 8", "tap 7", "tap 6", "tap 5", "tap 4", "tap 3", "tap 2", "tap 1", "tap ok", "answer OK" }));
             Assert.Contains("Código de configuração não encontrado.", screens[12]);
-            Assert.StartsWith("== LoginPage ==", screens[15].Trim());
+            screens = phone.Run(seller, Commands(JobsFixture.Login("root", "root"), new[] { "tap Ler QrCode", "scan 0|12345678" }));
+            Assert.StartsWith("== LoginPage ==", screens[5].Trim());
             Assert.Equal("N", (string)Device(seller)["aparelhoFiscal"]);
+            using (var db = new SqliteConnection($"Data Source={Path.Combine(seller, "ForcaDeVendas.db3")};Pooling=False"))
+            {
+                db.Open();
+                var command = db.CreateCommand();
+                command.CommandText = "SELECT COUNT(*) FROM SCE_Empresa";
+                Assert.Equal(1L, (long)command.ExecuteScalar());
+            }
 
             string qr = JsonConvert.SerializeObject(new { Url = phone.Erp, CodigoLoja = 1.0, ConexaoString = "", Cnpj = "11.222.333/0001-81", Token_Cliente = "TOKEN-LOJA-MODELO", ID = "LOJAMODELO01", AtacadoOuVarejo = 0, NomeDaAplicacao = "Força de Vendas" });
             string fiscal = NewPhone();
