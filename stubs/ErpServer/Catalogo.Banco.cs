@@ -87,14 +87,16 @@ namespace ErpServer
                         AcreMaximo = 100m, CBARRA = p.barras, ORIGINAL = "REF" + p.codigo, Imagem = p.codigo + ".png"
                     });
                 }
+                // A unit's quantity in the smallest unit multiplies the factors of the rows after it
+                // (Item greater): UN holds the 12 a box (CX) holds, CX the factor 1 of the largest unit.
                 db.SCE_ProdutosMultiplasUnidade.Add(new SCE_ProdutosMultiplasUnidade
                 {
-                    Item = 2, CodigoProdutos = 1, CodigoLoja = loja, Ativo = "S", Unidade = "UN", Fator = 1, PrecoVenda = Produtos[0].preco,
+                    Item = 2, CodigoProdutos = 1, CodigoLoja = loja, Ativo = "S", Unidade = "UN", Fator = 12, PrecoVenda = Produtos[0].preco,
                     NomeProuto = Produtos[0].nome, Estoque = Produtos[0].estoque, Embalagem = "1", CodigoDeBarras = Produtos[0].barras
                 });
                 db.SCE_ProdutosMultiplasUnidade.Add(new SCE_ProdutosMultiplasUnidade
                 {
-                    Item = 1, CodigoProdutos = 1, CodigoLoja = loja, Ativo = "S", Unidade = "CX", Fator = 12, PrecoVenda = Produtos[0].preco * 12,
+                    Item = 1, CodigoProdutos = 1, CodigoLoja = loja, Ativo = "S", Unidade = "CX", Fator = 1, PrecoVenda = Produtos[0].preco * 12,
                     NomeProuto = Produtos[0].nome, Estoque = Produtos[0].estoque / 12, Embalagem = "12", CodigoDeBarras = "1" + Produtos[0].barras
                 });
 

@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using Newtonsoft.Json.Linq;
@@ -21,8 +22,9 @@ namespace SoldeTo.Tests
         JObject Venda(string nota) => Directory.GetFiles(Path.Combine(phone.ErpData, "vendas"), "*.json")
             .Select(f => JObject.Parse(File.ReadAllText(f))).Single(v => (string)v["observacao"] == nota);
 
-        // Job 7: finishing with no items is refused; a customer, a note, a box (CX) of coffee, beans
-        // by barcode, 3% off the whole quote, paid cash: the ERP receives it.
+        // Job 7: finishing with no items is refused; a customer, a note, T-shirts in sizes 40 and 42,
+        // boxes (CX) of coffee, beans by barcode, 3% off the whole quote, paid cash: the ERP receives
+        // it with every item's sizes, the boxes in units and the time on the 24-hour clock.
         [Fact]
         public void QuoteIsMadeAndSent()
         {
@@ -32,23 +34,32 @@ namespace SoldeTo.Tests
                 "tap Novo Orçamento", "tap Faturamento_Button", "answer OK",
                 "tap Selecionar cliente", "type searchBarClientes MERCADO", "enter searchBarClientes", "select ClienteList 0",
                 "tap Observação", "type EntryObservacao " + nota, "tap Salvar observação",
+                "tap NovoProduto_Button", "type searchBarProdutos CAMISETA", "enter searchBarProdutos", "select ProdutoList 0",
+                "type TabQuantidade 5", "tap Adicionar item da grade", "select ItemGradeProdutoList 0", "type TabItemGradeQuantidade 2", "tap Adicionar#2",
+                "tap Adicionar item da grade", "select ItemGradeProdutoList 1", "type TabItemGradeQuantidade 3", "tap Adicionar#2", "tap AdicionarProduto",
                 "tap NovoProduto_Button", "type searchBarProdutos CAFE", "enter searchBarProdutos", "select ProdutoList 0",
-                "select MultiplasUnidadeProdutoList 1", "type TabQuantidade 2", "tap AdicionarProduto",
+                "select MultiplasUnidadeProdutoList 1", "type TabQuantidade 3", "tap AdicionarProduto",
                 "tap NovoProduto_Button", "tap N", "type searchBarProdutos 7891000100042", "enter searchBarProdutos", "tap AdicionarProduto",
                 "tap Desconto total", "type TabDescontoTotal 3", "tap Aplicar desconto", "answer Desconto em percentual (%)",
                 "tap Faturamento_Button", "answer A VISTA", "tap Concluir pedido", "answer Sim", "answer Sim",
             }).ToArray());
+            var fim = DateTime.Now;
 
             Assert.Contains("Nenhum item foi adicionado.", screens[5]);
-            Assert.Contains("entry TabTotalLiquido: \"8.75\"", screens[24]);
-            Assert.Contains("label ValorTotalLabel: 448.48", screens[29]);
+            Assert.Contains("entry TabTotalLiquido: \"8.75\"", screens[38]);
+            Assert.Contains("label ValorTotalLabel: 813.49", screens[43]);
             Assert.Contains("Dados enviados com sucesso.", screens.Last());
 
             var venda = Venda(nota);
             Assert.Equal("MERCADO BOA VISTA", (string)venda["nomeCliente"]);
-            Assert.Equal("448.48", (string)venda["totalPedido"]);
-            Assert.Equal(new[] { "CAFE TORRADO 500G 2 CX 439.99", "FEIJAO CARIOCA 1KG 1 UN 8.49" },
-                venda["venda"]["NVENDI2"].Select(i => $"{i["DESCRICAO"]} {i["QUANTIDADE"]} {i["UNIDADE"]} {i["NVTOTAL"]}"));
+            Assert.Equal("813.49", (string)venda["totalPedido"]);
+            Assert.Equal(new[] { "CAMISETA PROMOCIONAL 5 UN 145.01 5", "CAFE TORRADO 500G 3 CX 659.99 36", "FEIJAO CARIOCA 1KG 1 UN 8.49 1" },
+                venda["venda"]["NVENDI2"].Select(i => FormattableString.Invariant($"{i["DESCRICAO"]} {i["QUANTIDADE"]} {i["UNIDADE"]} {i["NVTOTAL"]} {i["MU_QTE_MENORUN"]}")));
+            Assert.Equal(new[] { "40 2", "42 3" },
+                venda["venda"]["PRODGRADEVENDA"].Select(g => FormattableString.Invariant($"{g["NUMERO"]} {g["QUANTIDADE"]}")).OrderBy(g => g));
+            // Sent a moment before the run ended: on a 12-hour clock an afternoon time is 12 h off.
+            var hora = TimeSpan.Parse((string)venda["venda"]["NVENDA2"]["HORA"], CultureInfo.InvariantCulture);
+            Assert.InRange((fim.TimeOfDay - hora + TimeSpan.FromDays(1)).TotalMinutes % 1440, 0, 5);
         }
 
         // Job 9: nothing to send at first; with "Sincronizar DAV" off a quote is finished, opened

@@ -295,7 +295,7 @@ namespace SoldeTo.Views
                         {
                             NVENDA2 = this.vm.venda.NVENDA2,
                             NVENDI2 = this.vm.venda.NVENDI2,
-                            PRODGRADEVENDA = this.vm.venda.PRODGRADEVENDA,
+                            PRODGRADEVENDA = new System.Collections.ObjectModel.ObservableCollection<PRODGRADEVENDA>(new PRODGRADEVENDARep().FindByCodigoVenda(modelContraSenha.codigoVenda)),
                             NVENDA2_v2_7 = new Welnoto.ForcaDeVendas.Models.NVENDA2_v2_7 { CODIGOVENDA = modelContraSenha.codigoVenda,
                                 MensagemRestricao = this.mensagemLimiteCredito
                             },
@@ -342,7 +342,7 @@ namespace SoldeTo.Views
                     {
                         vendaApi.NVENDA2 = this.vm.venda.NVENDA2;
                         vendaApi.NVENDI2 = this.vm.venda.NVENDI2.ToList();
-                        vendaApi.PRODGRADEVENDA = this.vm.venda.PRODGRADEVENDA.ToList();
+                        vendaApi.PRODGRADEVENDA = new PRODGRADEVENDARep().FindByCodigoVenda(vendaApi.NVENDA2.CODIGOVENDA);
                         vendaApi.ORCPARC = this.vm.venda.ORCPARC.ToList();
                         vendaApi.CLIENTES = new Welnoto.ForcaDeVendas.Repositorio.Cliente().FindSincronizar();
                         vendaApi.OBSERVACAO = this.vm.venda.OBSERVACAO;
