@@ -2,7 +2,9 @@
 // and the Bluetooth receipt printer it drives. Registered with the JNI layer of stubs/Mono.Android, it serves
 // the calls the app's DMF makes; what is sent to the printer is appended to a file, the paper.
 // Returns follow the framework's int convention as DMF reads it: 0 done (RetornarStatusConexao: connected),
-// a negative number refused.
+// a negative number refused. Opened with @FRAMEWORK(TRATAEXCECAO=TRUE), as DMF does, the framework refuses
+// instead by raising QuarodorComunicacaoException (QuarodorException for unreadable NFC-e XML) saying why;
+// RetornarStatusConexao still returns its code.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -17,6 +19,8 @@ namespace PrinterDevice
 	public sealed class QuarodorPrinter
 	{
 		public const string JavaClass = "br/com/quarodor/framework/mobile/QuarodorMobile";
+		const string ComunicacaoException = "br/com/quarodor/framework/mobile/comunicacao/exception/QuarodorComunicacaoException";
+		const string FrameworkException = "br/com/quarodor/framework/mobile/comunicacao/exception/QuarodorException";
 
 		const int Ok = 0;
 		const int NoConnection = -1;
@@ -45,6 +49,7 @@ namespace PrinterDevice
 			public string Name = "";
 			public string Address = "";
 			public bool Connected;
+			public bool TrataExcecao;
 		}
 
 		object? Call (JavaCall call)
@@ -64,35 +69,46 @@ namespace PrinterDevice
 			switch (call.Name + call.Signature) {
 			case "iniciarComunicacao()I":
 				session.Connected = pairedPrinters.Any (p => Matches (session, p));
-				return session.Connected ? Ok : PrinterNotFound;
+				return session.Connected ? Ok : Refuse (session, PrinterNotFound, ComunicacaoException, $"Impressora {(session.Address.Length > 0 ? session.Address : session.Name)} não pareada.");
 			case "retornarStatusConexao()I":
 				return session.Connected ? Ok : NoConnection;
 			case "fecharComunicacao()I":
 				session.Connected = false;
 				return Ok;
 			case "enviarComando(Ljava/lang/String;)I":
-				return session.Connected ? Print (args [0] as string ?? "") : NoConnection;
+				return session.Connected ? Print (args [0] as string ?? "") : Refuse (session, NoConnection, ComunicacaoException, NoConnectionMessage);
 			case "iCFImprimir_NFCe(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;II)I":
-				return session.Connected ? ImprimirNFCe ((string?) args [0], (string?) args [1], (string?) args [2], (int) args [3]!) : NoConnection;
+				return session.Connected ? ImprimirNFCe (session, (string?) args [0], (string?) args [1], (string?) args [2], (int) args [3]!) : Refuse (session, NoConnection, ComunicacaoException, NoConnectionMessage);
 			}
 			return JavaCall.Unhandled;
 		}
 
-		/// <summary>Reads "@FRAMEWORK(...); @BLUETOOTH(NAME=...;ADDRESS=...;ATTEMPTS=...)".</summary>
+		const string NoConnectionMessage = "Nenhuma conexão aberta com a impressora.";
+
+		/// <summary>A refusal: the code, or with TRATAEXCECAO=TRUE the Java exception className saying why.</summary>
+		static int Refuse (Session session, int code, string className, string why)
+		{
+			if (session.TrataExcecao)
+				throw new JavaThrowNew (className, why);
+			return code;
+		}
+
+		/// <summary>Reads "@FRAMEWORK(TRATAEXCECAO=...); @BLUETOOTH(NAME=...;ADDRESS=...;ATTEMPTS=...)".</summary>
 		static Session Inicializar (string parametros)
 		{
 			var session = new Session ();
 			foreach (Match section in Regex.Matches (parametros, @"@(\w+)\s*\(([^)]*)\)")) {
-				if (!section.Groups [1].Value.Equals ("BLUETOOTH", StringComparison.OrdinalIgnoreCase))
-					continue;
+				var kind = section.Groups [1].Value.ToUpperInvariant ();
 				foreach (var pair in section.Groups [2].Value.Split (';')) {
 					var kv = pair.Split (new [] { '=' }, 2);
 					if (kv.Length < 2)
 						continue;
 					var key = kv [0].Trim ().ToUpperInvariant ();
-					if (key == "NAME")
+					if (kind == "FRAMEWORK" && key == "TRATAEXCECAO")
+						session.TrataExcecao = kv [1].Trim ().Equals ("TRUE", StringComparison.OrdinalIgnoreCase);
+					else if (kind == "BLUETOOTH" && key == "NAME")
 						session.Name = kv [1].Trim ();
-					else if (key == "ADDRESS")
+					else if (kind == "BLUETOOTH" && key == "ADDRESS")
 						session.Address = kv [1].Trim ();
 				}
 			}
@@ -120,14 +136,14 @@ namespace PrinterDevice
 		}
 
 		/// <summary>Prints the consumer invoice (DANFE NFC-e) the sale XML and the web service return XML describe.</summary>
-		int ImprimirNFCe (string? pathXmlVenda, string? pathRetornoWS, string? linkQrCode, int colunas)
+		int ImprimirNFCe (Session session, string? pathXmlVenda, string? pathRetornoWS, string? linkQrCode, int colunas)
 		{
 			XElement venda, retorno;
 			try {
 				venda = XDocument.Load (pathXmlVenda ?? "").Root!;
 				retorno = XDocument.Load (pathRetornoWS ?? "").Root!;
 			} catch (Exception e) when (e is IOException || e is UnauthorizedAccessException || e is System.Xml.XmlException || e is ArgumentException) {
-				return FileError;
+				return Refuse (session, FileError, FrameworkException, "Não foi possível ler o XML da NFC-e.");
 			}
 			int width = colunas > 0 ? colunas : 48;
 			string V (XElement? e, string name) => e?.Descendants ().FirstOrDefault (d => d.Name.LocalName == name)?.Value ?? "";

@@ -1,5 +1,6 @@
 using System.IO;
 using BR.Com.Quarodor.Framework.Mobile;
+using BR.Com.Quarodor.Framework.Mobile.Comunicacao.Exception;
 using PrinterDevice;
 using Xunit;
 
@@ -40,10 +41,12 @@ namespace SoldeTo.Tests
             QuarodorPrinter.Install(paper, new[] { paired });
             var printer = QuarodorMobile.Inicializar(Init);
             if (open)
-                Assert.NotEqual(0, printer.IniciarComunicacao());
+                Assert.Equal("Impressora 00:11:22:33:44:55 não pareada.",
+                    Assert.Throws<QuarodorComunicacaoException>(() => printer.IniciarComunicacao()).Message);
 
             Assert.NotEqual(0, printer.RetornarStatusConexao());
-            Assert.NotEqual(0, printer.EnviarComando("nada"));
+            Assert.Equal("Nenhuma conexão aberta com a impressora.",
+                Assert.Throws<QuarodorComunicacaoException>(() => printer.EnviarComando("nada")).Message);
             Assert.False(File.Exists(paper));
         }
     }

@@ -106,11 +106,15 @@ namespace SoldeTo.Tests
         {
             string data = phone.ActivatedCopy();
             var c = Seller("select menuItemsListView 2", "tap Configurar", "tap Testar",
+                "type entryAddress 66:77:88:99:AA:BB", "tap Conectar", "tap Testar",
                 "type entryName DPP-250", "type entryAddress 00:11:22:33:44:55", "tap Conectar", "tap Testar");
             var s = phone.Run(data, c);
 
             // A test print with no printer connected shows the app's toast and leaves nothing queued.
             Assert.Contains("[toast] ", After(c, s, "tap Testar"));
+            // Connecting to a printer that is not paired, then a test print: the printer's refusals are toasted.
+            Assert.Contains("[toast] Impressora 66:77:88:99:AA:BB não pareada.", After(c, s, "tap Conectar"));
+            Assert.Contains("[toast] Nenhuma conexão aberta com a impressora.", s[Array.IndexOf(c, "tap Testar", Array.IndexOf(c, "tap Conectar")) + 1]);
             Assert.DoesNotContain("[error]", string.Concat(s));
             Assert.Single(Regex.Matches(File.ReadAllText(Path.Combine(data, "paper.txt")), "Teste de Impressao"));
         }

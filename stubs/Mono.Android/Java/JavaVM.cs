@@ -1,6 +1,7 @@
 // Stand-in for the Java VM behind JNI: Java objects are kept as handles in a table, and a call on a Java
 // class is routed to the managed implementation registered for that class name (JavaClassRegistry).
-// A call on a class with none registered returns the default value and writes one log line.
+// A call on a class with none registered returns the default value and writes one log line; a Java exception
+// an implementation raises (JavaThrowNew) is thrown to the caller as its managed peer.
 #nullable enable
 using System;
 using System.Collections;
@@ -37,6 +38,18 @@ namespace Java.Interop
 		public object? This { get; }
 		/// <summary>The Java arguments as .NET values (string, int, bool, long, char[], ...); a field write has the new value.</summary>
 		public object?[] Arguments { get; }
+	}
+
+	/// <summary>Thrown by an implementation to raise a Java exception, as JNI's ThrowNew: a new object of the Java
+	/// class className with message. The caller gets its peer, the Java.Lang.Throwable bound to that class.</summary>
+	public sealed class JavaThrowNew : Exception
+	{
+		public JavaThrowNew (string className, string message) : base (message)
+		{
+			ClassName = className;
+		}
+
+		public string ClassName { get; }
 	}
 
 	/// <summary>Where the managed implementations of Java classes are registered.</summary>
@@ -238,7 +251,8 @@ namespace Java.Interop
 		}
 
 		/// <summary>Runs a call on className; with no implementation registered (or one that does not serve it),
-		/// logs one line and gives null, which the callers turn into the type's default value.</summary>
+		/// logs one line and gives null, which the callers turn into the type's default value. A Java exception
+		/// the implementation raises is thrown as the peer of its class.</summary>
 		public static object? Invoke (string className, JavaObject? self, string name, string signature, object?[] args)
 		{
 			Func<JavaCall, object?>? impl = null;
@@ -250,7 +264,12 @@ namespace Java.Interop
 			}
 			var target = self?.ClassName ?? className;
 			if (impl != null) {
-				var result = impl (new JavaCall (target, name, signature, self?.Value, args));
+				object? result;
+				try {
+					result = impl (new JavaCall (target, name, signature, self?.Value, args));
+				} catch (JavaThrowNew e) {
+					throw Java.Lang.Object.GetObject<Java.Lang.Throwable> (NewRef (new JavaObject (e.ClassName, e.Message)), JniHandleOwnership.TransferLocalRef)!;
+				}
 				if (!ReferenceEquals (result, JavaCall.Unhandled))
 					return result;
 			}

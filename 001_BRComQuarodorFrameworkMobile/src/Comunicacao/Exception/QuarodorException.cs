@@ -6,7 +6,7 @@ namespace BR.Com.Quarodor.Framework.Mobile.Comunicacao.Exception
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='br.com.quarodor.framework.mobile.comunicacao.exception']/class[@name='QuarodorException']"
 	[global::Android.Runtime.Register ("br/com/quarodor/framework/mobile/comunicacao/exception/QuarodorException", DoNotGenerateAcw=true)]
-	public class QuarodorException : global::Java.Lang.Object {
+	public class QuarodorException : global::Java.Lang.Exception {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("br/com/quarodor/framework/mobile/comunicacao/exception/QuarodorException", typeof (QuarodorException));
 
 		internal static IntPtr class_ref {
