@@ -1,8 +1,10 @@
 // Stand-in for the phone: starts the app from its launcher activity and drives its screen from typed commands.
 // Usage: AndroidHost --data <folder> [--erp <url>] [--printer <name>]...; one command a line on standard input.
 // Without --erp the host starts the ERP stand-in itself (on a free port, its data in <folder>-erp).
+// The phone is a Brazilian one: the app runs in pt-BR unless LANG names another culture (en_US.UTF-8 is en-US).
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 
@@ -26,6 +28,10 @@ namespace AndroidHost
                         return 2;
                 }
             }
+            string lang = (Environment.GetEnvironmentVariable("LANG") ?? "").Split('.', '@')[0];
+            var culture = CultureInfo.GetCultureInfo(lang == "" || lang == "C" || lang == "POSIX" ? "pt-BR" : lang.Replace('_', '-'));
+            CultureInfo.DefaultThreadCurrentCulture = CultureInfo.DefaultThreadCurrentUICulture = culture;
+            CultureInfo.CurrentCulture = CultureInfo.CurrentUICulture = culture;
             Microsoft.AspNetCore.Builder.WebApplication erpServer = null;
             if (erp == null)
             {

@@ -209,7 +209,7 @@ namespace AndroidHost
                         + " [" + string.Join(" | ", items) + more + "]" + Marks(picker), picker.Title);
                     return;
                 case DatePicker date:
-                    Add(date, "date", date.Date.ToString("dd/MM/yyyy"), date.Date.ToString("dd/MM/yyyy") + Marks(date));
+                    Add(date, "date", date.Date.ToString("dd/MM/yyyy", CultureInfo.InvariantCulture), date.Date.ToString("dd/MM/yyyy", CultureInfo.InvariantCulture) + Marks(date));
                     return;
                 case Switch toggle:
                     Add(toggle, "switch", null, (toggle.IsToggled ? "on" : "off") + Marks(toggle));
@@ -376,7 +376,7 @@ namespace AndroidHost
             if (dialog is DatePickerDialog date)
             {
                 var min = DateTimeOffset.FromUnixTimeMilliseconds(date.DatePicker.MinDate).LocalDateTime.Date;
-                Line("-- date picker: " + date.DatePicker.DateTime.ToString("dd/MM/yyyy") + (date.DatePicker.MinDate != 0 ? " (from " + min.ToString("dd/MM/yyyy") + ")" : "")
+                Line("-- date picker: " + date.DatePicker.DateTime.ToString("dd/MM/yyyy", CultureInfo.InvariantCulture) + (date.DatePicker.MinDate != 0 ? " (from " + min.ToString("dd/MM/yyyy", CultureInfo.InvariantCulture) + ")" : "")
                     + "  answer <dd/MM/yyyy> or answer cancel");
             }
             else if (dialog is AlertDialog alert)
@@ -406,7 +406,7 @@ namespace AndroidHost
                     Line("-- choose: " + (NameOf(list) ?? list.Title) + "  [" + string.Join(" | ", list.Items) + "]  answer <item> or answer cancel");
                     break;
                 case PickerDialog picker when picker.Element is DatePicker date:
-                    Line("-- date picker: " + (NameOf(date) ?? "") + " " + date.Date.ToString("dd/MM/yyyy") + "  answer <dd/MM/yyyy> or answer cancel");
+                    Line("-- date picker: " + (NameOf(date) ?? "") + " " + date.Date.ToString("dd/MM/yyyy", CultureInfo.InvariantCulture) + "  answer <dd/MM/yyyy> or answer cancel");
                     break;
                 case PromptArguments prompt:
                     Line("-- prompt: " + prompt.Title);

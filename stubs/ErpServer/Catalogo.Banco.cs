@@ -3,6 +3,7 @@
 using Microsoft.EntityFrameworkCore;
 using SoldeTo.Models;
 using System;
+using System.Globalization;
 using System.Linq;
 using Welnoto.ForcaDeVendas.Models;
 using Welnoto.ForcaDeVendas.Repositorio;
@@ -108,7 +109,7 @@ namespace ErpServer
                 db.SCE_TabelaPrecos.Add(new SCE_TabelaPrecos { Codigo = 1, CodigoLoja = loja, Nome = "R$ VENDA", Ativa = true, DescricaoPersonalizada = "Tabela Varejo" });
                 db.SCE_Pauta.Add(new SCE_Pauta
                 {
-                    CodigoLoja = loja, PautaDataInicial = data.AddDays(-1).ToString("yyyy-MM-dd"), PautaDataFinal = data.AddDays(30).ToString("yyyy-MM-dd")
+                    CodigoLoja = loja, PautaDataInicial = data.AddDays(-1).ToString("yyyy-MM-dd", CultureInfo.InvariantCulture), PautaDataFinal = data.AddDays(30).ToString("yyyy-MM-dd", CultureInfo.InvariantCulture)
                 });
 
                 db.SCE_Prazos.Add(new SCE_Prazos { CODIGO = 1, CODLOJA = loja, NOME = "A VISTA", ORDEM = "1", QTEPARCELAS = 1, ENTRADA = "S", TIPO_CALCULO = "N" });

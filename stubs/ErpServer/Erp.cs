@@ -130,7 +130,7 @@ namespace ErpServer
             return Envelope(200, "Aparelho cadastrado com sucesso.", new object[0]);
         }
 
-        static string Agora() => DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
+        static string Agora() => DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture);
 
         /// <summary>
         /// The catalogue the integrator published; with data, only when it is newer than that date
@@ -143,7 +143,7 @@ namespace ErpServer
             if (!DispositivoCadastrado(campos.Valor("chaveAparelho")))
                 return DispositivoNaoCadastrado();
 
-            var dataCadastro = DataCatalogo.ToString("yyyy-MM-dd HH:mm:ss");
+            var dataCadastro = DataCatalogo.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture);
             if (data != null && DateTime.TryParse(data, CultureInfo.InvariantCulture, DateTimeStyles.None, out var ultima)
                 && DataCatalogo <= ultima.AddSeconds(1))
                 return null;
@@ -345,7 +345,7 @@ namespace ErpServer
                 xml_assinado = File.ReadAllText(assinado),
                 xml_retorno = File.ReadAllText(retorno),
                 deOlhoNoImposto = File.Exists(imposto) ? File.ReadAllText(imposto) : "",
-                dataFaturamentoSCE = File.GetLastWriteTime(assinado).ToString("yyyy-MM-dd HH:mm:ss")
+                dataFaturamentoSCE = File.GetLastWriteTime(assinado).ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture)
             });
         }
 
@@ -387,9 +387,9 @@ namespace ErpServer
             html.Append("<table border=\"1\"><tr><th>Produto</th><th>Descrição</th><th>Qtde</th><th>Unitário</th><th>Total</th></tr>");
             foreach (var item in venda["NVENDI2"] as JArray ?? new JArray())
                 html.Append("<tr><td>").Append(item["CODPRODUTO"]).Append("</td><td>").Append(WebUtility.HtmlEncode((string)item["NOME"]))
-                    .Append("</td><td>").Append(item["QUANTIDADE"]).Append("</td><td>").Append(item["UNITARIO2"])
-                    .Append("</td><td>").Append(item["NVTOTAL"]).Append("</td></tr>");
-            html.Append("</table><p>Total: ").Append(nvenda?["TOTALVENDA"]).Append("</p>");
+                    .Append("</td><td>").Append((string)item["QUANTIDADE"]).Append("</td><td>").Append((string)item["UNITARIO2"])
+                    .Append("</td><td>").Append((string)item["NVTOTAL"]).Append("</td></tr>");
+            html.Append("</table><p>Total: ").Append((string)nvenda?["TOTALVENDA"]).Append("</p>");
             html.Append("<p>Observação: ").Append(WebUtility.HtmlEncode(registro.Value<string>("observacao"))).Append("</p></body></html>");
             return html.ToString();
         }

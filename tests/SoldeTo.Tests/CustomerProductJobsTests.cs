@@ -46,8 +46,8 @@ namespace SoldeTo.Tests
                 "answer OK", "back", "type searchBarClientes m", "enter searchBarClientes",
             }).ToArray());
 
-            Assert.Contains("Total de Débitos: 350.00", screens[8]);
-            Assert.Contains("[0] CAFE TORRADO 500G | Quantidade: 10.0", screens[9]);
+            Assert.Contains("Total de Débitos: 350,00", screens[8]);
+            Assert.Contains("[0] CAFE TORRADO 500G | Quantidade: 10,0", screens[9]);
             Assert.Contains("Item salvo com sucesso.", screens[12]);
             Assert.Contains("Informe um CPF válido.", screens[18]);
             Assert.Contains("entry txtCodigo: \"-1\"", screens[24]);
@@ -69,7 +69,7 @@ namespace SoldeTo.Tests
             }).ToArray());
 
             Assert.Contains("tabs: [Dados do produto]* [Imagem] [Multiplas unidade]", screens[10]);
-            Assert.Contains("entry PcoVendaEntry: \"18.90\"", screens[10]);
+            Assert.Contains("entry PcoVendaEntry: \"18,90\"", screens[10]);
             Assert.Contains("[0] [image 1.png]\n  [1] [image 1-1.png]\n  [2] [image 1-2.png]\n", screens[11]);
             Assert.Contains("== PageImagem \"Imagem\" ==\nlist MediaList: 3 rows", screens[13]);
             Assert.Contains("Nenhum produto encontrado.", screens[16]);

@@ -32,24 +32,24 @@ namespace SoldeTo.Tests
             var sent = phone.Run(seller, JobsFixture.Login("VENDEDOR", "1234")
                 .Concat(Quote("ACUCAR", "3", "7")).Concat(Quote("FEIJAO", "4", "15")).Append("select list2 3").ToArray());
             Assert.Contains("Desconto acima do permitido, será necessário solicitar liberação do fiscal de venda", sent[15]);
-            Assert.Matches(@"R\$: 68\.35 \| Aguardando retorno do fiscal de vendas", sent.Last());
+            Assert.Matches(@"R\$: 68,35 \| Aguardando retorno do fiscal de vendas", sent.Last());
 
             string approver = Path.Combine(Path.GetDirectoryName(phone.Activated), Guid.NewGuid().ToString("N"));
             var answered = phone.Run(approver, JobsFixture.Login("fiscal", "fiscal")
                 .Concat("12345678".Select(d => "tap " + d)).Append("tap ok")
                 .Concat(JobsFixture.Login("APROVADOR", "4321")).Concat(new[]
                 {
-                    "select list2 3", "tap R$: 68.35", "tap Liberar Orçamento",
-                    "tap R$: 29.75", "tap Negar Orçamento", "tap Negar orçamento#2", "answer OK",
+                    "select list2 3", "tap R$: 68,35", "tap Liberar Orçamento",
+                    "tap R$: 29,75", "tap Negar Orçamento", "tap Negar orçamento#2", "answer OK",
                     "type EntryJustificativa Desconto fora da politica", "tap Negar orçamento#2",
                 }).ToArray());
-            Assert.Matches(@"R\$: 68\.35 \| Pendente de liberação", answered[16]);
+            Assert.Matches(@"R\$: 68,35 \| Pendente de liberação", answered[16]);
             Assert.Contains("button Faturamento_Button: [Liberar Orçamento]", answered[17]);
             Assert.Contains("informe uma justificativa.", answered[21]);
 
-            var seen = phone.Run(seller, JobsFixture.Login("VENDEDOR", "1234").Concat(new[] { "select list2 3", "tap R$: 29.75" }).ToArray());
-            Assert.Matches(@"R\$: 68\.35 \| Orçamento liberado em", seen[4]);
-            Assert.Matches(@"R\$: 29\.75 \| Orçamento negado", seen[4]);
+            var seen = phone.Run(seller, JobsFixture.Login("VENDEDOR", "1234").Concat(new[] { "select list2 3", "tap R$: 29,75" }).ToArray());
+            Assert.Matches(@"R\$: 68,35 \| Orçamento liberado em", seen[4]);
+            Assert.Matches(@"R\$: 29,75 \| Orçamento negado", seen[4]);
             Assert.Contains("Desconto fora da politica", seen[5]);
         }
     }

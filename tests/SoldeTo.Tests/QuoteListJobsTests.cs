@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Text.RegularExpressions;
@@ -35,13 +36,20 @@ namespace SoldeTo.Tests
             string vendas = Path.Combine(phone.ErpData, "vendas");
             Directory.CreateDirectory(vendas);
             var before = Directory.GetFiles(vendas);
-            var c = Seller("select list2 3", "tap Liberados", "tap Pendentes", "tap Todos os clientes", "type searchBarClientes MERC",
+            string day(int days) => DateTime.Today.AddDays(days).ToString("dd/MM/yyyy", CultureInfo.InvariantCulture);
+            var c = Seller("select list2 3", "pick startDatePicker1 " + day(-7), "pick startDatePicker2 " + day(-1),
+                "pick startDatePicker2 " + day(0), "tap Liberados", "tap Pendentes", "tap Todos os clientes", "type searchBarClientes MERC",
                 "enter searchBarClientes", "select ClienteList 0", "tap Todos", "menu MediaList 0 Imprimir NFC-e", "answer OK",
                 "menu MediaList 0 Sincronizar orçamento", "answer OK", "menu MediaList 0 Excluir Orçamento", "answer OK",
                 "menu MediaList 0 Compartilhar orçamento", "tap Liberados");
+            int hour = DateTime.Now.Hour;
             var s = phone.Run(data, c);
+            int hourAfter = DateTime.Now.Hour;
 
-            Assert.Matches(@"list MediaList: 1 rows.*\n.*JOSE DA SILVA.*\nlabel: Qtde:\nlabel: 1\nlabel: Valor R\$:\nlabel: 89.70", After(c, s, "select list2 3"));
+            Assert.Matches(@"list MediaList: 1 rows.*\n.*JOSE DA SILVA.*\nlabel: Qtde:\nlabel: 1\nlabel: Valor R\$:\nlabel: 89,70", After(c, s, "select list2 3"));
+            Assert.Contains("list MediaList: 1 rows", After(c, s, "pick startDatePicker1 " + day(-7)));
+            Assert.Contains("list MediaList: 0 rows", After(c, s, "pick startDatePicker2 " + day(-1)));
+            Assert.Contains("list MediaList: 1 rows", After(c, s, "pick startDatePicker2 " + day(0)));
             Assert.Contains("list MediaList: 0 rows", After(c, s, "tap Liberados"));
             Assert.Contains("list MediaList: 1 rows", After(c, s, "tap Pendentes"));
             Assert.Contains("list MediaList: 0 rows", After(c, s, "select ClienteList 0"));
@@ -55,7 +63,10 @@ namespace SoldeTo.Tests
             string chave = Path.GetFileNameWithoutExtension(stored);
             Assert.Contains("\"nomeCliente\": \"JOSE DA SILVA\"", File.ReadAllText(stored));
             string share = After(c, s, "menu MediaList 0 Compartilhar orçamento");
-            Assert.Matches(@"\[share\] Orcamentos: LOJA MODELO[\s\S]*3 \w+ x ARROZ TIPO 1 5KG\nR\$: 89.70", share);
+            Assert.Matches(@"\[share\] Orcamentos: LOJA MODELO[\s\S]*3 \w+ x ARROZ TIPO 1 5KG\nR\$: 89,70", share);
+            // The share's time is on the 24-hour clock.
+            int shared = int.Parse(Regex.Match(share, @"ORCAMENTO DE VENDAS\n\d\d/\d\d/\d{4} (\d\d):\d\d:\d\d\n").Groups[1].Value);
+            Assert.True(shared == hour || shared == hourAfter, "shared at hour " + shared);
             Assert.Contains("/relatorios/11222333000181/" + chave, share);
 
             // The ERP invoices the quote: its NFC-e documents are placed where the ERP stand-in serves them.
@@ -76,7 +87,7 @@ namespace SoldeTo.Tests
             Assert.Contains("list MediaList: 2 rows", After(c, s, "answer Sim"));
             Assert.Contains("list MediaList: 1 rows", After(c, s, "answer Sim", true));
             string paper = File.ReadAllText(Path.Combine(data, "paper.txt"));
-            Assert.Matches(@"ORCAMENTO DE VENDAS[\s\S]*JOSE DA SILVA[\s\S]*1    ARROZ TIPO 1 5KG        3   29.90     89.70", paper);
+            Assert.Matches(@"ORCAMENTO DE VENDAS[\s\S]*JOSE DA SILVA[\s\S]*1    ARROZ TIPO 1 5KG        3   29,90     89,70", paper);
             Assert.Matches(@"DOCUMENTO AUXILIAR DA NOTA FISCAL DE CONSUMIDOR ELETRONICA[\s\S]*CONSUMIDOR - CPF 52998224725[\s\S]*"
                 + @"NFC-e n 123 Serie 1 \nProtocolo Autorizacao 135260000012345[\s\S]*https://nfce.example/qr\?p=1[\s\S]*Tributos aproximados", paper);
         }
