@@ -1,6 +1,7 @@
 // Stand-in for the phone: starts the app from its launcher activity and drives its screen from typed commands.
 // Usage: AndroidHost --data <folder> [--erp <url>] [--printer <name>]...; one command a line on standard input.
-// Without --erp the host starts the ERP stand-in itself (on a free port, its data in <folder>-erp).
+// Without --erp the host starts the ERP stand-in itself (on a free port, its data in <folder>-erp), and on
+// later starts on the same port (kept in <folder>-erp/url.txt), which the activated phone has stored.
 // The phone is a Brazilian one: the app runs in pt-BR unless LANG names another culture (en_US.UTF-8 is en-US).
 using System;
 using System.Collections.Generic;
@@ -35,8 +36,10 @@ namespace AndroidHost
             Microsoft.AspNetCore.Builder.WebApplication erpServer = null;
             if (erp == null)
             {
-                erpServer = ErpServer.ErpHost.Start("http://127.0.0.1:0", Path.GetFullPath(data).TrimEnd('/') + "-erp");
+                string erpData = Path.GetFullPath(data).TrimEnd('/') + "-erp", url = Path.Combine(erpData, "url.txt");
+                erpServer = ErpServer.ErpHost.Start(File.Exists(url) ? File.ReadAllText(url) : "http://127.0.0.1:0", erpData);
                 erp = erpServer.Urls.First();
+                File.WriteAllText(url, erp);
                 Console.Error.WriteLine("ERP stand-in on " + erp);
             }
             // The screens go straight to standard output; the phone watches Console.Out for the devices' lines.

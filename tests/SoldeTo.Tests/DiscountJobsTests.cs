@@ -47,8 +47,9 @@ namespace SoldeTo.Tests
             Assert.Contains("button Faturamento_Button: [Liberar Orçamento]", answered[17]);
             Assert.Contains("informe uma justificativa.", answered[21]);
 
+            DateTime before = DateTime.Now;
             var seen = phone.Run(seller, JobsFixture.Login("VENDEDOR", "1234").Concat(new[] { "select list2 3", "tap R$: 29,75" }).ToArray());
-            Assert.Matches(@"R\$: 68,35 \| Orçamento liberado em", seen[4]);
+            Assert.Matches(@"R\$: 68,35 \| Orçamento liberado em (" + before.ToString("dd/MM/yyyy HH") + "|" + DateTime.Now.ToString("dd/MM/yyyy HH") + "):", seen[4]);
             Assert.Matches(@"R\$: 29,75 \| Orçamento negado", seen[4]);
             Assert.Contains("Desconto fora da politica", seen[5]);
         }

@@ -46,13 +46,13 @@ namespace SoldeTo.Tests
             var fim = DateTime.Now;
 
             Assert.Contains("Nenhum item foi adicionado.", screens[5]);
-            Assert.Contains("entry TabTotalLiquido: \"8.75\"", screens[38]);
-            Assert.Contains("label ValorTotalLabel: 813.49", screens[43]);
+            Assert.Contains("entry TabTotalLiquido: \"8,75\"", screens[38]);
+            Assert.Contains("label ValorTotalLabel: 813,49", screens[43]);
             Assert.Contains("Dados enviados com sucesso.", screens.Last());
 
             var venda = Venda(nota);
             Assert.Equal("MERCADO BOA VISTA", (string)venda["nomeCliente"]);
-            Assert.Equal("813.49", (string)venda["totalPedido"]);
+            Assert.Equal("813,49", (string)venda["totalPedido"]);
             Assert.Equal(new[] { "CAMISETA PROMOCIONAL 5 UN 145.01 5", "CAFE TORRADO 500G 3 CX 659.99 36", "FEIJAO CARIOCA 1KG 1 UN 8.49 1" },
                 venda["venda"]["NVENDI2"].Select(i => FormattableString.Invariant($"{i["DESCRICAO"]} {i["QUANTIDADE"]} {i["UNIDADE"]} {i["NVTOTAL"]} {i["MU_QTE_MENORUN"]}")));
             Assert.Equal(new[] { "40 2", "42 3" },
@@ -84,7 +84,7 @@ namespace SoldeTo.Tests
             }).Concat(finalizar).Concat(new[] { "back", "tap Sincronizar", "tap Sincronizar", "answer OK" }).ToArray());
 
             Assert.Contains("Nenhum orçamento concluído foi encontrado.", screens[8]);
-            Assert.Contains("5 OLEO DE SOJA 900ML | 5 | UN | x R$ 7.20 | R$ 36.00", screens[40]);
+            Assert.Contains("5 OLEO DE SOJA 900ML | 5 | UN | x R$ 7,20 | R$ 36,00", screens[40]);
             Assert.Contains("label LabelNaoSincronizado: 1", screens[47]);
             Assert.Contains("label LabelNovoCliente: 1", screens[47]);
             Assert.Contains("Dados enviados com sucesso.", screens[48]);
@@ -113,9 +113,9 @@ namespace SoldeTo.Tests
             }).ToArray());
 
             Assert.Contains("A data do vencimento não pode ser menor que a data atual.", screens[17]);
-            Assert.Contains("[1] 2 | R$: 14.95 | " + Dia(75), screens[20]);
+            Assert.Contains("[1] 2 | R$: 14,95 | " + Dia(75), screens[20]);
             Assert.Contains("O intervalo de dias de vencimento entre as parcelas não pode ser maior que 40 dias.", screens[21]);
-            Assert.Contains("[1] 2 | R$: 14.95 | " + Dia(50), screens[24]);
+            Assert.Contains("[1] 2 | R$: 14,95 | " + Dia(50), screens[24]);
             Assert.Contains("Deseja concluir o pedido?", screens[25]);
         }
 
@@ -135,7 +135,7 @@ namespace SoldeTo.Tests
             }).ToArray());
 
             Assert.DoesNotContain("Desconto acima do permitido", screens[18]);
-            Assert.Contains("3 ARROZ TIPO 1 5KG | 2 | FD | x R$ 29.90 | - 3.59 Desconto | R$ 56.21", screens[18]);
+            Assert.Contains("3 ARROZ TIPO 1 5KG | 2 | FD | x R$ 29,90 | - 3,59 Desconto | R$ 56,21", screens[18]);
             Assert.Contains("Desconto acima do permitido, será necessário solicitar liberação do fiscal de venda", screens[21]);
         }
     }

@@ -103,9 +103,8 @@ namespace SoldeTo.ViewModels
                 {
                     var fileTransferUtility = new TransferUtility(client);
                     // The key is the CNPJ with its dots, slash and dash removed, and the file name
-                    // carries a timestamp. The "hh" format is 12-hour with no AM/PM, so a morning
-                    // and an evening upload can map to the same name.
-                    await fileTransferUtility.UploadAsync(Aplicativo.LocalLiteDBPathVendas, "integracao.mobile/" + Configuracao.MobileConfiguracoes.CNPJ.Replace(".", "").Replace("/", "").Replace("-", ""), "BancoErro_" + DateTime.Now.ToString("ddMMyyyyhhmmss") + ".sqlite");
+                    // carries a timestamp.
+                    await fileTransferUtility.UploadAsync(Aplicativo.LocalLiteDBPathVendas, "integracao.mobile/" + Configuracao.MobileConfiguracoes.CNPJ.Replace(".", "").Replace("/", "").Replace("-", ""), "BancoErro_" + DateTime.Now.ToString("ddMMyyyyHHmmss") + ".sqlite");
                 } 
 
                 List<NVENDA2> nVENDA2 = new List<NVENDA2>();

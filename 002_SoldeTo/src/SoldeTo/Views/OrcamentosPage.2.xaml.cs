@@ -43,7 +43,6 @@ namespace SoldeTo.Views
             share.AppendLine(empresa.Endereco);
             share.AppendLine("");
             share.AppendLine("ORCAMENTO DE VENDAS");
-            // "hh" is the 12-hour clock with no AM/PM marker, so 14:05 prints as 02:05.
             share.AppendLine(DateTime.Now.ToString("dd/MM/yyyy HH:mm:ss"));
             share.AppendLine("");
             share.AppendLine("Cliente: " + nvenda.NOMECLI);
