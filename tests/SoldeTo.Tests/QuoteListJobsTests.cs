@@ -70,10 +70,11 @@ namespace SoldeTo.Tests
             Assert.Contains("/relatorios/11222333000181/" + chave, share);
 
             // The ERP invoices the quote: its NFC-e documents are placed where the ERP stand-in serves them.
+            const string emitida = "2026-12-13T15:00:00-03:00";
             string documentos = Directory.CreateDirectory(Path.Combine(phone.ErpData, "documentos", chave)).FullName;
             File.WriteAllText(Path.Combine(documentos, "assinado.xml"),
                 "<NFe><infNFe Id=\"NFe35261211222333000181650010000001231000001234\"><ide><serie>1</serie><nNF>123</nNF>"
-                + "<dhEmi>2026-12-13T15:00:00-03:00</dhEmi><tpAmb>2</tpAmb></ide><dest><CPF>52998224725</CPF></dest></infNFe>"
+                + "<dhEmi>" + emitida + "</dhEmi><tpAmb>2</tpAmb></ide><dest><CPF>52998224725</CPF></dest></infNFe>"
                 + "<infNFeSupl><qrCode>https://nfce.example/qr?p=1</qrCode><urlChave>https://nfce.example/consulta</urlChave></infNFeSupl></NFe>");
             File.WriteAllText(Path.Combine(documentos, "retorno.xml"), "<protNFe><infProt><nProt>135260000012345</nProt></infProt></protNFe>");
             File.WriteAllText(Path.Combine(documentos, "imposto.txt"), "Tributos aproximados R$ 13,45");
@@ -90,7 +91,7 @@ namespace SoldeTo.Tests
             Assert.Matches(@"ORCAMENTO DE VENDAS[\s\S]*JOSE DA SILVA[\s\S]*1    ARROZ TIPO 1 5KG        3   29,90     89,70", paper);
             Assert.Matches(@"DOCUMENTO AUXILIAR DA NOTA FISCAL DE CONSUMIDOR ELETRONICA[\s\S]*CONSUMIDOR - CPF 52998224725[\s\S]*"
                 + @"NFC-e n 123 Serie 1 \nProtocolo Autorizacao 135260000012345\nData Autorizacao "
-                + DateTimeOffset.Parse("2026-12-13T15:00:00-03:00").LocalDateTime.ToString("dd/MM/yyyy HH:mm:ss") + @"[\s\S]*https://nfce.example/qr\?p=1[\s\S]*Tributos aproximados", paper);
+                + DateTimeOffset.Parse(emitida).LocalDateTime.ToString("dd/MM/yyyy HH:mm:ss") + @"[\s\S]*https://nfce.example/qr\?p=1[\s\S]*Tributos aproximados", paper);
         }
 
         [Fact]
