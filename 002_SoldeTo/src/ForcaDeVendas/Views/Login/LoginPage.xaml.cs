@@ -84,7 +84,7 @@ namespace ForcaDeVendas.Views.Login
 
                         if (mobileConfiguracoesOld != null)
                         {
-                            mobileConfiguracoesOld.Id = mobileConfiguracoes.Id;
+                            mobileConfiguracoesOld.Id = mobileConfiguracoes?.Id ?? mobileConfiguracoesOld.Id;
 
                             Configuracao.MobileConfiguracoes = mobileConfiguracoesOld;
                         }
