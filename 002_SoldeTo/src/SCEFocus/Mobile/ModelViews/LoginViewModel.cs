@@ -99,8 +99,8 @@ namespace SCEFocus.Mobile.ModelViews
                     var _param3 = _rep2.FirstOne(consultouser.Codigoloja, "ORC_CONCRET_VENDA");
                     var _param4 = _rep2.FirstOne(consultouser.Codigoloja, "DESCONTO_MANUAL_ATAREJO");
                     var _param5 = _rep2.FirstOne(consultouser.Codigoloja, "INC_CLI_VEND_DIN_CARTAO");
-                    var _param6 = _rep2.FirstOne(SoldeTo.Classes.Configuracao.MobileConfiguracoes.CodigoLoja, "DESC_ORC_POR_PRODUTO");
-                    var _param7 = _rep2.FirstOne(SoldeTo.Classes.Configuracao.MobileConfiguracoes.CodigoLoja, "ESCOLHA_DESC_VALOR_PER_INC_ITEM_PRE_VENDA");
+                    var _param6 = _rep2.FirstOne(consultouser.Codigoloja, "DESC_ORC_POR_PRODUTO");
+                    var _param7 = _rep2.FirstOne(consultouser.Codigoloja, "ESCOLHA_DESC_VALOR_PER_INC_ITEM_PRE_VENDA");
 
                     bool _param8 = false;
 
@@ -129,8 +129,8 @@ namespace SCEFocus.Mobile.ModelViews
                     var _param13 = _param.PARAM26 == "0" ? false : true;
                     var _param14 = _param.PARAM06 == "0" ? false : true;
                     var _param15 = _param.PARAM07 == "0" ? false : true;
-                    var _param16 = _rep2.FirstOne(SoldeTo.Classes.Configuracao.MobileConfiguracoes.CodigoLoja, "BLOQ_CLIENTE_EMIS_ORC");
-                    var _param17 = _rep2.FirstOne(SoldeTo.Classes.Configuracao.MobileConfiguracoes.CodigoLoja, "BLQ_CLI_INADIP_FATUR_PLANO_PAGTO");
+                    var _param16 = _rep2.FirstOne(consultouser.Codigoloja, "BLOQ_CLIENTE_EMIS_ORC");
+                    var _param17 = _rep2.FirstOne(consultouser.Codigoloja, "BLQ_CLI_INADIP_FATUR_PLANO_PAGTO");
                     var _param18 = false;
 
                     try
