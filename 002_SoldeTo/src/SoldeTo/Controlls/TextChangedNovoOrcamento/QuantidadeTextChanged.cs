@@ -98,7 +98,7 @@ namespace SoldeTo.Controlls.TextChangedNovoOrcamento
             {
                 // A fixed surcharge is scaled to the new quantity. Example: 6,00 over 2 units
                 // becomes 9,00 for 3 units. A percentage is copied unchanged.
-                StaticViewModel.novoOrcamentoStaticViewModel.ValorDescontoAcrescimo = (_isPercentDescAcre) ? StaticViewModel.novoOrcamentoStaticViewModel.NVENDI.NPACRE.ToString("N2") : ((desconto / StaticViewModel.novoOrcamentoStaticViewModel.OldQuantidadeVenda) * decimal.Parse(args.NewTextValue)).ToString("N2");
+                StaticViewModel.novoOrcamentoStaticViewModel.ValorDescontoAcrescimo = (_isPercentDescAcre) ? StaticViewModel.novoOrcamentoStaticViewModel.NVENDI.NPACRE.ToString("N2") : (StaticViewModel.novoOrcamentoStaticViewModel.OldQuantidadeVenda == 0 ? desconto : (desconto / StaticViewModel.novoOrcamentoStaticViewModel.OldQuantidadeVenda) * decimal.Parse(args.NewTextValue)).ToString("N2");
                 if ((desconto == 0))
                 {
                     StaticViewModel.novoOrcamentoStaticViewModel.NVENDI.NPACRE = 0;
