@@ -101,6 +101,7 @@ namespace SoldeTo.ViewModels
                 {
                     this.Clientes = new ObservableCollection<SCE_Cliente>(new Cliente().FindC(FiltroCliente, SoldeTo.Classes.Configuracao.FiltroPesquisa));
                 }
+                OnPropertyChanged("Clientes");
             }
             catch (Exception)
             {                
@@ -118,10 +119,15 @@ namespace SoldeTo.ViewModels
 
             IsBusy = true;
 
-            this.Produtos = new ObservableCollection<SCE_Produto>(new Produto().Find(FiltroProduto.ToUpper(), SoldeTo.Classes.Configuracao.FiltroPesquisa));
-            OnPropertyChanged("Produtos");
-
-            IsBusy = false;
+            try
+            {
+                this.Produtos = new ObservableCollection<SCE_Produto>(new Produto().Find((FiltroProduto ?? string.Empty).ToUpper(), SoldeTo.Classes.Configuracao.FiltroPesquisa));
+                OnPropertyChanged("Produtos");
+            }
+            finally
+            {
+                IsBusy = false;
+            }
         }
 
         public async override void OnAppearing()
