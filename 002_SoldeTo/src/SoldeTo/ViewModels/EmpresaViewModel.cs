@@ -32,6 +32,7 @@ namespace SoldeTo.ViewModels
             try
             {
                 Empresa = new ObservableCollection<SCE_Empresa>(new Empresa().FindAll());
+                OnPropertyChanged("Empresa");
 
             }
             catch (Exception)
