@@ -22,7 +22,7 @@ namespace SoldeTo.Views
     {
         IList<KeyValuePair<string, int>> _documentos;
 
-        IList<Model.Percela> _clientes;
+        IList<Model.Percela> _clientes = new List<Model.Percela>();
 
         public decimal Percentual { get; private set; }
         public bool mostrarAutorizarAcima { get; private set; }
@@ -112,9 +112,9 @@ namespace SoldeTo.Views
                 listaLimpa = true;
             }
 
-            // Only a fresh load rebuilds the visible list, keeping clients whose
-            // IndicativoCadastroNormal is "S"; otherwise the previous _clientes stays as it was.
-            if (listaLimpa)
+            // The visible list is rebuilt from the full list on every search, keeping clients whose
+            // IndicativoCadastroNormal is "S".
+            if (_todosClientes != null)
                 _clientes = _todosClientes.Where(cliente => cliente.IndicativoCadastroNormal.Equals("S")).ToList();
 
             LsClientes.ItemsSource = LsCliBalcao.ItemsSource = _clientes.OrderBy(cli => cli.NomeRazaoSocial);
@@ -279,6 +279,9 @@ namespace SoldeTo.Views
         void BtnCestaCliente_Tapped(object sender, EventArgs e)
         {
             var selectedCliente = LsCliBalcao.SelectedItem as Model.Percela;
+
+            if (selectedCliente == null)
+                return;
 
             // Reuses the discount and authorization values from the last tapped client.
             var pdvPedidoPage = new PdvPedidoPage(selectedCliente, mostrarAutorizarAcima: mostrarAutorizarAcima, percentual: Percentual);
