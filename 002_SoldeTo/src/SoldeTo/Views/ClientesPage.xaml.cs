@@ -109,9 +109,9 @@ namespace SoldeTo.Views
                 return;
             }
 
-            // Only the raw length is checked here, so a masked CPF (with dots and dash) skips
-            // ValidaCPF; the earlier check counted digits only via SomenteNumeros.
-            if (txtCPFCNPJ.Text.Length.Equals(11) && !Utils.ValidaCPF(txtCPFCNPJ.Text))
+            // The digit count decides the check, so a masked CPF (with dots and dash) is still
+            // checked by ValidaCPF.
+            if (Utils.SomenteNumeros(txtCPFCNPJ.Text).Length.Equals(11) && !Utils.ValidaCPF(txtCPFCNPJ.Text))
 			{
                 var alertaCpf = Application.Current?.MainPage?.DisplayAlert(Aplicativo.Title, "Informe um CPF válido.", "OK");
                 if (alertaCpf != null)
@@ -121,9 +121,9 @@ namespace SoldeTo.Views
 			}
 
 
-			// Same rule for CNPJ: the digit check runs only when the raw text is exactly 14
-			// characters long.
-			if (txtCPFCNPJ?.Text.Length.Equals(14) == true && !Utils.ValidaCNPJ(txtCPFCNPJ?.Text))
+			// Same rule for CNPJ: the digit check runs when the text holds exactly 14
+			// digits.
+			if (Utils.SomenteNumeros(txtCPFCNPJ.Text).Length.Equals(14) && !Utils.ValidaCNPJ(txtCPFCNPJ.Text))
 			{
                 var alertaCnpj = Application.Current?.MainPage?.DisplayAlert(Aplicativo.Title, "Informe um CNPJ válido.", "OK");
                 if (alertaCnpj != null)
