@@ -137,7 +137,7 @@ namespace SoldeTo.Views
         {
             // Any nonzero result from the connection check takes the online path. Zero falls
             // through to the reduced offline mode below.
-            if (Task<int>.Run(async () => await new Checkconection().Check()).Result != 0)
+            if (await Task<int>.Run(async () => await new Checkconection().Check()) != 0)
             {
                 if (Xamarin.Essentials.DeviceInfo.Idiom == DeviceIdiom.Tablet) isTablet = true;
                 else isTablet = false;
@@ -224,7 +224,7 @@ namespace SoldeTo.Views
             }
             else
             {
-                CarregarComponentesOfflineMode();
+                await CarregarComponentesOfflineMode();
             }
         }
 
