@@ -123,7 +123,6 @@ namespace SoldeTo.Views
                 imageInformacoesGrafico.SetBinding(Image.ScaleProperty, "StatusCarregamento", BindingMode.TwoWay, new ValueIsNotBooleanToMauiScale(), "SEM_INFORMACOES");
                 imageInformacoesGrafico.SetBinding(Image.SourceProperty, "ItemMenu", BindingMode.TwoWay, new ConverterIconeTipoGraficoToImageSource());
 
-                layout.Children.Add(imageInformacoesGrafico, 6, 7, 0);
                 var btnInformacoes = new ConstraintLayout() { HorizontalOptions = LayoutOptions.End, HeightRequest = 50, WidthRequest = 40 };
                 btnInformacoes.Children.Add(imageInformacoesGrafico, w => w.ToConstraint(), h => h.ToConstraint(), y: y => y.ToConstraint());
 
@@ -142,7 +141,7 @@ namespace SoldeTo.Views
                     VerticalTextAlignment = TextAlignment.Center
                 };
                 textoValor.LineBreakMode = LineBreakMode.TailTruncation;
-                layout.Children.Add(textoValor, 6, 6, 0);
+                layout.Children.Add(textoValor, 6, 7, 0);
 
                 NameScope.SetNameScope(this, new NameScope());
                 ((INameScope)this).RegisterName(string.IsNullOrEmpty(item.IdDashboardGraficoEmpresa) ? "TextoValor" + item.IdEmpresaTipoGrafico : item.IdDashboardGraficoEmpresa, textoValor);
@@ -258,7 +257,7 @@ namespace SoldeTo.Views
                     // closure.
                     ultimo = e.ItemIndex;
 
-                    if (e.ItemIndex + maximoItens % 2 == 0 && dashboardFiscalViewModel.ItensAExibir != e.ItemIndex)
+                    if ((e.ItemIndex + maximoItens) % 2 == 0 && dashboardFiscalViewModel.ItensAExibir != e.ItemIndex)
                     {
                         // The index is stored before any loading starts, so the same row appearing
                         // again does not pass the check a second time.
