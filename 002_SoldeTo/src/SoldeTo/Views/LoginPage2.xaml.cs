@@ -175,7 +175,8 @@ namespace SoldeTo.Views
 
                         if (config_db != null)
                         {
-                            config_db.Id = config.Id;
+                            if (config != null)
+                                config_db.Id = config.Id;
                             Configuracao.MobileConfiguracoes = config_db;
                         }
                     }
