@@ -154,7 +154,7 @@ namespace SoldeTo.Views
             // of the first origin line.
             if (duaListarCopiaHistory.Count() > 0 && Itens.Promocao.GetValueOrDefault())
             {
-                if (duaListarCopiaHistory.Count() != 0)
+                if (duaListarCopiaHistory.Count() != 0 && itensOrigem.Any())
                 {
                     var Item_Stock_New =await SqlServicePartial.GetItensBalcaoAsync(itensOrigem.First().Item_Stock_New.ID);
                     if (Item_Stock_New != null)
