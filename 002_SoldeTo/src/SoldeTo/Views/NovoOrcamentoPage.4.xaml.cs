@@ -322,7 +322,7 @@ namespace SoldeTo.Views
             }
             else if (vm.NVENDI.NPDESC > 0)
             {
-                TabDesconto.Text = vm.NVENDI.NPDESC.ToString("N2");
+                TabDesconto.Text = dadoConfig.Equals("R$") ? vm.NVENDI.VALORDESCONTO : vm.NVENDI.NPDESC.ToString("N2");
             }
             else
             {
