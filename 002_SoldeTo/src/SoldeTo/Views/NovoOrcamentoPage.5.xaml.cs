@@ -287,8 +287,13 @@ namespace SoldeTo.Views
                 return;
             }
 
+            if (!decimal.TryParse(TabValorVenda.Text, out decimal tabValorVenda))
+            {
+                await (App.Current?.MainPage?.DisplayAlert(Aplicativo.Title, "Informe um valor válido.", "OK") ?? Task.CompletedTask);
+                IsBusy = false;
+                return;
+            }
             AlterarPrecoButton.Source = "edit.png";
-            decimal tabValorVenda = decimal.Parse(TabValorVenda.Text);
             decimal tabValorTotal = decimal.Parse(StaticViewModel.novoOrcamentoStaticViewModel.ValorTotalProduto);
 
             // A price at or below the product total is treated as a percent discount. Anything
@@ -386,8 +391,8 @@ namespace SoldeTo.Views
         async void ObservacaoSave_Clicked(object sender, EventArgs e)
         {
             // The note is limited to 250 characters. An over-length note is not saved and the
-            // overlay stays open. A null Text would throw here.
-            if (EntryObservacao.Text.Length > 250)
+            // overlay stays open. A null Text is saved as is.
+            if (EntryObservacao.Text?.Length > 250)
             {
                 await (App.Current?.MainPage?.DisplayAlert(Aplicativo.Title, "Observação excede o tamanho máximo de 250 caracteres.", "OK") ?? Task.CompletedTask);
                 return;
