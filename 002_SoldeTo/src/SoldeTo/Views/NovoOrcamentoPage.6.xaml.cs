@@ -52,15 +52,15 @@ namespace SoldeTo.Views
             var nvendi2 = (ObservableCollection<NVENDI2>)vm.GetNvendi2();
             decimal totalDesconto = 0;
 
-            // Items at or above their atacarejo minimum are left out of the base, since those
-            // lines are refused any discount further down.
+            // Outside wholesale mode, items at or above their atacarejo minimum are left out of
+            // the base, since those lines are refused any discount further down.
             foreach (var itemnvendi2 in nvendi2)
             {
                 SCE_Produto prodData = new Produto().FindOneCodigo(itemnvendi2.CODPRODUTO);
 
                 // A minimum of 0 or 1 means the product has no atacarejo tier, so only values
                 // above 1 count as a threshold.
-                if (prodData.QTD_Minima_Atacarejo > 1 && itemnvendi2.QUANTIDADE >= prodData.QTD_Minima_Atacarejo)
+                if (!Configuracao.MobileConfiguracoes.ModoAtacado && prodData.QTD_Minima_Atacarejo > 1 && itemnvendi2.QUANTIDADE >= prodData.QTD_Minima_Atacarejo)
                 {
                     continue;
                 }
@@ -68,9 +68,17 @@ namespace SoldeTo.Views
                 totalDesconto += (itemnvendi2.UNITARIO1 * itemnvendi2.QUANTIDADE);
             }
 
+            if (!descontoPercentual && totalDesconto == 0)
+            {
+                await (Application.Current?.MainPage?.DisplayAlert(Aplicativo.Title, "Desconto não permitido.", "OK") ?? Task.CompletedTask);
+                UserDialogs.Instance.Loading("").Hide();
+                IsBusy = false;
+                return;
+            }
+
             // A value discount becomes a percentage of the gross of items not at atacarejo
             // quantity; R$ 10 off a 200.00 base gives 5%. If every item is at atacarejo quantity
-            // the base is zero and a nonzero value throws DivideByZeroException.
+            // the base is zero and the value discount is refused above.
             decimal percentualTotalItems = descontoPercentual ? decimal.Parse(TabDescontoTotal.Text) : decimal.Parse(TabDescontoTotal.Text) * 100 / totalDesconto;
             bool exibirMsgFiscal = true;
 
@@ -469,7 +477,7 @@ namespace SoldeTo.Views
             vm.NVENDI.UNITARIO1 = vm.NVENDI.UNITARIO2 = vm.NVENDI.VALORORIGINAL = ProductSelected.PrecoVenda;
             TabValorTotal.Text = ProductSelected.PrecoVenda.ToString("N2");
             TabDesconto.Text = "0";
-            TabTotalLiquido.Text = (ProductSelected.PrecoVenda * decimal.Parse(TabQuantidade.Text)).ToString("N2");
+            TabTotalLiquido.Text = (ProductSelected.PrecoVenda * (decimal.TryParse(TabQuantidade.Text, out decimal qtdUnidade) ? qtdUnidade : 0)).ToString("N2");
             FocoValorUnitario = false;
             // Called twice, apparently to toggle the price-edit state and then restore it, so the
             // view picks up the new unit price.
@@ -521,8 +529,9 @@ namespace SoldeTo.Views
             if (string.IsNullOrWhiteSpace(e.NewTextValue))
             {
                 // When the field is emptied, the last quantity is kept so that value discounts can
-                // be rescaled later. If the old text was blank too, decimal.Parse throws.
-                StaticViewModel.novoOrcamentoStaticViewModel.OldQuantidadeVenda = decimal.Parse(e.OldTextValue);
+                // be rescaled later. If the old text was blank too, the last quantity stays as it was.
+                if (decimal.TryParse(e.OldTextValue, out decimal oldQtd))
+                    StaticViewModel.novoOrcamentoStaticViewModel.OldQuantidadeVenda = oldQtd;
 
                 IsBusy = false;
                 return;
@@ -582,8 +591,8 @@ namespace SoldeTo.Views
             if (StaticViewModel.novoOrcamentoStaticViewModel.NVENDI.NPACRE > 0)
             {
                 // A fixed surcharge scales with quantity: 5.00 over 2 units becomes 7.50 at 3. If
-                // OldQuantidadeVenda is zero this throws.
-                StaticViewModel.novoOrcamentoStaticViewModel.ValorDescontoAcrescimo = isTipoPercentual ? StaticViewModel.novoOrcamentoStaticViewModel.NVENDI.NPACRE.ToString("N2") : ((valorDesconto / StaticViewModel.novoOrcamentoStaticViewModel.OldQuantidadeVenda) * decimal.Parse(e.NewTextValue)).ToString("N2");
+                // OldQuantidadeVenda is zero the surcharge stays as it is.
+                StaticViewModel.novoOrcamentoStaticViewModel.ValorDescontoAcrescimo = isTipoPercentual ? StaticViewModel.novoOrcamentoStaticViewModel.NVENDI.NPACRE.ToString("N2") : (StaticViewModel.novoOrcamentoStaticViewModel.OldQuantidadeVenda == 0 ? valorDesconto : (valorDesconto / StaticViewModel.novoOrcamentoStaticViewModel.OldQuantidadeVenda) * decimal.Parse(e.NewTextValue)).ToString("N2");
 
                 if (valorDesconto == 0)
                     StaticViewModel.novoOrcamentoStaticViewModel.NVENDI.NPACRE = 0;
