@@ -22,6 +22,7 @@ namespace SoldeTo.Views
         bool flagDadosCarregado;
         bool alterarPreco = false;
         bool flagClientePalmteado = false;
+        double alturaBotoesRetrato = -1;
         int idClientePalmteado = 0;
         private bool _portrait;
         bool uiInitialized;
@@ -79,6 +80,8 @@ namespace SoldeTo.Views
                 TotalizadorPaisagem.IsVisible = false;
                 TotalizadorRetrato.IsVisible = true;
                 BotoesRetrato.IsVisible = true;
+                if (BotoesRetrato.HeightRequest == 0)
+                    BotoesRetrato.HeightRequest = alturaBotoesRetrato;
 
                 if (Device.Idiom == TargetIdiom.Phone)
                 {
@@ -101,6 +104,8 @@ namespace SoldeTo.Views
                 // Heights are zeroed in landscape so the list height computed below takes the
                 // whole screen.
                 TotalizadorRetrato.HeightRequest = 0;
+                if (BotoesRetrato.HeightRequest != 0)
+                    alturaBotoesRetrato = BotoesRetrato.HeightRequest;
                 BotoesRetrato.HeightRequest = 0;
 
                 TotalizadorPaisagem.WidthRequest = 250;
@@ -156,32 +161,39 @@ namespace SoldeTo.Views
         /// </summary>
         private async void CarregarOrcamento()
         {
-            if (NovaVenda)
-            {
-                await vm.ExecuteSequenciaNvenda2Command();
-            }
-
-            await AtualizarValorTotal();
-
-            bool sincronizar = false;
             try
             {
-                // A missing or unreadable parameter 7 is treated as no automatic sync.
-                sincronizar = new ParametrosIntegradorFV().FirstOne(7).Valor;
-            }
-            catch { }
-
-            if (sincronizar)
-            {
-                using (AtualizacaoPautaRet _repoLoc = new AtualizacaoPautaRet())
+                if (NovaVenda)
                 {
-                    var Sinc = _repoLoc.FindOne();
-                    // With no stored sync record, DateTime.MinValue is sent as the date,
-                    // requesting data from the earliest point.
-                    await new RestApi().GetDadosSCEAutomatica_v2(Sinc != null ? Sinc.Data : DateTime.MinValue.ToString("yyyy-MM-dd hh:mm:ss"), false);
+                    await vm.ExecuteSequenciaNvenda2Command();
+                }
+
+                await AtualizarValorTotal();
+
+                bool sincronizar = false;
+                try
+                {
+                    // A missing or unreadable parameter 7 is treated as no automatic sync.
+                    sincronizar = new ParametrosIntegradorFV().FirstOne(7).Valor;
+                }
+                catch { }
+
+                if (sincronizar)
+                {
+                    using (AtualizacaoPautaRet _repoLoc = new AtualizacaoPautaRet())
+                    {
+                        var Sinc = _repoLoc.FindOne();
+                        // With no stored sync record, DateTime.MinValue is sent as the date,
+                        // requesting data from the earliest point.
+                        await new RestApi().GetDadosSCEAutomatica_v2(Sinc != null ? Sinc.Data : DateTime.MinValue.ToString("yyyy-MM-dd hh:mm:ss"), false);
+                    }
                 }
             }
-            Acr.UserDialogs.UserDialogs.Instance.Loading(null, null, null, true, null).Hide();
+            catch { }
+            finally
+            {
+                Acr.UserDialogs.UserDialogs.Instance.Loading(null, null, null, true, null).Hide();
+            }
 
             try
             {
