@@ -164,8 +164,11 @@ namespace SoldeTo.Views
             CarregarOrcamentoUmaVez();
 
             var aux = new Welnoto.ForcaDeVendas.Repositorio.TabelaDePrecos().FindCodigoLoja(Configuracao.MobileConfiguracoes.CodigoLoja);
-            // Picker items are added on every appearance and are not cleared first, so each time
-            // the page reappears the price tables are appended again.
+            // Picker items are rebuilt on every appearance, keeping the previous selection when
+            // it is still in range.
+            var indiceTabela = pckTabelaPreco.SelectedIndex;
+            pckTabelaPreco.SelectedIndexChanged -= PckTabelaPreco_SelectedIndexChanged;
+            pckTabelaPreco.Items.Clear();
             foreach (var preco in aux)
                 pckTabelaPreco.Items.Add(Configuracao.Paramentro.UsarDescricaoPersonalizadaTabelaDePreco ? preco.DescricaoPersonalizada : preco.Nome);
 
@@ -173,6 +176,8 @@ namespace SoldeTo.Views
             // picker is never empty.
             if (aux.Count == 0)
                 pckTabelaPreco.Items.Add("Não configurado");
+            pckTabelaPreco.SelectedIndex = indiceTabela < pckTabelaPreco.Items.Count ? indiceTabela : -1;
+            pckTabelaPreco.SelectedIndexChanged += PckTabelaPreco_SelectedIndexChanged;
 
             Device.BeginInvokeOnMainThread(async () =>
             {
