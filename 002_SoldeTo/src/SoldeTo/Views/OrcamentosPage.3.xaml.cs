@@ -62,12 +62,12 @@ namespace SoldeTo.Views
             InitializeComponent();
             this.ViewModel = new ViewModelOrcamentos(this);
 
-            // Not awaited, so the constructor goes on to load branches and settings while this
-            // load may still be pending; iMaxRegPage is still 0 when its criteria are built.
-            LoadDataOrcamentos();
-
             this.Filial();          
             this.InitializeProperties();
+
+            // Not awaited; it runs after the settings are read, so iMaxRegPage is set when its
+            // criteria are built.
+            LoadDataOrcamentos();
 
             // Cleared after setup; the sync sets it to true when an upload fails.
             needUpdate = false;     //RN045
@@ -734,7 +734,7 @@ namespace SoldeTo.Views
         /// <summary>
         /// Ao aparecer
         /// </summary>
-        protected override void OnAppearing()
+        protected override async void OnAppearing()
         {
             base.OnAppearing();
 
@@ -743,9 +743,9 @@ namespace SoldeTo.Views
             {
                 ViewModel.LoadItemsCommand.Execute(null);
 
-                // Spins on the UI thread until the view model clears IsBusy.
+                // Waits without blocking the UI thread until the view model clears IsBusy.
                 while (this.ViewModel.IsBusy == true)
-                { }
+                { await Task.Delay(50); }
             }
 
         }
@@ -878,9 +878,9 @@ namespace SoldeTo.Views
 
                 ViewModel.LoadItemsCommand.Execute(null);
 
-                // Busy-waits on the calling thread until the load command finishes.
+                // Waits without blocking the calling thread until the load command finishes.
                 while (this.ViewModel.IsBusy == true)
-                { }
+                { await Task.Delay(50); }
                 Disapperar();
                 HideLoading();
             }
@@ -974,7 +974,7 @@ namespace SoldeTo.Views
 
                             var orcamentoItens = repOrcamentoItem
                                 .Query()
-                                .Where(d => d.IdPropostaItem == item.IdProposta)
+                                .Where(d => d.IdProposta == item.IdProposta)
                                 .Select()
                                 .OrderByDescending(d => d.Id)
                                 .ToList();
