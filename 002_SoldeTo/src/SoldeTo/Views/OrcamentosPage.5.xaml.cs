@@ -15,8 +15,8 @@ namespace SoldeTo.Views
         {
             // Start is taken at midnight and end at 23:59:59, so picking the same day for both
             // passes; only a start on a later calendar day is rejected.
-            if (Convert.ToDateTime(e.NewDate.ToString("dd/MM/yyyy 00:00:00")) >
-                Convert.ToDateTime(vm.DataFimSelecionada.ToString("dd/MM/yyyy 23:59:59")))
+            if (e.NewDate.Date >
+                vm.DataFimSelecionada.Date.Add(new TimeSpan(23, 59, 59)))
             {
                 var alerta = Xamarin.Forms.Application.Current?.MainPage?.DisplayAlert(Aplicativo.Title,
                     "A data início não pode ser maior que a data fim.", "OK");
@@ -38,8 +38,8 @@ namespace SoldeTo.Views
         {
             // Same day-boundary rule as the start picker, so an end equal to the start is
             // accepted.
-            if (Convert.ToDateTime(vm.DataInicioSelecionada.ToString("dd/MM/yyyy 00:00:00")) >
-                Convert.ToDateTime(e.NewDate.ToString("dd/MM/yyyy 23:59:59")))
+            if (vm.DataInicioSelecionada.Date >
+                e.NewDate.Date.Add(new TimeSpan(23, 59, 59)))
             {
                 var alerta = Xamarin.Forms.Application.Current?.MainPage?.DisplayAlert(Aplicativo.Title,
                     "A data fim não pode ser menor que a data início.", "OK");
