@@ -137,8 +137,8 @@ namespace SoldeTo.Views
             // Both dates are rebuilt as day boundaries, the start at 00:00:00 and the end at
             // 23:59:59. For example, start and end both on 10/05 pass the check, so a single-day
             // range is allowed.
-            var dtInicio = Convert.ToDateTime(e.NewDate.ToString("dd/MM/yyyy 00:00:00"));
-            var dtFim = Convert.ToDateTime(vm.DataFimSelecionada.ToString("dd/MM/yyyy 23:59:59"));
+            var dtInicio = e.NewDate.Date;
+            var dtFim = vm.DataFimSelecionada.Date.Add(new TimeSpan(23, 59, 59));
 
             if (dtInicio > dtFim)
             {
@@ -156,8 +156,8 @@ namespace SoldeTo.Views
         /// </summary>
         private async void StartDatePicker2_DateSelected(object sender, DateChangedEventArgs e)
         {
-            var dtInicio = Convert.ToDateTime(vm.DataInicioSelecionada.ToString("dd/MM/yyyy 00:00:00"));
-            var dtFim = Convert.ToDateTime(e.NewDate.ToString("dd/MM/yyyy 23:59:59"));
+            var dtInicio = vm.DataInicioSelecionada.Date;
+            var dtFim = e.NewDate.Date.Add(new TimeSpan(23, 59, 59));
 
             if (dtInicio > dtFim)
             {
@@ -604,7 +604,7 @@ namespace SoldeTo.Views
             // count and total, each block separated by a divider.
             Aplicativo.dmf.EnviarComandoSeparador();
 
-            Aplicativo.dmf.EnviarComando3(empresa.NomeLoja, "CNPJ-" + empresa.CNPJ, empresa.Endereco);
+            Aplicativo.dmf.EnviarComando3(empresa?.NomeLoja ?? string.Empty, "CNPJ-" + empresa?.CNPJ, empresa?.Endereco ?? string.Empty);
 
             Aplicativo.dmf.EnviarComandoSeparador();
 
