@@ -131,10 +131,19 @@ namespace SoldeTo.Views
 
                         codigo = decode;
                     }
-                    else
-                        codigo = Classes.Utils.Descriptografa(codigo);
 
-                    await GetApi(codigo);
+                    try
+                    {
+                        if (result.Text.Length != 10)
+                            codigo = Classes.Utils.Descriptografa(codigo);
+
+                        await GetApi(codigo);
+                    }
+                    catch (Exception)
+                    {
+                        UserDialogs.Instance.Loading().Hide();
+                        await DisplayAlert(Classes.Aplicativo.Title, "QRCode inválido!", "OK");
+                    }
 
                 });
             };
