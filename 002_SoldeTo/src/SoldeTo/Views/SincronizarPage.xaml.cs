@@ -120,6 +120,7 @@ namespace SoldeTo.Views
                     if (!Utils.ValidarUltimoAcesso())
                     {
                         Utils.ForcarPauta();
+                        UserDialogs.Instance.Loading().Hide();
                         await (Application.Current?.MainPage?.DisplayAlert(Aplicativo.Title, "Data no aparelho inválida.", "OK") ?? Task.CompletedTask);
                         return;
                     }
