@@ -51,6 +51,9 @@ namespace Welnoto.ForcaDeVendas.Repositorio
             }
             catch (Exception)
             {
+                foreach (var item in entity)
+                    SoldeTo.Classes.Aplicativo.db.Entry(item).State = EntityState.Detached;
+                throw;
             }
         }
         /// <summary>
