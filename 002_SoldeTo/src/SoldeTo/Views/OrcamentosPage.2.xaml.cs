@@ -148,7 +148,7 @@ namespace SoldeTo.Views
             var empresa = new Repositorio.Empresa().FirstOrDefault();
 
             SoldeTo.Classes.Aplicativo.dmf.EnviarComandoSeparador();
-            SoldeTo.Classes.Aplicativo.dmf.EnviarComando3(empresa.NomeLoja, "CNPJ-" + empresa.CNPJ, empresa.Endereco);
+            SoldeTo.Classes.Aplicativo.dmf.EnviarComando3(empresa?.NomeLoja ?? string.Empty, "CNPJ-" + empresa?.CNPJ, empresa?.Endereco ?? string.Empty);
             SoldeTo.Classes.Aplicativo.dmf.EnviarComandoSeparador();
             SoldeTo.Classes.Aplicativo.dmf.EnviarComando1("DOCUMENTO AUXILIAR DA NOTA FISCAL DE CONSUMIDOR ELETRONICA");
             SoldeTo.Classes.Aplicativo.dmf.EnviarComandoSeparador();
