@@ -32,7 +32,8 @@ namespace SoldeTo.Tests
         }
 
         // Job 5: a customer's receivables and history, an edit; a new customer is refused an
-        // invalid CPF, then saved with the code below the lowest (1 -> -1: 0 is the direct sale's).
+        // invalid CPF, then saved with the code below the lowest (1 -> -1: 0 is the direct sale's);
+        // a CPF typed with its dots and dash is checked as a CPF.
         [Fact]
         public void CustomerIsViewedEditedAndRegistered()
         {
@@ -44,6 +45,8 @@ namespace SoldeTo.Tests
                 "tap Cadastrar novo cliente", "type txtCPFCNPJ 12345678900", "type txtNome MARIA TESTE", "tap Salvar",
                 "answer OK", "type txtCPFCNPJ 11144477735", "pick pckUF SP", "pick pckCidade VALINHOS", "tap Salvar",
                 "answer OK", "back", "type searchBarClientes m", "enter searchBarClientes",
+                "tap Cadastrar novo cliente", "type txtCPFCNPJ 390.533.447-05", "type txtNome JOAO TESTE",
+                "pick pckUF SP", "pick pckCidade VALINHOS", "tap Salvar",
             }).ToArray());
 
             Assert.Contains("Total de Débitos: 350,00", screens[8]);
@@ -53,6 +56,8 @@ namespace SoldeTo.Tests
             Assert.Contains("entry txtCodigo: \"-1\"", screens[24]);
             Assert.Contains("MERCADO BOA VISTA LTDA | Código: 1", screens[27]);
             Assert.Contains("MARIA TESTE | Código: -1    CPF/CNPJ: 11144477735", screens[27]);
+            Assert.Contains("Item salvo com sucesso.", screens[33]);
+            Assert.Contains("entry txtCodigo: \"-2\"", screens[33]);
         }
 
         // Job 6: the settings page downloads the images; a 13-digit barcode in CB mode opens the
