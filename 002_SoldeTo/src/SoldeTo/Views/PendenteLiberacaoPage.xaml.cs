@@ -48,11 +48,10 @@ namespace SoldeTo.Views
         }
         private async void StartDatePicker1_DateSelected(object sender, DateChangedEventArgs e)
         {
-            // Both bounds are built from date strings so the check compares whole days: start at
-            // 00:00:00, end at 23:59:59. Picking the same day for both passes. The round trip
-            // through Convert.ToDateTime relies on the current culture reading "dd/MM/yyyy".
-            DateTime dataInicioSelecionada = Convert.ToDateTime(e.NewDate.ToString("dd/MM/yyyy 00:00:00"));
-            DateTime dataFimSelecionada = Convert.ToDateTime(vm.DataFimSelecionada.ToString("dd/MM/yyyy 23:59:59"));
+            // Both bounds are built from the dates so the check compares whole days: start at
+            // 00:00:00, end at 23:59:59. Picking the same day for both passes.
+            DateTime dataInicioSelecionada = e.NewDate.Date;
+            DateTime dataFimSelecionada = vm.DataFimSelecionada.Date.Add(new TimeSpan(23, 59, 59));
             if (dataInicioSelecionada > dataFimSelecionada)
             {
                 var alerta = Application.Current?.MainPage?.DisplayAlert(Aplicativo.Title, "A data início não pode ser maior que a data fim.", "OK");
@@ -69,8 +68,8 @@ namespace SoldeTo.Views
         {
             // Mirror of the start-date check. The new end date is stretched to 23:59:59 so an end
             // equal to the start is accepted.
-            DateTime dataInicioSelecionada = Convert.ToDateTime(vm.DataInicioSelecionada.ToString("dd/MM/yyyy 00:00:00"));
-            DateTime dataFimSelecionada = Convert.ToDateTime(e.NewDate.ToString("dd/MM/yyyy 23:59:59"));
+            DateTime dataInicioSelecionada = vm.DataInicioSelecionada.Date;
+            DateTime dataFimSelecionada = e.NewDate.Date.Add(new TimeSpan(23, 59, 59));
             if (dataInicioSelecionada > dataFimSelecionada)
             {
                 var alerta = Application.Current?.MainPage?.DisplayAlert(Aplicativo.Title, "A data fim não pode ser menor que a data início.", "OK");
