@@ -5,7 +5,7 @@ namespace SoldeTo.Views
 {
     public partial class NovoOrcamentoPage : ContentPage
     {
-        private sealed partial class iy
+        private sealed partial class CelulaItemOrcamento
         {
             /// <summary>
             /// Builds one quote line cell per call; the list's item template invokes it, so each

@@ -11,7 +11,7 @@ namespace SoldeTo.Views
     /// the due date. The data context is the row's item, so the binding paths below must match that
     /// item's property names exactly.
     /// </summary>
-    private sealed class iz
+    private sealed class CelulaParcela
     {
       internal object[] parentValues;
       internal NovoOrcamentoPage root;
@@ -135,7 +135,7 @@ namespace SoldeTo.Views
     /// customer details and address stacked in the remaining width. It also carries a context
     /// action that opens the customer's data.
     /// </summary>
-    private sealed class ja
+    private sealed class CelulaCliente
     {
       internal object[] parentValues;
       internal NovoOrcamentoPage root;
@@ -261,7 +261,7 @@ namespace SoldeTo.Views
         return __draft9;
       }
     }
-    private sealed partial class iy
+    private sealed partial class CelulaItemOrcamento
     {
       internal object[] parentValues;
       internal NovoOrcamentoPage root;

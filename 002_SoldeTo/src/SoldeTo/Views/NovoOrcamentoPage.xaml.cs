@@ -81,10 +81,10 @@ namespace SoldeTo.Views
         public NovoOrcamentoPage()
         {
             InitializeComponent();
-            // The row templates are the page's own pieces (.7/.8 iy, iz, ja; .9 to .13 CriarTemplate*).
-            MediaList.ItemTemplate = new DataTemplate(new iy { root = this }.LoadDataTemplate);
-            OrcParcList.ItemTemplate = new DataTemplate(new iz { root = this }.LoadDataTemplate);
-            ClienteList.ItemTemplate = new DataTemplate(new ja { root = this }.LoadDataTemplate);
+            // The row templates are the page's own pieces (CelulaItemOrcamento, CelulasParcelaECliente, CelulaProduto, Template*).
+            MediaList.ItemTemplate = new DataTemplate(new CelulaItemOrcamento { root = this }.LoadDataTemplate);
+            OrcParcList.ItemTemplate = new DataTemplate(new CelulaParcela { root = this }.LoadDataTemplate);
+            ClienteList.ItemTemplate = new DataTemplate(new CelulaCliente { root = this }.LoadDataTemplate);
             ProdutoList.ItemTemplate = new DataTemplate(CriarCelulaProduto);
             MultiplasUnidadeProdutoList.ItemTemplate = CriarTemplateUnidadePreco();
             GradeProdutoList.ItemTemplate = CriarTemplateItemGrade();
