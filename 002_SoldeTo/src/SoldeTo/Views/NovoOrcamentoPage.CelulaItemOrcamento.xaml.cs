@@ -13,16 +13,16 @@ namespace SoldeTo.Views
             /// </summary>
             internal object LoadDataTemplate()
             {
-                MenuItem me = new MenuItem();
+                MenuItem menuRemover = new MenuItem();
                 // The remove handler lives on the page (root), not on the cell, so every row's
                 // menu routes to the same OnDelete.
-                me.Clicked += new System.EventHandler(root.OnDelete);
+                menuRemover.Clicked += new System.EventHandler(root.OnDelete);
                 // Binding to "." passes the whole quoted item as the command parameter, which lets
                 // OnDelete know which row was chosen.
-                me.SetBinding(MenuItem.CommandParameterProperty, new Binding("."));
-                me.SetValue(MenuItem.TextProperty, "Remover");
+                menuRemover.SetBinding(MenuItem.CommandParameterProperty, new Binding("."));
+                menuRemover.SetValue(MenuItem.TextProperty, "Remover");
                 // Marks the action as destructive so the platform styles it as a removal.
-                me.SetValue(MenuItem.IsDestructiveProperty, true);
+                menuRemover.SetValue(MenuItem.IsDestructiveProperty, true);
 
                 Label codigoNomeLabel = new Label
                 {
@@ -175,7 +175,7 @@ namespace SoldeTo.Views
                 {
                     ContextActions =
                     {
-                        me
+                        menuRemover
                     },
                     View = new StackLayout
                     {

@@ -110,17 +110,17 @@ namespace SoldeTo.Views
                     return;
                 }
 
-                var Produto = new Produto().FindOneCodigo(item.CODPRODUTO);
-                DescontoPorProduto = Produto.DescMaximo;
-                QtdAtacarejo = Produto.QTD_Minima_Atacarejo;
-                ValorAtacarejo = Produto.Pco_Atacarejo;
+                var produto = new Produto().FindOneCodigo(item.CODPRODUTO);
+                DescontoPorProduto = produto.DescMaximo;
+                QtdAtacarejo = produto.QTD_Minima_Atacarejo;
+                ValorAtacarejo = produto.Pco_Atacarejo;
 
                 // With counter-password approval enabled, a discount over the limit does not stop
                 // the run. The line is flagged for a supervisor's release and is still saved with
                 // the discount.
                 if (Paramentro.HabilitarContraSenha)
                 {
-                    bool pedenteContraSenha = false;
+                    bool pendenteContraSenha = false;
 
                     // Atacarejo lines already carry a reduced price, so outside wholesale mode
                     // they are skipped and keep their old discount. The loop goes on to the other
@@ -135,18 +135,18 @@ namespace SoldeTo.Views
 
                     if (Paramentro.DescontoMaximoPorProduto && Convert.ToDecimal(percentualTotalSelectedItems.ToString("N2")) > DescontoPorProduto)
                     {
-                        pedenteContraSenha = true;
+                        pendenteContraSenha = true;
                     }
 
                     // The general limit applies only when the per-product limit is off and
                     // discounts are not locked, and only if the per-product check has not already
                     // flagged the line.
-                    if (!pedenteContraSenha && !Paramentro.DescontoMaximoPorProduto && !Paramentro.TravarDescontoAcrescimo && Convert.ToDecimal(percentualTotalSelectedItems.ToString("N2")) > Paramentro.DescontoMaximo)
+                    if (!pendenteContraSenha && !Paramentro.DescontoMaximoPorProduto && !Paramentro.TravarDescontoAcrescimo && Convert.ToDecimal(percentualTotalSelectedItems.ToString("N2")) > Paramentro.DescontoMaximo)
                     {
-                        pedenteContraSenha = true;
+                        pendenteContraSenha = true;
                     }
 
-                    if (pedenteContraSenha)
+                    if (pendenteContraSenha)
                     {
                         // In fiscal-module mode the approved percentage is reset instead of
                         // flagging the line as pending.
@@ -210,16 +210,16 @@ namespace SoldeTo.Views
                 await vm.ExecuteDeleteNvendi2Command(vm.Nvendi2[i]);
 
                 vm.Nvendi2[i].NPDESC = percentualTotalSelectedItems;
-                decimal unitValuePromision = (vm.Nvendi2[i].UNITARIO1 * vm.Nvendi2[i].QUANTIDADE);
+                decimal valorBrutoItem = (vm.Nvendi2[i].UNITARIO1 * vm.Nvendi2[i].QUANTIDADE);
                 // The discount amount is rounded to cents before subtracting, so the net total is
                 // exact to the cent. UNITARIO2 is derived from that total and can carry more
                 // decimals; 3 × 10.00 at 5% gives 28.50 and 9.50 each.
-                decimal valueOfDesconto = decimal.Parse((percentualTotalSelectedItems / 100 * unitValuePromision).ToString("N2"));
-                decimal valuePromision = (unitValuePromision) - (valueOfDesconto);
+                decimal valorDescontoItem = decimal.Parse((percentualTotalSelectedItems / 100 * valorBrutoItem).ToString("N2"));
+                decimal valorLiquidoItem = (valorBrutoItem) - (valorDescontoItem);
 
                 // A zero quantity here would throw on the division.
-                vm.Nvendi2[i].UNITARIO2 = valuePromision / vm.Nvendi2[i].QUANTIDADE;
-                vm.Nvendi2[i].NVTOTAL = valuePromision;
+                vm.Nvendi2[i].UNITARIO2 = valorLiquidoItem / vm.Nvendi2[i].QUANTIDADE;
+                vm.Nvendi2[i].NVTOTAL = valorLiquidoItem;
                 vm.Nvendi2[i].NPDESC = Convert.ToDecimal(percentualTotalSelectedItems.ToString("N2"));
 
                 await vm.ExecuteInsertNvendi2Command(vm.Nvendi2[i]);
@@ -227,9 +227,9 @@ namespace SoldeTo.Views
 
             await vm.ExecuteLoadNvendi1Comand();
 
-            using (NVENDI2Rep NVENDI2 = new NVENDI2Rep())
+            using (NVENDI2Rep repositorio = new NVENDI2Rep())
             {
-                MediaList.ItemsSource = new ObservableCollection<Models.NVENDI2>(NVENDI2.FindCodigoVenda(vm.venda.NVENDA2.CODIGOVENDA));
+                MediaList.ItemsSource = new ObservableCollection<Models.NVENDI2>(repositorio.FindCodigoVenda(vm.venda.NVENDA2.CODIGOVENDA));
             }
 
             // This replaces the list loaded from the repository just above, so the screen shows
@@ -342,9 +342,9 @@ namespace SoldeTo.Views
             vm.venda.NVENDA2 = ((NVENDA2)((MenuItem)sender).CommandParameter);
             ObservableCollection<NVENDI2> nvendi2 = null;
 
-            using (NVENDI2Rep NVENDI2 = new NVENDI2Rep())
+            using (NVENDI2Rep repositorio = new NVENDI2Rep())
             {
-                nvendi2 = new ObservableCollection<NVENDI2>(NVENDI2.FindCodigoVenda(vm.venda.NVENDA2.CODIGOVENDA));
+                nvendi2 = new ObservableCollection<NVENDI2>(repositorio.FindCodigoVenda(vm.venda.NVENDA2.CODIGOVENDA));
             }
 
 
@@ -387,7 +387,7 @@ namespace SoldeTo.Views
 
             decimal total = 0;
 
-            using (NVENDI2Rep d = new NVENDI2Rep())
+            using (NVENDI2Rep repositorio = new NVENDI2Rep())
             {
                 foreach (NVENDI2 item in nvendi2)
                 {
@@ -430,7 +430,7 @@ namespace SoldeTo.Views
 
                     total += item.NVTOTAL;
 
-                    d.Insert(item);
+                    repositorio.Insert(item);
                 }
             }
 
@@ -438,9 +438,9 @@ namespace SoldeTo.Views
             // on the current culture's decimal separator for both formatting and parsing.
             vm.venda.NVENDA2.TOTALVENDA = float.Parse(total.ToString());
 
-            using (NVENDA2Rep d = new NVENDA2Rep())
+            using (NVENDA2Rep repositorio = new NVENDA2Rep())
             {
-                d.Update(vm.venda.NVENDA2);
+                repositorio.Update(vm.venda.NVENDA2);
             }
 
             MediaList.ItemsSource = (vm.venda.NVENDI2 = nvendi2);
@@ -469,15 +469,15 @@ namespace SoldeTo.Views
 
         void MultiplasUnidadeProdutoList_ItemTapped(object sender, ItemTappedEventArgs e)
         {
-            SCE_ProdutosMultiplasUnidade ProductSelected = (SCE_ProdutosMultiplasUnidade)e.Item;
+            SCE_ProdutosMultiplasUnidade unidadeSelecionada = (SCE_ProdutosMultiplasUnidade)e.Item;
 
-            vm.NVENDI.UNIDADE = ProductSelected.Unidade.Trim();
-            vm.NVENDI.MU_UNIDADE = ProductSelected.Unidade.Trim();
-            vm.NVENDI.MU_ITEM = (float)ProductSelected.Item;
-            vm.NVENDI.UNITARIO1 = vm.NVENDI.UNITARIO2 = vm.NVENDI.VALORORIGINAL = ProductSelected.PrecoVenda;
-            TabValorTotal.Text = ProductSelected.PrecoVenda.ToString("N2");
+            vm.NVENDI.UNIDADE = unidadeSelecionada.Unidade.Trim();
+            vm.NVENDI.MU_UNIDADE = unidadeSelecionada.Unidade.Trim();
+            vm.NVENDI.MU_ITEM = (float)unidadeSelecionada.Item;
+            vm.NVENDI.UNITARIO1 = vm.NVENDI.UNITARIO2 = vm.NVENDI.VALORORIGINAL = unidadeSelecionada.PrecoVenda;
+            TabValorTotal.Text = unidadeSelecionada.PrecoVenda.ToString("N2");
             TabDesconto.Text = "0";
-            TabTotalLiquido.Text = (ProductSelected.PrecoVenda * (decimal.TryParse(TabQuantidade.Text, out decimal qtdUnidade) ? qtdUnidade : 0)).ToString("N2");
+            TabTotalLiquido.Text = (unidadeSelecionada.PrecoVenda * (decimal.TryParse(TabQuantidade.Text, out decimal qtdUnidade) ? qtdUnidade : 0)).ToString("N2");
             FocoValorUnitario = false;
             // Called twice, apparently to toggle the price-edit state and then restore it, so the
             // view picks up the new unit price.
@@ -486,7 +486,7 @@ namespace SoldeTo.Views
 
             foreach (SCE_ProdutosMultiplasUnidade item in vm.venda.ProdutosMultiplasUnidade)
             {
-                item.Checked = ProductSelected.Id == item.Id ? true : false;
+                item.Checked = unidadeSelecionada.Id == item.Id ? true : false;
             }
 
             // Clearing ItemsSource first makes the list redraw the changed Checked flags on the
@@ -497,9 +497,9 @@ namespace SoldeTo.Views
 
         private async void OnZoomImagem(object sender, EventArgs e)
         {
-            SCE_Produto ProductSelected = (SCE_Produto)((MenuItem)sender).CommandParameter;
+            SCE_Produto produtoSelecionado = (SCE_Produto)((MenuItem)sender).CommandParameter;
 
-            await Navigation.PushModalAsync(new PageImagem(ProductSelected.ImagemProduto,ProductSelected.Codigo.ToString()));
+            await Navigation.PushModalAsync(new PageImagem(produtoSelecionado.ImagemProduto,produtoSelecionado.Codigo.ToString()));
         }
 
         private async void pcParcelamento_SelectedIndexChanged(object sender, EventArgs e)
@@ -577,15 +577,15 @@ namespace SoldeTo.Views
 
             bool isTipoPercentual = StaticViewModel.novoOrcamentoStaticViewModel.TipoDescontoAcrecimoSelecionado.Contains("%");
 
-            var descbruto = vlTabela * (decimal)qtd;
+            var valorBruto = vlTabela * (decimal)qtd;
 
             // A percentage is applied to the gross amount; a value amount is used as typed. Both
             // are rounded to cents; 10% of 35.00 gives 3.50.
-            var desc = decimal.Parse((isTipoPercentual ? (valorDesconto / 100) * descbruto : valorDesconto).ToString("N2"));
+            var desc = decimal.Parse((isTipoPercentual ? (valorDesconto / 100) * valorBruto : valorDesconto).ToString("N2"));
 
-            var total = descontoPositivo ? descbruto - desc : descbruto + desc;
+            var total = descontoPositivo ? valorBruto - desc : valorBruto + desc;
 
-            StaticViewModel.novoOrcamentoStaticViewModel.ValorBrutoProduto = descbruto.ToString("N2");
+            StaticViewModel.novoOrcamentoStaticViewModel.ValorBrutoProduto = valorBruto.ToString("N2");
             StaticViewModel.novoOrcamentoStaticViewModel.ValorLiquidoProduto = total.ToString("N2");
 
             if (StaticViewModel.novoOrcamentoStaticViewModel.NVENDI.NPACRE > 0)

@@ -48,7 +48,7 @@ namespace SoldeTo.Views
             ItemGradeLabel.Text = "Adicione os itens da grade.";
 
             // New lines are numbered one past the current count of sale items.
-            var num_vendi = vm.venda.NVENDI2.Count + 1;
+            var numeroItem = vm.venda.NVENDI2.Count + 1;
 
             vm.NVENDI = new NVENDI2()
             {
@@ -65,7 +65,7 @@ namespace SoldeTo.Views
                 DATA = DateTime.Now,
                 CODCLIENTE = vm.CodigoCliente,
                 CODVENDEDOR = Convert.ToInt32(Configuracao.MobileConfiguracoes.CodigoVendedor),
-                ITEM = num_vendi,
+                ITEM = numeroItem,
                 VALORORIGINAL = produto.Preco_De_Venda,
                 MU_UNIDADE = "",
                 MU_ITEM = -1,
@@ -170,7 +170,7 @@ namespace SoldeTo.Views
             IsBusy = false;
         }
 
-        SCE_GradeProduto VIEW_GRADE_PRODUTOS_TEMP { get; set; }
+        SCE_GradeProduto ItemGradeSelecionado { get; set; }
 
         async void Handle_GradeProdutoItemTappedAsync(object sender, ItemTappedEventArgs e)
         {
@@ -178,9 +178,9 @@ namespace SoldeTo.Views
 
             IsBusy = true;
 
-            VIEW_GRADE_PRODUTOS_TEMP = ((SCE_GradeProduto)e.Item);
+            ItemGradeSelecionado = ((SCE_GradeProduto)e.Item);
 
-            var produtoRepetido = await vm.ExecuteItemGradeAdionadoCommand(VIEW_GRADE_PRODUTOS_TEMP.CodigoProGrade, VIEW_GRADE_PRODUTOS_TEMP.CodigoProduto);
+            var produtoRepetido = await vm.ExecuteItemGradeAdionadoCommand(ItemGradeSelecionado.CodigoProGrade, ItemGradeSelecionado.CodigoProduto);
             // The same grade row cannot be added twice to one item. IsBusy is released before
             // returning so later taps still work.
             if (produtoRepetido)
@@ -199,7 +199,7 @@ namespace SoldeTo.Views
 
             SearchContent_QuantidadeItemGrade.IsVisible = true;
 
-            TabItemGradeProduto.Text = $"{TabProduto.Text} | {VIEW_GRADE_PRODUTOS_TEMP.Numero},  {VIEW_GRADE_PRODUTOS_TEMP.NomeCor}, {VIEW_GRADE_PRODUTOS_TEMP.Referencia}";
+            TabItemGradeProduto.Text = $"{TabProduto.Text} | {ItemGradeSelecionado.Numero},  {ItemGradeSelecionado.NomeCor}, {ItemGradeSelecionado.Referencia}";
 
             // Grade quantity still available is the item quantity minus the grade rows already
             // allocated. For example, 10 minus 7 gives 3. A negative result is shown as 0.
@@ -257,14 +257,14 @@ namespace SoldeTo.Views
 
             if (vm.venda.NVENDA2.CODCLIENTE != 0)
             {
-                var ultimoVenda = new NVENDI2Rep().FindOneCodigoCliente(vm.venda.NVENDA2.CODCLIENTE, ((NVENDI2)e.Item).CODPRODUTO);
+                var ultimaCompra = new NVENDI2Rep().FindOneCodigoCliente(vm.venda.NVENDA2.CODCLIENTE, ((NVENDI2)e.Item).CODPRODUTO);
 
 
-                if (ultimoVenda != null)
+                if (ultimaCompra != null)
                 {
                     FrameUltimaCompra.IsVisible = true;
 
-                    LabelUltimaCompra.Text = $"Último pedido: {ultimoVenda.QUANTIDADE} {ultimoVenda.UNIDADE} à R$ {ultimoVenda.UNITARIO2.ToString("N2")} em {ultimoVenda.DATA.ToString("dd/MM/yyyy")}";
+                    LabelUltimaCompra.Text = $"Último pedido: {ultimaCompra.QUANTIDADE} {ultimaCompra.UNIDADE} à R$ {ultimaCompra.UNITARIO2.ToString("N2")} em {ultimaCompra.DATA.ToString("dd/MM/yyyy")}";
                 }
             }
 
@@ -534,10 +534,10 @@ namespace SoldeTo.Views
             // the list, and totals are refreshed before the new row is inserted.
             if (!AdicionandoNovoProduto)
             {
-                var nvendiTemp = vm.Nvendi2.IndexOf(vm.NVENDI);
+                var indiceItem = vm.Nvendi2.IndexOf(vm.NVENDI);
 
-                await vm.ExecuteDeleteNvendi2Command(vm.Nvendi2[nvendiTemp]);
-                vm.Nvendi2.Remove(vm.Nvendi2[nvendiTemp]);
+                await vm.ExecuteDeleteNvendi2Command(vm.Nvendi2[indiceItem]);
+                vm.Nvendi2.Remove(vm.Nvendi2[indiceItem]);
 
                 await AtualizarValorTotal();
             }
@@ -549,16 +549,16 @@ namespace SoldeTo.Views
                 // The quantity in the smallest unit is the product of every conversion factor
                 // times the entered quantity. For example, factors 12 and 6 with a quantity of 2
                 // give 144.
-                var qtdeUnidadeMenorAux = 1f;
+                var qtdeUnidadeMenor = 1f;
 
                 foreach (var dado in dadosUnidadeMenor)
                 {
-                    qtdeUnidadeMenorAux *= dado.Fator;
+                    qtdeUnidadeMenor *= dado.Fator;
                 }
 
-                qtdeUnidadeMenorAux *= float.Parse(StaticViewModel.novoOrcamentoStaticViewModel.QuantidadeProduto);
+                qtdeUnidadeMenor *= float.Parse(StaticViewModel.novoOrcamentoStaticViewModel.QuantidadeProduto);
 
-                StaticViewModel.novoOrcamentoStaticViewModel.NVENDI.MU_QTE_MENORUN = qtdeUnidadeMenorAux;
+                StaticViewModel.novoOrcamentoStaticViewModel.NVENDI.MU_QTE_MENORUN = qtdeUnidadeMenor;
             }
 
             vm.NVENDI.QUANTIDADE = decimal.Parse(TabQuantidade.Text);
@@ -618,19 +618,19 @@ namespace SoldeTo.Views
         /// </summary>
         private async Task AtualizarValorTotal()
         {
-            var valoBruto = await vm.ExecuteValorBrutoCommand();
+            var valorBruto = await vm.ExecuteValorBrutoCommand();
             // When the setting to hide discount and surcharge is on, the gross value, discount and
             // surcharge labels show a fixed "0,00", while the final total is still shown.
             if (Configuracao.MobileConfiguracoes.OcultarAcrecimoDesconto)
             {
-                valoBruto = "0,00";
+                valorBruto = "0,00";
             }
-            ValorBrutoLabel.Text = valoBruto;
-            ValorBrutoLabel2.Text = valoBruto;
+            ValorBrutoLabel.Text = valorBruto;
+            ValorBrutoLabel2.Text = valorBruto;
 
-            var valoTotal = await vm.ExecuteValorTotalCommand();
-            ValorTotalLabel.Text = valoTotal;
-            ValorTotalLabel2.Text = valoTotal;
+            var valorTotal = await vm.ExecuteValorTotalCommand();
+            ValorTotalLabel.Text = valorTotal;
+            ValorTotalLabel2.Text = valorTotal;
 
             ValorFreteLabel.Text = vm.ValorFrete;
 

@@ -51,11 +51,11 @@ namespace SoldeTo.Views
             if (await DisplayAlert(Aplicativo.Title, "Tem certeza que deseja excluir o registro?", "Sim", "Não") == true)
             {
                 MenuItem mi = (MenuItem)sender;
-                var result = (NVENDI2)mi.CommandParameter;
+                var itemSelecionado = (NVENDI2)mi.CommandParameter;
 
                 // IndexOf uses the list's equality. If the item is not found, index is -1 and the
                 // indexer below throws.
-                int index = vm.Nvendi2.IndexOf(result);
+                int index = vm.Nvendi2.IndexOf(itemSelecionado);
                 //Excluir item da grade
                 await vm.ExecuteDeleteAllITemGradeProdtoCommand(vm.Nvendi2[index].IdNvenda2, vm.Nvendi2[index].ITEM);
 
@@ -122,7 +122,7 @@ namespace SoldeTo.Views
             // IsBusy is set without checking it first, so a second tap while this handler is
             // running is not rejected.
             IsBusy = true;
-            if (VIEW_GRADE_PRODUTOS_TEMP == null)
+            if (ItemGradeSelecionado == null)
             {
                 await (App.Current?.MainPage?.DisplayAlert(Aplicativo.Title, "Item da Grade não foi selecionado.", "OK") ?? Task.CompletedTask);
                 CancelarItemGrade_Clicked(null, null);
@@ -148,15 +148,15 @@ namespace SoldeTo.Views
 
             PRODGRADEVENDA itemGrade = new PRODGRADEVENDA
             {
-                CODIGOPRODUTO = VIEW_GRADE_PRODUTOS_TEMP.CodigoProduto,
-                CODIGOPROGRADE = VIEW_GRADE_PRODUTOS_TEMP.CodigoProGrade,
+                CODIGOPRODUTO = ItemGradeSelecionado.CodigoProduto,
+                CODIGOPROGRADE = ItemGradeSelecionado.CodigoProGrade,
                 CODIGOVENDA = vm.Nvenda2.CODIGOVENDA,
                 QUANTIDADE = float.Parse(TabItemGradeQuantidade.Text),
                 ITEM_VENDA = vm.NVENDI.ITEM,
                 ORDEM = 1,
-                NOME = VIEW_GRADE_PRODUTOS_TEMP.NomeCor,
-                NUMERO = VIEW_GRADE_PRODUTOS_TEMP.Numero.ToString(),
-                REFERENCIA = VIEW_GRADE_PRODUTOS_TEMP.Referencia
+                NOME = ItemGradeSelecionado.NomeCor,
+                NUMERO = ItemGradeSelecionado.Numero.ToString(),
+                REFERENCIA = ItemGradeSelecionado.Referencia
             };
 
             // The field is cleared after the value has been read into itemGrade, so the next entry
@@ -198,9 +198,9 @@ namespace SoldeTo.Views
                     break;
             }
 
-            using (TipoPesquisaProdutoRep TP = new TipoPesquisaProdutoRep())
+            using (TipoPesquisaProdutoRep repositorio = new TipoPesquisaProdutoRep())
             {
-                TP.InsertOrUpdate(Configuracao.TipoPesquisaProduto);
+                repositorio.InsertOrUpdate(Configuracao.TipoPesquisaProduto);
             }
             vm.PlaceholderProduto = NomePlaceHolderProduto(Configuracao.TipoPesquisaProduto);
         }
@@ -251,14 +251,14 @@ namespace SoldeTo.Views
                 // discount or the item list is locked. The commit branch unlocks them again.
                 btnTipoCalculo.IsEnabled = TabDesconto.IsEnabled = btnTipoPercentual.IsEnabled = TabQuantidade.IsEnabled = RemoverProduto.IsEnabled = AdicionarProduto.IsEnabled = false;
 
-                decimal tot;
+                decimal valorVenda;
                 if (StaticViewModel.novoOrcamentoStaticViewModel.DescontoAcrecimoSelecionado.Equals("DESCONTO"))
                 {
                     // Discount path: the discount value is treated as a percentage of the product
                     // total. Example: total 50.00 and discount 10 give 45.00. All three strings go
                     // through decimal.Parse with the current culture, so an empty or non-numeric
                     // value throws.
-                    tot =
+                    valorVenda =
                         (decimal.Parse(StaticViewModel.novoOrcamentoStaticViewModel.ValorTotalProduto))
                         - ((decimal.Parse(StaticViewModel.novoOrcamentoStaticViewModel.ValorTotalProduto))
                         * (decimal.Parse(StaticViewModel.novoOrcamentoStaticViewModel.ValorDescontoAcrescimo) / 100));
@@ -269,12 +269,12 @@ namespace SoldeTo.Views
                     // price, then the surcharge value is added as a currency amount, not a
                     // percent. Example: gross 100, quantity 4, surcharge 2 gives 27.00. A quantity
                     // of zero throws DivideByZeroException.
-                    tot =
+                    valorVenda =
                          (decimal.Parse(StaticViewModel.novoOrcamentoStaticViewModel.ValorBrutoProduto) / decimal.Parse(StaticViewModel.novoOrcamentoStaticViewModel.QuantidadeProduto))
                         + decimal.Parse(StaticViewModel.novoOrcamentoStaticViewModel.ValorDescontoAcrescimo);
                 }
 
-                StaticViewModel.novoOrcamentoStaticViewModel.ValorVendaProduto = tot.ToString("N2");
+                StaticViewModel.novoOrcamentoStaticViewModel.ValorVendaProduto = valorVenda.ToString("N2");
 
                 // Focus is skipped on the first open only. After that the flag stays true, so
                 // every later open focuses the price field.

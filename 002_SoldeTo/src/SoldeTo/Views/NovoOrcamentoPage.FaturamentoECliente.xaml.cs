@@ -136,20 +136,20 @@ namespace SoldeTo.Views
                 // For a sale with no customer (code 0), the payment forms allowed for new
                 // customers are copied under customer code 0 once, only when no rows exist yet for
                 // that code, so the plan list below has options.
-                var CLPROGPG = new Welnoto.ForcaDeVendas.Repositorio.CLPROGPG().Count(0);
+                var qtdeFormasPagamentoSemCliente = new Welnoto.ForcaDeVendas.Repositorio.CLPROGPG().Count(0);
 
-                if (vm.venda.NVENDA2.CODCLIENTE == 0 && CLPROGPG == 0)
+                if (vm.venda.NVENDA2.CODCLIENTE == 0 && qtdeFormasPagamentoSemCliente == 0)
                 {
                     var listAll = new Welnoto.ForcaDeVendas.Repositorio.PAGTO_NOVOCLIENTE().FindAll();
                     foreach (var formaPagamento in listAll)
                     {
-                        var format = new SCE_CLPROGPG()
+                        var formaPagamentoSemCliente = new SCE_CLPROGPG()
                         {
                             Codigo = 0,
                             CodForma = formaPagamento.Codigo,
                             NomeForma = formaPagamento.Nome
                         };
-                        new Welnoto.ForcaDeVendas.Repositorio.CLPROGPG().Insert(format);
+                        new Welnoto.ForcaDeVendas.Repositorio.CLPROGPG().Insert(formaPagamentoSemCliente);
                     }
                 }
 

@@ -172,17 +172,17 @@ namespace SoldeTo.Views
         /// Holds the instalment tapped last. The date picker handler uses it to find the entry to
         /// change.
         /// </summary>
-        SoldeTo.Models.ORCPARC oRCPARC { get; set; }
+        SoldeTo.Models.ORCPARC ParcelaSelecionada { get; set; }
         async void Handle_OrcParcTappedAsync(object sender, ItemTappedEventArgs e)
         {
             // Tapping does nothing unless changing instalment due dates is allowed.
             if (!vm.AlterarDataVencimentoParcelas)
                 return;
 
-            oRCPARC = (SoldeTo.Models.ORCPARC)e.Item;
+            ParcelaSelecionada = (SoldeTo.Models.ORCPARC)e.Item;
             // Loads the current due date into the picker before opening it, so the picker starts
             // on that date.
-            dpDataVencimento.Date = oRCPARC.VENCIMENTO;
+            dpDataVencimento.Date = ParcelaSelecionada.VENCIMENTO;
             dpDataVencimento.Focus();
         }
 
@@ -198,7 +198,7 @@ namespace SoldeTo.Views
 
             // Writes the picked date into the list entry with the same Id as the instalment tapped
             // last. First throws if no entry has that Id.
-            vm.venda.ORCPARC.First(m => m.Id == oRCPARC.Id).VENCIMENTO = ((DatePicker)sender).Date;
+            vm.venda.ORCPARC.First(m => m.Id == ParcelaSelecionada.Id).VENCIMENTO = ((DatePicker)sender).Date;
 
             // The order is checked by PARCELA, not by position in the list, so the first element
             // is always the earliest instalment number.
@@ -216,7 +216,7 @@ namespace SoldeTo.Views
                         await (Application.Current?.MainPage?.DisplayAlert(Aplicativo.Title, "A primeira parcela não pode ser maior que 40 dias da data atual.", "OK") ?? Task.CompletedTask);
                         // On rejection the list is sorted again and saved back before leaving, so
                         // storage matches what is in memory.
-                        vm.venda.ORCPARC.First(m => m.Id == oRCPARC.Id).VENCIMENTO = oRCPARC.VENCIMENTO;
+                        vm.venda.ORCPARC.First(m => m.Id == ParcelaSelecionada.Id).VENCIMENTO = ParcelaSelecionada.VENCIMENTO;
                         orcparcs = vm.venda.ORCPARC.OrderBy(m => m.PARCELA).ToList();
                         // Saving always deletes every instalment of the sale and then inserts the
                         // whole list again. Nothing is updated row by row.
@@ -232,7 +232,7 @@ namespace SoldeTo.Views
                     if (Convert.ToInt32(orcparcs[x].VENCIMENTO.Subtract(orcparcs[x - 1].VENCIMENTO).TotalDays) < 0)
                     {
                         await (Application.Current?.MainPage?.DisplayAlert(Aplicativo.Title, "A data da parcela deve ser maior que a data da parcela anterior.", "OK") ?? Task.CompletedTask);
-                        vm.venda.ORCPARC.First(m => m.Id == oRCPARC.Id).VENCIMENTO = oRCPARC.VENCIMENTO;
+                        vm.venda.ORCPARC.First(m => m.Id == ParcelaSelecionada.Id).VENCIMENTO = ParcelaSelecionada.VENCIMENTO;
                         orcparcs = vm.venda.ORCPARC.OrderBy(m => m.PARCELA).ToList();
                         await vm.ExecuteDeleteOrcParcCommand(vm.Nvenda2.CODIGOVENDA);
                         await vm.ExecuteInsertOrcParcCommand(orcparcs);
@@ -263,14 +263,14 @@ namespace SoldeTo.Views
             // A client code of 0 skips the last purchase lookup, so the frame stays hidden.
             if (vm.venda.NVENDA2.CODCLIENTE != 0)
             {
-                var nvendi20 = new NVENDI2Rep().FindOneCodigoCliente(vm.venda.NVENDA2.CODCLIENTE, codigoProduto);
+                var ultimaCompra = new NVENDI2Rep().FindOneCodigoCliente(vm.venda.NVENDA2.CODCLIENTE, codigoProduto);
 
-                if (nvendi20 != null)
+                if (ultimaCompra != null)
                 {
                     FrameUltimaCompra.IsVisible = true;
                     // Shows something like "Último pedido: 3 UN à R$ 12,50 em 05/01/2024". The
                     // numbers use the N2 format.
-                    LabelUltimaCompra.Text = string.Format("Último pedido: {0} {1} à R$ {2} em {3}", nvendi20.QUANTIDADE, nvendi20.UNIDADE, nvendi20.UNITARIO2.ToString("N2"), nvendi20.DATA.ToString("dd/MM/yyyy"));
+                    LabelUltimaCompra.Text = string.Format("Último pedido: {0} {1} à R$ {2} em {3}", ultimaCompra.QUANTIDADE, ultimaCompra.UNIDADE, ultimaCompra.UNITARIO2.ToString("N2"), ultimaCompra.DATA.ToString("dd/MM/yyyy"));
                 }
             }
 

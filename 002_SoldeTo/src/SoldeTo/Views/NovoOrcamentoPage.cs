@@ -180,12 +180,12 @@ namespace SoldeTo.Views
 
                 if (sincronizar)
                 {
-                    using (AtualizacaoPautaRet _repoLoc = new AtualizacaoPautaRet())
+                    using (AtualizacaoPautaRet repositorio = new AtualizacaoPautaRet())
                     {
-                        var Sinc = _repoLoc.FindOne();
+                        var ultimaSincronizacao = repositorio.FindOne();
                         // With no stored sync record, DateTime.MinValue is sent as the date,
                         // requesting data from the earliest point.
-                        await new RestApi().GetDadosSCEAutomatica_v2(Sinc != null ? Sinc.Data : DateTime.MinValue.ToString("yyyy-MM-dd hh:mm:ss"), false);
+                        await new RestApi().GetDadosSCEAutomatica_v2(ultimaSincronizacao != null ? ultimaSincronizacao.Data : DateTime.MinValue.ToString("yyyy-MM-dd hh:mm:ss"), false);
                     }
                 }
             }

@@ -163,18 +163,18 @@ namespace SoldeTo.Views
             NavigationPage.SetBackButtonTitle(this, string.Empty);
             CarregarOrcamentoUmaVez();
 
-            var aux = new Welnoto.ForcaDeVendas.Repositorio.TabelaDePrecos().FindCodigoLoja(Configuracao.MobileConfiguracoes.CodigoLoja);
+            var tabelasPreco = new Welnoto.ForcaDeVendas.Repositorio.TabelaDePrecos().FindCodigoLoja(Configuracao.MobileConfiguracoes.CodigoLoja);
             // Picker items are rebuilt on every appearance, keeping the previous selection when
             // it is still in range.
             var indiceTabela = pckTabelaPreco.SelectedIndex;
             pckTabelaPreco.SelectedIndexChanged -= PckTabelaPreco_SelectedIndexChanged;
             pckTabelaPreco.Items.Clear();
-            foreach (var preco in aux)
+            foreach (var preco in tabelasPreco)
                 pckTabelaPreco.Items.Add(Configuracao.Paramentro.UsarDescricaoPersonalizadaTabelaDePreco ? preco.DescricaoPersonalizada : preco.Nome);
 
             // When the store has no price tables, a single "Não configurado" entry is shown so the
             // picker is never empty.
-            if (aux.Count == 0)
+            if (tabelasPreco.Count == 0)
                 pckTabelaPreco.Items.Add("Não configurado");
             pckTabelaPreco.SelectedIndex = indiceTabela < pckTabelaPreco.Items.Count ? indiceTabela : -1;
             pckTabelaPreco.SelectedIndexChanged += PckTabelaPreco_SelectedIndexChanged;
@@ -183,7 +183,7 @@ namespace SoldeTo.Views
             {
                 if ((Width > Height) != _portrait)
                 {
-                    var i = AreaLisView.Children.Where(lb => lb.StyleId == "Details").FirstOrDefault();
+                    var detalhes = AreaLisView.Children.Where(lb => lb.StyleId == "Details").FirstOrDefault();
                     if (Width > Height)
                     {
                         Principal.Orientation = StackOrientation.Horizontal;
@@ -195,7 +195,7 @@ namespace SoldeTo.Views
                         AreaLisView.WidthRequest = 150;
                         AreaLisView.VerticalOptions = LayoutOptions.StartAndExpand;
 
-                        i.IsVisible = true;
+                        detalhes.IsVisible = true;
                         MediaList.RowHeight = Configuracao.MobileConfiguracoes.NovoLayout == true ? 130 : 120;
                         TotalizadorPaisagem.IsVisible = true;
                         BotoesRetrato.IsVisible = false;
@@ -209,7 +209,7 @@ namespace SoldeTo.Views
 
                         AreaLisView.WidthRequest = -1;
 
-                        i.IsVisible = false;
+                        detalhes.IsVisible = false;
                         MediaList.RowHeight = Device.Idiom == TargetIdiom.Tablet ? 95 : 80;
 
                         TotalizadorPaisagem.IsVisible = false;
@@ -300,8 +300,8 @@ namespace SoldeTo.Views
         {
             // Instalments are sorted by PARCELA before the gaps are measured, so each due date is
             // compared with the one before it in instalment order, not in storage order.
-            var p = vm.venda.ORCPARC.OrderBy(m => m.PARCELA).ToList();
-            for (int i = 0; i < p.Count; i++)
+            var parcelas = vm.venda.ORCPARC.OrderBy(m => m.PARCELA).ToList();
+            for (int i = 0; i < parcelas.Count; i++)
             {
                 if (i != 0)
                 {
@@ -309,7 +309,7 @@ namespace SoldeTo.Views
                     // of 40.4 days passes and 40.6 days (rounded to 41) is rejected. The first
                     // instalment is never compared, and with zero or one instalment the check
                     // always passes.
-                    if (Convert.ToInt32(p[i].VENCIMENTO.Subtract(p[i - 1].VENCIMENTO).TotalDays) > 40)
+                    if (Convert.ToInt32(parcelas[i].VENCIMENTO.Subtract(parcelas[i - 1].VENCIMENTO).TotalDays) > 40)
                     {
                         await (Application.Current?.MainPage?.DisplayAlert(Aplicativo.Title, "O intervalo de dias de vencimento entre as parcelas não pode ser maior que 40 dias.", "OK") ?? Task.CompletedTask);
                         return;
