@@ -42,7 +42,7 @@ namespace SoldeTo.Views
                 ErrorPlaceholder = "sem_camera.png",
                 DownsampleToViewSize = true,
                 BitmapOptimizations = true,
-                WidthRequest = (double)new OnIdiom<double> { Tablet = 80d, Phone = 50d }
+                WidthRequest = new OnIdiom<double> { Tablet = 80d, Phone = 50d }
             };
             imagemProduto.SetBinding(CachedImage.SourceProperty, new Binding("ImagemProduto"));
 
@@ -93,7 +93,7 @@ namespace SoldeTo.Views
                 HorizontalOptions = LayoutOptions.FillAndExpand,
                 TextColor = CorTextoProduto,
                 Margin = new Thickness(15d, 0d, 0d, 0d),
-                FontSize = (double)new OnIdiom<double> { Tablet = 14d, Phone = 12d }
+                FontSize = new OnIdiom<double> { Tablet = 14d, Phone = 12d }
             };
             label.SetBinding(Label.TextProperty, new Binding(caminho, stringFormat: formato));
             return label;

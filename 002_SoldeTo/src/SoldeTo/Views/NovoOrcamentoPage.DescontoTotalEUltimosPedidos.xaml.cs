@@ -473,7 +473,7 @@ namespace SoldeTo.Views
 
             vm.NVENDI.UNIDADE = unidadeSelecionada.Unidade.Trim();
             vm.NVENDI.MU_UNIDADE = unidadeSelecionada.Unidade.Trim();
-            vm.NVENDI.MU_ITEM = (float)unidadeSelecionada.Item;
+            vm.NVENDI.MU_ITEM = unidadeSelecionada.Item;
             vm.NVENDI.UNITARIO1 = vm.NVENDI.UNITARIO2 = vm.NVENDI.VALORORIGINAL = unidadeSelecionada.PrecoVenda;
             TabValorTotal.Text = unidadeSelecionada.PrecoVenda.ToString("N2");
             TabDesconto.Text = "0";
@@ -577,7 +577,7 @@ namespace SoldeTo.Views
 
             bool isTipoPercentual = StaticViewModel.novoOrcamentoStaticViewModel.TipoDescontoAcrecimoSelecionado.Contains("%");
 
-            var valorBruto = vlTabela * (decimal)qtd;
+            var valorBruto = vlTabela * qtd;
 
             // A percentage is applied to the gross amount; a value amount is used as typed. Both
             // are rounded to cents; 10% of 35.00 gives 3.50.

@@ -559,10 +559,9 @@ namespace SoldeTo.Views
 
             // This check uses the same total debt as the check above, so both messages can appear
             // together.
-            var saldoAberto = debitoTotalCliente;
             if (
                 Configuracao.Paramentro.NaoRealizarVendasClientes_SaldoDevedorMaiorQueLimiteCredito &&
-                saldoAberto > cliente.LimeteDeCredito)
+                debitoTotalCliente > cliente.LimeteDeCredito)
             {
                 this.vm.venda.NVENDA2.ClienteComRestricaoNoLimiteCredito = true;
                 this.mensagemLimiteCredito += "\n\n* Cliente com LIMITE de CRÉDITO excedido.";

@@ -53,8 +53,7 @@ namespace SoldeTo.Views
 			label.TextColor = Color.FromRgb(77, 77, 77);
 			// Only the Tablet value is set, so tablets get 20-point text and other idioms take the
 			// default for double.
-			var tamanhoFonte = new OnIdiom<double> { Tablet = 20d };
-			label.FontSize = tamanhoFonte;
+			label.FontSize = new OnIdiom<double> { Tablet = 20d };
 
 			stack.Children.Add(label);
 			return stack;
