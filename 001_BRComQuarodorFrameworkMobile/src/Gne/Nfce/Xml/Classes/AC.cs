@@ -65,9 +65,9 @@ namespace BR.Com.Quarodor.Framework.Mobile.Gne.Nfce.Xml.Classes
             {
                 // GetType() rather than typeof(AC) lets a managed subclass be created as its own
                 // Java type instead of a plain AC.
-                JniObjectReference val = ((JniPeerMembers)_members).InstanceMethods.StartCreateInstance("()V", ((object)this).GetType(), null);
+                JniObjectReference val = _members.InstanceMethods.StartCreateInstance("()V", ((object)this).GetType(), null);
                 SetHandle(val.Handle, JniHandleOwnership.TransferLocalRef);
-                _members.InstanceMethods.FinishCreateInstance("()V", (global::Java.Lang.Object)this, null);
+                _members.InstanceMethods.FinishCreateInstance("()V", this, null);
             }
             finally
             {
@@ -126,7 +126,7 @@ namespace BR.Com.Quarodor.Framework.Mobile.Gne.Nfce.Xml.Classes
                     JniObjectReference val = _members.InstanceMethods.InvokeVirtualObjectMethod("getChaveConHomoAC.()Ljava/lang/String;", this, null);
                     // TransferLocalRef lets GetString release the returned local reference after
                     // copying the characters. A null Java string comes back as null.
-                    return (string?)JNIEnv.GetString(val.Handle, JniHandleOwnership.TransferLocalRef);
+                    return JNIEnv.GetString(val.Handle, JniHandleOwnership.TransferLocalRef);
                 }
                 finally
                 {
@@ -136,7 +136,7 @@ namespace BR.Com.Quarodor.Framework.Mobile.Gne.Nfce.Xml.Classes
             set
             {
                 // A null value reaches Java as a null reference.
-                nint intPtr = JNIEnv.NewString((string?)value);
+                nint intPtr = JNIEnv.NewString(value);
                 try
                 {
                     JniArgumentValue* ptr = stackalloc JniArgumentValue[1];
@@ -189,7 +189,7 @@ namespace BR.Com.Quarodor.Framework.Mobile.Gne.Nfce.Xml.Classes
                 try
                 {
                     JniObjectReference val = _members.InstanceMethods.InvokeVirtualObjectMethod("getChaveConProdAC.()Ljava/lang/String;", this, null);
-                    return (string?)JNIEnv.GetString(val.Handle, JniHandleOwnership.TransferLocalRef);
+                    return JNIEnv.GetString(val.Handle, JniHandleOwnership.TransferLocalRef);
                 }
                 finally
                 {
@@ -198,7 +198,7 @@ namespace BR.Com.Quarodor.Framework.Mobile.Gne.Nfce.Xml.Classes
             [Register("setChaveConProdAC", "(Ljava/lang/String;)V", "GetSetChaveConProdAC_Ljava_lang_String_Handler")]
             set
             {
-                nint intPtr = JNIEnv.NewString((string?)value);
+                nint intPtr = JNIEnv.NewString(value);
                 try
                 {
                     JniArgumentValue* ptr = stackalloc JniArgumentValue[1];
@@ -249,7 +249,7 @@ namespace BR.Com.Quarodor.Framework.Mobile.Gne.Nfce.Xml.Classes
                 try
                 {
                     JniObjectReference val = _members.InstanceMethods.InvokeVirtualObjectMethod("getHomoAC.()Ljava/lang/String;", this, null);
-                    return (string?)JNIEnv.GetString(val.Handle, JniHandleOwnership.TransferLocalRef);
+                    return JNIEnv.GetString(val.Handle, JniHandleOwnership.TransferLocalRef);
                 }
                 finally
                 {
@@ -258,7 +258,7 @@ namespace BR.Com.Quarodor.Framework.Mobile.Gne.Nfce.Xml.Classes
             [Register("setHomoAC", "(Ljava/lang/String;)V", "GetSetHomoAC_Ljava_lang_String_Handler")]
             set
             {
-                nint intPtr = JNIEnv.NewString((string?)value);
+                nint intPtr = JNIEnv.NewString(value);
                 try
                 {
                     JniArgumentValue* ptr = stackalloc JniArgumentValue[1];
@@ -309,7 +309,7 @@ namespace BR.Com.Quarodor.Framework.Mobile.Gne.Nfce.Xml.Classes
                 try
                 {
                     JniObjectReference val = _members.InstanceMethods.InvokeVirtualObjectMethod("getProdAC.()Ljava/lang/String;", this, null);
-                    return (string?)JNIEnv.GetString(val.Handle, JniHandleOwnership.TransferLocalRef);
+                    return JNIEnv.GetString(val.Handle, JniHandleOwnership.TransferLocalRef);
                 }
                 finally
                 {
@@ -318,7 +318,7 @@ namespace BR.Com.Quarodor.Framework.Mobile.Gne.Nfce.Xml.Classes
             [Register("setProdAC", "(Ljava/lang/String;)V", "GetSetProdAC_Ljava_lang_String_Handler")]
             set
             {
-                nint intPtr = JNIEnv.NewString((string?)value);
+                nint intPtr = JNIEnv.NewString(value);
                 try
                 {
                     JniArgumentValue* ptr = stackalloc JniArgumentValue[1];
@@ -351,8 +351,8 @@ namespace BR.Com.Quarodor.Framework.Mobile.Gne.Nfce.Xml.Classes
         [Register("inserirTag", "(Ljava/lang/String;Ljava/lang/String;)V", "GetInserirTag_Ljava_lang_String_Ljava_lang_String_Handler")]
         public override unsafe void InserirTag(string? tag, string? valor)
         {
-            nint intPtr = JNIEnv.NewString((string?)tag);
-            nint intPtr2 = JNIEnv.NewString((string?)valor);
+            nint intPtr = JNIEnv.NewString(tag);
+            nint intPtr2 = JNIEnv.NewString(valor);
             try
             {
                 JniArgumentValue* ptr = stackalloc JniArgumentValue[2];
@@ -389,7 +389,7 @@ namespace BR.Com.Quarodor.Framework.Mobile.Gne.Nfce.Xml.Classes
         [Register("pesquisarTag", "(Ljava/lang/String;)[C", "GetPesquisarTag_Ljava_lang_String_Handler")]
         public override unsafe char[] PesquisarTag(string? tag)
         {
-            nint intPtr = JNIEnv.NewString((string?)tag);
+            nint intPtr = JNIEnv.NewString(tag);
             try
             {
                 JniArgumentValue* ptr = stackalloc JniArgumentValue[1];
@@ -398,7 +398,7 @@ namespace BR.Com.Quarodor.Framework.Mobile.Gne.Nfce.Xml.Classes
                 // The Java char[] is copied into a managed array and its local reference released.
                 // The `!` only silences nullability, so a null Java result still reaches the
                 // caller as null.
-                char[]? result = (char[]?)(object?)JNIEnv.GetArray(val.Handle, JniHandleOwnership.TransferLocalRef, typeof(char));
+                char[]? result = (char[]?)JNIEnv.GetArray(val.Handle, JniHandleOwnership.TransferLocalRef, typeof(char));
                 return result!;
             }
             finally
