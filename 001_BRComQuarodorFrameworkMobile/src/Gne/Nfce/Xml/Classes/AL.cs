@@ -377,10 +377,9 @@ namespace BR.Com.Quarodor.Framework.Mobile.Gne.Nfce.Xml.Classes
 		{
 			AL __this = global::Java.Lang.Object.GetObject<global::BR.Com.Quarodor.Framework.Mobile.Gne.Nfce.Xml.Classes.AL> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			string? tag = global::Android.Runtime.JNIEnv.GetString (native_tag, JniHandleOwnership.DoNotTransfer);
-			// The managed char array is copied into a new Java char[]. The double cast through
-			// object keeps a null result null, which yields a zero handle.
-			IntPtr __ret = JNIEnv.NewArray ((char[]?) (object?) __this.PesquisarTag (tag!));
-			return __ret;
+			// The managed char array is copied into a new Java char[]; a null result yields a zero
+			// handle.
+			return JNIEnv.NewArray (__this.PesquisarTag (tag!));
 		}
 #pragma warning restore 0169
 
