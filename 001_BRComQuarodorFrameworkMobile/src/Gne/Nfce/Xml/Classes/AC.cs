@@ -136,18 +136,18 @@ namespace BR.Com.Quarodor.Framework.Mobile.Gne.Nfce.Xml.Classes
             set
             {
                 // A null value reaches Java as a null reference.
-                nint intPtr = JNIEnv.NewString(value);
+                nint native_value = JNIEnv.NewString(value);
                 try
                 {
                     JniArgumentValue* ptr = stackalloc JniArgumentValue[1];
-                    *ptr = new JniArgumentValue(intPtr);
+                    *ptr = new JniArgumentValue(native_value);
                     _members.InstanceMethods.InvokeVirtualVoidMethod("setChaveConHomoAC.(Ljava/lang/String;)V", this, ptr);
                 }
                 finally
                 {
                     // The local reference is freed even if the Java call throws, so repeated sets
                     // do not fill the local reference table.
-                    JNIEnv.DeleteLocalRef(intPtr);
+                    JNIEnv.DeleteLocalRef(native_value);
                 }
             }
         }
@@ -198,16 +198,16 @@ namespace BR.Com.Quarodor.Framework.Mobile.Gne.Nfce.Xml.Classes
             [Register("setChaveConProdAC", "(Ljava/lang/String;)V", "GetSetChaveConProdAC_Ljava_lang_String_Handler")]
             set
             {
-                nint intPtr = JNIEnv.NewString(value);
+                nint native_value = JNIEnv.NewString(value);
                 try
                 {
                     JniArgumentValue* ptr = stackalloc JniArgumentValue[1];
-                    *ptr = new JniArgumentValue(intPtr);
+                    *ptr = new JniArgumentValue(native_value);
                     _members.InstanceMethods.InvokeVirtualVoidMethod("setChaveConProdAC.(Ljava/lang/String;)V", this, ptr);
                 }
                 finally
                 {
-                    JNIEnv.DeleteLocalRef(intPtr);
+                    JNIEnv.DeleteLocalRef(native_value);
                 }
             }
         }
@@ -258,16 +258,16 @@ namespace BR.Com.Quarodor.Framework.Mobile.Gne.Nfce.Xml.Classes
             [Register("setHomoAC", "(Ljava/lang/String;)V", "GetSetHomoAC_Ljava_lang_String_Handler")]
             set
             {
-                nint intPtr = JNIEnv.NewString(value);
+                nint native_value = JNIEnv.NewString(value);
                 try
                 {
                     JniArgumentValue* ptr = stackalloc JniArgumentValue[1];
-                    *ptr = new JniArgumentValue(intPtr);
+                    *ptr = new JniArgumentValue(native_value);
                     _members.InstanceMethods.InvokeVirtualVoidMethod("setHomoAC.(Ljava/lang/String;)V", this, ptr);
                 }
                 finally
                 {
-                    JNIEnv.DeleteLocalRef(intPtr);
+                    JNIEnv.DeleteLocalRef(native_value);
                 }
             }
         }
@@ -318,16 +318,16 @@ namespace BR.Com.Quarodor.Framework.Mobile.Gne.Nfce.Xml.Classes
             [Register("setProdAC", "(Ljava/lang/String;)V", "GetSetProdAC_Ljava_lang_String_Handler")]
             set
             {
-                nint intPtr = JNIEnv.NewString(value);
+                nint native_value = JNIEnv.NewString(value);
                 try
                 {
                     JniArgumentValue* ptr = stackalloc JniArgumentValue[1];
-                    *ptr = new JniArgumentValue(intPtr);
+                    *ptr = new JniArgumentValue(native_value);
                     _members.InstanceMethods.InvokeVirtualVoidMethod("setProdAC.(Ljava/lang/String;)V", this, ptr);
                 }
                 finally
                 {
-                    JNIEnv.DeleteLocalRef(intPtr);
+                    JNIEnv.DeleteLocalRef(native_value);
                 }
             }
         }
@@ -351,21 +351,21 @@ namespace BR.Com.Quarodor.Framework.Mobile.Gne.Nfce.Xml.Classes
         [Register("inserirTag", "(Ljava/lang/String;Ljava/lang/String;)V", "GetInserirTag_Ljava_lang_String_Ljava_lang_String_Handler")]
         public override unsafe void InserirTag(string? tag, string? valor)
         {
-            nint intPtr = JNIEnv.NewString(tag);
-            nint intPtr2 = JNIEnv.NewString(valor);
+            nint native_tag = JNIEnv.NewString(tag);
+            nint native_valor = JNIEnv.NewString(valor);
             try
             {
                 JniArgumentValue* ptr = stackalloc JniArgumentValue[2];
-                *ptr = new JniArgumentValue(intPtr);
+                *ptr = new JniArgumentValue(native_tag);
                 // Slot order must follow the Java signature: tag first, then valor.
-                ptr[1] = new JniArgumentValue(intPtr2);
+                ptr[1] = new JniArgumentValue(native_valor);
                 _members.InstanceMethods.InvokeVirtualVoidMethod("inserirTag.(Ljava/lang/String;Ljava/lang/String;)V", this, ptr);
             }
             finally
             {
                 // Both local references are released whether or not inserirTag throws.
-                JNIEnv.DeleteLocalRef(intPtr);
-                JNIEnv.DeleteLocalRef(intPtr2);
+                JNIEnv.DeleteLocalRef(native_tag);
+                JNIEnv.DeleteLocalRef(native_valor);
             }
         }
 
@@ -389,11 +389,11 @@ namespace BR.Com.Quarodor.Framework.Mobile.Gne.Nfce.Xml.Classes
         [Register("pesquisarTag", "(Ljava/lang/String;)[C", "GetPesquisarTag_Ljava_lang_String_Handler")]
         public override unsafe char[] PesquisarTag(string? tag)
         {
-            nint intPtr = JNIEnv.NewString(tag);
+            nint native_tag = JNIEnv.NewString(tag);
             try
             {
                 JniArgumentValue* ptr = stackalloc JniArgumentValue[1];
-                *ptr = new JniArgumentValue(intPtr);
+                *ptr = new JniArgumentValue(native_tag);
                 JniObjectReference val = _members.InstanceMethods.InvokeVirtualObjectMethod("pesquisarTag.(Ljava/lang/String;)[C", this, ptr);
                 // The Java char[] is copied into a managed array and its local reference released.
                 // The `!` only silences nullability, so a null Java result still reaches the
@@ -403,7 +403,7 @@ namespace BR.Com.Quarodor.Framework.Mobile.Gne.Nfce.Xml.Classes
             }
             finally
             {
-                JNIEnv.DeleteLocalRef(intPtr);
+                JNIEnv.DeleteLocalRef(native_tag);
             }
         }
     }
