@@ -356,18 +356,18 @@ namespace BR.Com.Quarodor.Framework.Mobile.Gne.Nfce.Xml.Classes
         public override unsafe void InserirTag(string tag, string valor)
         {
             // Both local references are released together in the finally block below.
-            IntPtr intPtr = JNIEnv.NewString(tag);
-            IntPtr intPtr2 = JNIEnv.NewString(valor);
+            IntPtr native_tag = JNIEnv.NewString(tag);
+            IntPtr native_valor = JNIEnv.NewString(valor);
             // There are two argument slots, in Java parameter order: tag first, then valor.
             JniArgumentValue* jniArgumentValue = stackalloc JniArgumentValue[2];
 
             try {
-                jniArgumentValue[0] = new JniArgumentValue(intPtr);
-                jniArgumentValue[1] = new JniArgumentValue(intPtr2);
+                jniArgumentValue[0] = new JniArgumentValue(native_tag);
+                jniArgumentValue[1] = new JniArgumentValue(native_valor);
                 _members.InstanceMethods.InvokeVirtualVoidMethod("inserirTag.(Ljava/lang/String;Ljava/lang/String;)V", this, jniArgumentValue);
             } finally {
-                JNIEnv.DeleteLocalRef(intPtr);
-                JNIEnv.DeleteLocalRef(intPtr2);
+                JNIEnv.DeleteLocalRef(native_tag);
+                JNIEnv.DeleteLocalRef(native_valor);
             }
         }
 
@@ -395,21 +395,21 @@ namespace BR.Com.Quarodor.Framework.Mobile.Gne.Nfce.Xml.Classes
         public override unsafe char[] PesquisarTag(string tag)
         {
             
-            IntPtr intPtr = JNIEnv.NewString(tag);
+            IntPtr native_tag = JNIEnv.NewString(tag);
             JniArgumentValue* jniArgumentValue = stackalloc JniArgumentValue[1];
             try {
 
-                jniArgumentValue[0] = new JniArgumentValue(intPtr);
-                JniObjectReference invokeVirtualObjectMethod = _members.InstanceMethods.InvokeVirtualObjectMethod("pesquisarTag.(Ljava/lang/String;)[C", this, jniArgumentValue);
+                jniArgumentValue[0] = new JniArgumentValue(native_tag);
+                JniObjectReference __rm = _members.InstanceMethods.InvokeVirtualObjectMethod("pesquisarTag.(Ljava/lang/String;)[C", this, jniArgumentValue);
                 // TransferLocalRef releases the Java array reference once its elements have been
                 // copied.
-                return (char[])JNIEnv.GetArray(invokeVirtualObjectMethod.Handle, JniHandleOwnership.TransferLocalRef, typeof(char));
+                return (char[])JNIEnv.GetArray(__rm.Handle, JniHandleOwnership.TransferLocalRef, typeof(char));
             }
             finally
             {
                 // Only the argument string is released here, because the result reference was
                 // already handed to GetArray.
-                JNIEnv.DeleteLocalRef(intPtr);
+                JNIEnv.DeleteLocalRef(native_tag);
             }
         }
 
