@@ -82,12 +82,12 @@ namespace BR.Com.Quarodor.Framework.Mobile.Gne.Nfce.Xml
 				// Passing this.GetType() rather than the bound type makes a managed subclass get
 				// an instance of its own generated Java type. Without that, Java calls would never
 				// reach the subclass's overrides.
-				var __outSize = _members.InstanceMethods.StartCreateInstance ("()V", this.GetType (), null);
+				var __r = _members.InstanceMethods.StartCreateInstance ("()V", this.GetType (), null);
 			
 				// TransferLocalRef hands the new local reference to this peer, which keeps its own
 				// reference and releases the local one. The handle must be set before
 				// FinishCreateInstance, which works on this peer's handle.
-				SetHandle (__outSize.Handle, JniHandleOwnership.TransferLocalRef);
+				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				// "()V" names the Java no-argument constructor. It must match the signature given
 				// to StartCreateInstance two lines up.
 				_members.InstanceMethods.FinishCreateInstance ("()V", this, null);

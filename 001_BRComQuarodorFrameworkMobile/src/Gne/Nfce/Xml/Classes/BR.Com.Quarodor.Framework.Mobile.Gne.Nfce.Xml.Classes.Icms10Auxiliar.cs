@@ -67,12 +67,12 @@ namespace BR.Com.Quarodor.Framework.Mobile.Gne.Nfce.Xml.Classes
                 // GetType() is used rather than typeof(Icms10Auxiliar). For a managed subclass
                 // this allocates an instance of the subclass's Java type, so Java-side virtual
                 // calls reach the subclass overrides.
-                var __id = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
+                var __r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
                 // The handle is set before FinishCreateInstance runs the Java constructor. Any
                 // callback made from inside that constructor then finds this peer already bound.
                 // TransferLocalRef hands the local reference from StartCreateInstance over to the
                 // wrapper.
-                SetHandle (__id.Handle, JniHandleOwnership.TransferLocalRef);
+                SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
                 _members.InstanceMethods.FinishCreateInstance ("()V", this, null);
             } finally {
             }

@@ -78,12 +78,12 @@ namespace BR.Com.Quarodor.Framework.Mobile.Gne.Nfce.Xml.Classes
 				// GetType() is passed rather than this class's own type. A managed subclass then
 				// gets an instance of its own generated Java type, whose overridden methods route
 				// back into the C# overrides.
-				var __cb = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
+				var __r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
 				// The handle is attached before the Java constructor runs. Any callback from that
 				// constructor into an overridden method can then find this managed peer.
 				// TransferLocalRef hands the new local reference to the wrapper, which keeps its
 				// own reference and releases the local one.
-				SetHandle (__cb.Handle, JniHandleOwnership.TransferLocalRef);
+				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				// Runs the no-argument Java constructor. "()V" must match the signature in the
 				// Register attribute above, or the constructor is not found at run time.
 				_members.InstanceMethods.FinishCreateInstance ("()V", this, null);

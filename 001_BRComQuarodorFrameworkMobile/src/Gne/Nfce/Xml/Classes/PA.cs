@@ -99,11 +99,11 @@ namespace BR.Com.Quarodor.Framework.Mobile.Gne.Nfce.Xml.Classes
             {
                 // Passing GetType() creates the Java object for the runtime type, so a registered
                 // managed subclass gets its own Java counterpart instead of a plain PA.
-                var __id = _members.InstanceMethods.StartCreateInstance(@"()V", this.GetType(), null);
+                var __r = _members.InstanceMethods.StartCreateInstance(@"()V", this.GetType(), null);
                 // The handle has to be set before FinishCreateInstance runs the Java constructor,
                 // so that calls the constructor makes back into overridden members find this peer.
                 // TransferLocalRef hands the local reference to this object, which keeps it.
-                SetHandle(__id.Handle, JniHandleOwnership.TransferLocalRef);
+                SetHandle(__r.Handle, JniHandleOwnership.TransferLocalRef);
                 _members.InstanceMethods.FinishCreateInstance(@"()V", this, null);
             }
             finally

@@ -64,11 +64,11 @@ public class PI : global::BR.Com.Quarodor.Framework.Mobile.Gne.Tags {
 		try {
 			// Passing GetType() lets a managed subclass create an instance of its own Java type
 			// rather than of PI.
-			var __613_v = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
+			var __r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
 			// The handle is attached between the two steps, so the instance is bound to this peer
 			// before construction finishes. TransferLocalRef hands the local reference over to
 			// this object.
-			SetHandle (__613_v.Handle, JniHandleOwnership.TransferLocalRef);
+			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 		} finally {
 		}
