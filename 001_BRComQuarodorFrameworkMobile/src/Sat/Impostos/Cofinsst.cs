@@ -249,12 +249,12 @@ namespace BR.Com.Quarodor.Framework.Mobile.Sat.Impostos
 			try {
 				// The argument buffer lives on the stack and is valid only until this constructor
 				// returns, which is long enough for the synchronous JNI call.
-				JniArgumentValue* __jw_p = stackalloc JniArgumentValue [1];
-				__jw_p [0] = new JniArgumentValue (inicializa);
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (inicializa);
 				JniObjectReference o;
-				o = JniPeerMembers.InstanceMethods.StartCreateInstance ("(Z)V", this.GetType (), __jw_p);
+				o = JniPeerMembers.InstanceMethods.StartCreateInstance ("(Z)V", this.GetType (), __args);
 				SetHandle (o.Handle, JniHandleOwnership.TransferLocalRef);
-				JniPeerMembers.InstanceMethods.FinishCreateInstance ("(Z)V", this, __jw_p);
+				JniPeerMembers.InstanceMethods.FinishCreateInstance ("(Z)V", this, __args);
 			} finally {
 			}
 		}
@@ -270,13 +270,13 @@ namespace BR.Com.Quarodor.Framework.Mobile.Sat.Impostos
 			IntPtr native_pCOFINS = JNIEnv.NewString (pCOFINS);
 			IntPtr native_vAliqProd = JNIEnv.NewString (vAliqProd);
 			try {
-				JniArgumentValue* __jw_p = stackalloc JniArgumentValue [2];
-				__jw_p [0] = new JniArgumentValue (native_pCOFINS);
-				__jw_p [1] = new JniArgumentValue (native_vAliqProd);
+				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
+				__args [0] = new JniArgumentValue (native_pCOFINS);
+				__args [1] = new JniArgumentValue (native_vAliqProd);
 				JniObjectReference o;
-				o = JniPeerMembers.InstanceMethods.StartCreateInstance ("(Ljava/lang/String;Ljava/lang/String;)V", this.GetType (), __jw_p);
+				o = JniPeerMembers.InstanceMethods.StartCreateInstance ("(Ljava/lang/String;Ljava/lang/String;)V", this.GetType (), __args);
 				SetHandle (o.Handle, JniHandleOwnership.TransferLocalRef);
-				JniPeerMembers.InstanceMethods.FinishCreateInstance ("(Ljava/lang/String;Ljava/lang/String;)V", this, __jw_p);
+				JniPeerMembers.InstanceMethods.FinishCreateInstance ("(Ljava/lang/String;Ljava/lang/String;)V", this, __args);
 			} finally {
 				// Local references are released right away because each JNI frame can hold only a
 				// limited number of them.
@@ -301,10 +301,10 @@ namespace BR.Com.Quarodor.Framework.Mobile.Sat.Impostos
 			IntPtr native_qCom = JNIEnv.NewString (qCom);
 			IntPtr native_vItem = JNIEnv.NewString (vItem);
 			try {
-				JniArgumentValue* __jw_p = stackalloc JniArgumentValue [2];
-				__jw_p [0] = new JniArgumentValue (native_qCom);
-				__jw_p [1] = new JniArgumentValue (native_vItem);
-				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __jw_p);
+				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
+				__args [0] = new JniArgumentValue (native_qCom);
+				__args [1] = new JniArgumentValue (native_vItem);
+				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
 				// Released even when the Java method throws, so repeated calls in a loop do not
 				// exhaust the local reference table.
@@ -381,9 +381,9 @@ namespace BR.Com.Quarodor.Framework.Mobile.Sat.Impostos
 
 			IntPtr native_pCOFINS = JNIEnv.NewString (pCOFINS);
 			try {
-				JniArgumentValue* __jw_p = stackalloc JniArgumentValue [1];
-				__jw_p [0] = new JniArgumentValue (native_pCOFINS);
-				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __jw_p);
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (native_pCOFINS);
+				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_pCOFINS);
 			}
@@ -396,9 +396,9 @@ namespace BR.Com.Quarodor.Framework.Mobile.Sat.Impostos
 
 			IntPtr native_qBCProd = JNIEnv.NewString (qBCProd);
 			try {
-				JniArgumentValue* __jw_p = stackalloc JniArgumentValue [1];
-				__jw_p [0] = new JniArgumentValue (native_qBCProd);
-				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __jw_p);
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (native_qBCProd);
+				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_qBCProd);
 			}
@@ -411,9 +411,9 @@ namespace BR.Com.Quarodor.Framework.Mobile.Sat.Impostos
 
 			IntPtr native_vAliqProd = JNIEnv.NewString (vAliqProd);
 			try {
-				JniArgumentValue* __jw_p = stackalloc JniArgumentValue [1];
-				__jw_p [0] = new JniArgumentValue (native_vAliqProd);
-				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __jw_p);
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (native_vAliqProd);
+				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_vAliqProd);
 			}
@@ -426,9 +426,9 @@ namespace BR.Com.Quarodor.Framework.Mobile.Sat.Impostos
 
 			IntPtr native_vBC = JNIEnv.NewString (vBC);
 			try {
-				JniArgumentValue* __jw_p = stackalloc JniArgumentValue [1];
-				__jw_p [0] = new JniArgumentValue (native_vBC);
-				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __jw_p);
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (native_vBC);
+				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_vBC);
 			}

@@ -146,11 +146,11 @@ namespace BR.Com.Quarodor.Framework.Mobile.Gne.Nfce.Xml.Classes {
 				try {
 					// The argument block lives on this frame and is valid only until the call
 					// returns. That is enough because the Java call is synchronous.
-					JniArgumentValue* __w = stackalloc JniArgumentValue [1];
-					__w [0] = new JniArgumentValue (native_value);
+					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+					__args [0] = new JniArgumentValue (native_value);
 					// Calling through _members lets a managed subclass that calls base reach the
 					// Java setter instead of looping into its own override.
-					_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __w);
+					_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 				} finally {
 					JNIEnv.DeleteLocalRef (native_value);
 				}
@@ -203,9 +203,9 @@ namespace BR.Com.Quarodor.Framework.Mobile.Gne.Nfce.Xml.Classes {
 				IntPtr native_value = JNIEnv.NewString (value);
 				const string __id = "setChaveConProdMT.(Ljava/lang/String;)V";
 				try {
-					JniArgumentValue* __w = stackalloc JniArgumentValue [1];
-					__w [0] = new JniArgumentValue (native_value);
-					_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __w);
+					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+					__args [0] = new JniArgumentValue (native_value);
+					_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 				} finally {
 					JNIEnv.DeleteLocalRef (native_value);
 				}
@@ -258,9 +258,9 @@ namespace BR.Com.Quarodor.Framework.Mobile.Gne.Nfce.Xml.Classes {
 				IntPtr native_value = JNIEnv.NewString (value);
 				const string __id = "setHomoMT.(Ljava/lang/String;)V";
 				try {
-					JniArgumentValue* __w = stackalloc JniArgumentValue [1];
-					__w [0] = new JniArgumentValue (native_value);
-					_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __w);
+					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+					__args [0] = new JniArgumentValue (native_value);
+					_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 				} finally {
 					JNIEnv.DeleteLocalRef (native_value);
 				}
@@ -313,9 +313,9 @@ namespace BR.Com.Quarodor.Framework.Mobile.Gne.Nfce.Xml.Classes {
 				IntPtr native_value = JNIEnv.NewString (value);
 				const string __id = "setProdMT.(Ljava/lang/String;)V";
 				try {
-					JniArgumentValue* __w = stackalloc JniArgumentValue [1];
-					__w [0] = new JniArgumentValue (native_value);
-					_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __w);
+					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+					__args [0] = new JniArgumentValue (native_value);
+					_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 				} finally {
 					JNIEnv.DeleteLocalRef (native_value);
 				}
@@ -519,9 +519,9 @@ namespace BR.Com.Quarodor.Framework.Mobile.Gne.Nfce.Xml.Classes {
 				IntPtr native_value = JNIEnv.NewString (value);
 				const string __id = "setVersaoNT.(Ljava/lang/String;)V";
 				try {
-					JniArgumentValue* __w = stackalloc JniArgumentValue [1];
-					__w [0] = new JniArgumentValue (native_value);
-					_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __w);
+					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+					__args [0] = new JniArgumentValue (native_value);
+					_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 				} finally {
 					JNIEnv.DeleteLocalRef (native_value);
 				}
