@@ -29,17 +29,17 @@ namespace BR.Com.Quarodor.Framework.Mobile
 			// DoNotTransfer is used because the references passed in by JNI belong to the calling
 			// frame, so the managed side must not release them.
 			global::BR.Com.Quarodor.Framework.Mobile.QuarodorMobile __this = global::Java.Lang.Object.GetObject<global::BR.Com.Quarodor.Framework.Mobile.QuarodorMobile> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			// The p0…p7 order must follow the Java parameter order. All arguments are strings, so
-			// a swap would compile and run while passing values to the wrong fields.
-			string p0 = Android.Runtime.JNIEnv.GetString (native_pszOrig, Android.Runtime.JniHandleOwnership.DoNotTransfer);
-			string p1 = Android.Runtime.JNIEnv.GetString (native_pszCSOSN, Android.Runtime.JniHandleOwnership.DoNotTransfer);
-			string p2 = Android.Runtime.JNIEnv.GetString (native_pszModBCST, Android.Runtime.JniHandleOwnership.DoNotTransfer);
-			string p3 = Android.Runtime.JNIEnv.GetString (native_pszpMVAST, Android.Runtime.JniHandleOwnership.DoNotTransfer);
-			string p4 = Android.Runtime.JNIEnv.GetString (native_pszpRedBCST, Android.Runtime.JniHandleOwnership.DoNotTransfer);
-			string p5 = Android.Runtime.JNIEnv.GetString (native_pszpICMSST, Android.Runtime.JniHandleOwnership.DoNotTransfer);
-			string p6 = Android.Runtime.JNIEnv.GetString (native_pszpCredSN, Android.Runtime.JniHandleOwnership.DoNotTransfer);
-			string p7 = Android.Runtime.JNIEnv.GetString (native_pszvCredICMSSN, Android.Runtime.JniHandleOwnership.DoNotTransfer);
-			int __ret = __this.ACFConfICMSSN201_NFCe (p0, p1, p2, p3, p4, p5, p6, p7);
+			// These must be read and passed in the Java parameter order. All arguments are strings,
+			// so a swap would compile and run while passing values to the wrong fields.
+			string pszOrig = Android.Runtime.JNIEnv.GetString (native_pszOrig, Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			string pszCSOSN = Android.Runtime.JNIEnv.GetString (native_pszCSOSN, Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			string pszModBCST = Android.Runtime.JNIEnv.GetString (native_pszModBCST, Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			string pszpMVAST = Android.Runtime.JNIEnv.GetString (native_pszpMVAST, Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			string pszpRedBCST = Android.Runtime.JNIEnv.GetString (native_pszpRedBCST, Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			string pszpICMSST = Android.Runtime.JNIEnv.GetString (native_pszpICMSST, Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			string pszpCredSN = Android.Runtime.JNIEnv.GetString (native_pszpCredSN, Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			string pszvCredICMSSN = Android.Runtime.JNIEnv.GetString (native_pszvCredICMSSN, Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			int __ret = __this.ACFConfICMSSN201_NFCe (pszOrig, pszCSOSN, pszModBCST, pszpMVAST, pszpRedBCST, pszpICMSST, pszpCredSN, pszvCredICMSSN);
 			return __ret;
 		}
 
@@ -109,16 +109,16 @@ namespace BR.Com.Quarodor.Framework.Mobile
 		static int n_ACFConfICMSSN202_NFCe_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_pszOrig, IntPtr native_pszCSOSN, IntPtr native_pszModBCST, IntPtr native_pszpMVAST, IntPtr native_pszpRedBCST, IntPtr native_pszvBCST, IntPtr native_pszpICMSST)
 		{
 			global::BR.Com.Quarodor.Framework.Mobile.QuarodorMobile __this = global::Java.Lang.Object.GetObject<global::BR.Com.Quarodor.Framework.Mobile.QuarodorMobile> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			string p0 = Android.Runtime.JNIEnv.GetString (native_pszOrig, Android.Runtime.JniHandleOwnership.DoNotTransfer);
-			string p1 = Android.Runtime.JNIEnv.GetString (native_pszCSOSN, Android.Runtime.JniHandleOwnership.DoNotTransfer);
-			string p2 = Android.Runtime.JNIEnv.GetString (native_pszModBCST, Android.Runtime.JniHandleOwnership.DoNotTransfer);
-			string p3 = Android.Runtime.JNIEnv.GetString (native_pszpMVAST, Android.Runtime.JniHandleOwnership.DoNotTransfer);
-			string p4 = Android.Runtime.JNIEnv.GetString (native_pszpRedBCST, Android.Runtime.JniHandleOwnership.DoNotTransfer);
-			// p5 carries vBCST and p6 carries pICMSST. Keep this order in step with the Java
+			string pszOrig = Android.Runtime.JNIEnv.GetString (native_pszOrig, Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			string pszCSOSN = Android.Runtime.JNIEnv.GetString (native_pszCSOSN, Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			string pszModBCST = Android.Runtime.JNIEnv.GetString (native_pszModBCST, Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			string pszpMVAST = Android.Runtime.JNIEnv.GetString (native_pszpMVAST, Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			string pszpRedBCST = Android.Runtime.JNIEnv.GetString (native_pszpRedBCST, Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			// pszvBCST comes before pszpICMSST here. Keep this order in step with the Java
 			// signature.
-			string p5 = Android.Runtime.JNIEnv.GetString (native_pszvBCST, Android.Runtime.JniHandleOwnership.DoNotTransfer);
-			string p6 = Android.Runtime.JNIEnv.GetString (native_pszpICMSST, Android.Runtime.JniHandleOwnership.DoNotTransfer);
-			int __ret = __this.ACFConfICMSSN202_NFCe (p0, p1, p2, p3, p4, p5, p6);
+			string pszvBCST = Android.Runtime.JNIEnv.GetString (native_pszvBCST, Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			string pszpICMSST = Android.Runtime.JNIEnv.GetString (native_pszpICMSST, Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			int __ret = __this.ACFConfICMSSN202_NFCe (pszOrig, pszCSOSN, pszModBCST, pszpMVAST, pszpRedBCST, pszvBCST, pszpICMSST);
 			return __ret;
 		}
 
@@ -179,11 +179,11 @@ namespace BR.Com.Quarodor.Framework.Mobile
 		static int n_ACFConfICMSSN500_NFCe_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_pszOrig, IntPtr native_pszCSOSN, IntPtr native_pszvBCSTRet, IntPtr native_pszvICMSSTRet)
 		{
 			global::BR.Com.Quarodor.Framework.Mobile.QuarodorMobile __this = global::Java.Lang.Object.GetObject<global::BR.Com.Quarodor.Framework.Mobile.QuarodorMobile> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			string p0 = Android.Runtime.JNIEnv.GetString (native_pszOrig, Android.Runtime.JniHandleOwnership.DoNotTransfer);
-			string p1 = Android.Runtime.JNIEnv.GetString (native_pszCSOSN, Android.Runtime.JniHandleOwnership.DoNotTransfer);
-			string p2 = Android.Runtime.JNIEnv.GetString (native_pszvBCSTRet, Android.Runtime.JniHandleOwnership.DoNotTransfer);
-			string p3 = Android.Runtime.JNIEnv.GetString (native_pszvICMSSTRet, Android.Runtime.JniHandleOwnership.DoNotTransfer);
-			int __ret = __this.ACFConfICMSSN500_NFCe (p0, p1, p2, p3);
+			string pszOrig = Android.Runtime.JNIEnv.GetString (native_pszOrig, Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			string pszCSOSN = Android.Runtime.JNIEnv.GetString (native_pszCSOSN, Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			string pszvBCSTRet = Android.Runtime.JNIEnv.GetString (native_pszvBCSTRet, Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			string pszvICMSSTRet = Android.Runtime.JNIEnv.GetString (native_pszvICMSSTRet, Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			int __ret = __this.ACFConfICMSSN500_NFCe (pszOrig, pszCSOSN, pszvBCSTRet, pszvICMSSTRet);
 			return __ret;
 		}
 
@@ -227,27 +227,27 @@ namespace BR.Com.Quarodor.Framework.Mobile
 		}
 
 		/// <summary>
-		/// This is the widest callback. p0…p11 must keep the Java order: origin, CSOSN, the base
+		/// This is the widest callback. Its twelve strings must keep the Java order: origin, CSOSN, the base
 		/// fields, the ST fields, then the credit fields.
 		/// </summary>
 		static int n_ACFConfICMSSN900_NFCe_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_pszOrig, IntPtr native_pszCSOSN, IntPtr native_pszModBC, IntPtr native_pszpRedBC, IntPtr native_pszpICMS, IntPtr native_pszModBCST, IntPtr native_pszpMVAST, IntPtr native_pszpRedBCST, IntPtr native_pszvBCST, IntPtr native_pszpICMSST, IntPtr native_pszpCredSN, IntPtr native_pszvCredICMSSN)
 		{
 			global::BR.Com.Quarodor.Framework.Mobile.QuarodorMobile __this = global::Java.Lang.Object.GetObject<global::BR.Com.Quarodor.Framework.Mobile.QuarodorMobile> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			string p0 = Android.Runtime.JNIEnv.GetString (native_pszOrig, Android.Runtime.JniHandleOwnership.DoNotTransfer);
-			string p1 = Android.Runtime.JNIEnv.GetString (native_pszCSOSN, Android.Runtime.JniHandleOwnership.DoNotTransfer);
-			string p2 = Android.Runtime.JNIEnv.GetString (native_pszModBC, Android.Runtime.JniHandleOwnership.DoNotTransfer);
-			string p3 = Android.Runtime.JNIEnv.GetString (native_pszpRedBC, Android.Runtime.JniHandleOwnership.DoNotTransfer);
-			string p4 = Android.Runtime.JNIEnv.GetString (native_pszpICMS, Android.Runtime.JniHandleOwnership.DoNotTransfer);
-			string p5 = Android.Runtime.JNIEnv.GetString (native_pszModBCST, Android.Runtime.JniHandleOwnership.DoNotTransfer);
-			string p6 = Android.Runtime.JNIEnv.GetString (native_pszpMVAST, Android.Runtime.JniHandleOwnership.DoNotTransfer);
-			string p7 = Android.Runtime.JNIEnv.GetString (native_pszpRedBCST, Android.Runtime.JniHandleOwnership.DoNotTransfer);
-			string p8 = Android.Runtime.JNIEnv.GetString (native_pszvBCST, Android.Runtime.JniHandleOwnership.DoNotTransfer);
-			string p9 = Android.Runtime.JNIEnv.GetString (native_pszpICMSST, Android.Runtime.JniHandleOwnership.DoNotTransfer);
-			string p10 = Android.Runtime.JNIEnv.GetString (native_pszpCredSN, Android.Runtime.JniHandleOwnership.DoNotTransfer);
-			string p11 = Android.Runtime.JNIEnv.GetString (native_pszvCredICMSSN, Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			string pszOrig = Android.Runtime.JNIEnv.GetString (native_pszOrig, Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			string pszCSOSN = Android.Runtime.JNIEnv.GetString (native_pszCSOSN, Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			string pszModBC = Android.Runtime.JNIEnv.GetString (native_pszModBC, Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			string pszpRedBC = Android.Runtime.JNIEnv.GetString (native_pszpRedBC, Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			string pszpICMS = Android.Runtime.JNIEnv.GetString (native_pszpICMS, Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			string pszModBCST = Android.Runtime.JNIEnv.GetString (native_pszModBCST, Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			string pszpMVAST = Android.Runtime.JNIEnv.GetString (native_pszpMVAST, Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			string pszpRedBCST = Android.Runtime.JNIEnv.GetString (native_pszpRedBCST, Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			string pszvBCST = Android.Runtime.JNIEnv.GetString (native_pszvBCST, Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			string pszpICMSST = Android.Runtime.JNIEnv.GetString (native_pszpICMSST, Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			string pszpCredSN = Android.Runtime.JNIEnv.GetString (native_pszpCredSN, Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			string pszvCredICMSSN = Android.Runtime.JNIEnv.GetString (native_pszvCredICMSSN, Android.Runtime.JniHandleOwnership.DoNotTransfer);
 			// The twelve arguments are passed positionally, all as strings, so only their order
 			// ties each value to its field.
-			int __ret = __this.ACFConfICMSSN900_NFCe (p0, p1, p2, p3, p4, p5, p6, p7, p8, p9, p10, p11);
+			int __ret = __this.ACFConfICMSSN900_NFCe (pszOrig, pszCSOSN, pszModBC, pszpRedBC, pszpICMS, pszModBCST, pszpMVAST, pszpRedBCST, pszvBCST, pszpICMSST, pszpCredSN, pszvCredICMSSN);
 			return __ret;
 		}
 
@@ -324,13 +324,13 @@ namespace BR.Com.Quarodor.Framework.Mobile
 		static int n_ACFConfICMSST_NFCe_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_pszOrig, IntPtr native_pszCST, IntPtr native_pszvBCSTRet, IntPtr native_pszvICMSSTRet, IntPtr native_pszvBCSTDest, IntPtr native_pszvICMSSTDest)
 		{
 			global::BR.Com.Quarodor.Framework.Mobile.QuarodorMobile __this = global::Java.Lang.Object.GetObject<global::BR.Com.Quarodor.Framework.Mobile.QuarodorMobile> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			string p0 = Android.Runtime.JNIEnv.GetString (native_pszOrig, Android.Runtime.JniHandleOwnership.DoNotTransfer);
-			string p1 = Android.Runtime.JNIEnv.GetString (native_pszCST, Android.Runtime.JniHandleOwnership.DoNotTransfer);
-			string p2 = Android.Runtime.JNIEnv.GetString (native_pszvBCSTRet, Android.Runtime.JniHandleOwnership.DoNotTransfer);
-			string p3 = Android.Runtime.JNIEnv.GetString (native_pszvICMSSTRet, Android.Runtime.JniHandleOwnership.DoNotTransfer);
-			string p4 = Android.Runtime.JNIEnv.GetString (native_pszvBCSTDest, Android.Runtime.JniHandleOwnership.DoNotTransfer);
-			string p5 = Android.Runtime.JNIEnv.GetString (native_pszvICMSSTDest, Android.Runtime.JniHandleOwnership.DoNotTransfer);
-			int __ret = __this.ACFConfICMSST_NFCe (p0, p1, p2, p3, p4, p5);
+			string pszOrig = Android.Runtime.JNIEnv.GetString (native_pszOrig, Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			string pszCST = Android.Runtime.JNIEnv.GetString (native_pszCST, Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			string pszvBCSTRet = Android.Runtime.JNIEnv.GetString (native_pszvBCSTRet, Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			string pszvICMSSTRet = Android.Runtime.JNIEnv.GetString (native_pszvICMSSTRet, Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			string pszvBCSTDest = Android.Runtime.JNIEnv.GetString (native_pszvBCSTDest, Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			string pszvICMSSTDest = Android.Runtime.JNIEnv.GetString (native_pszvICMSSTDest, Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			int __ret = __this.ACFConfICMSST_NFCe (pszOrig, pszCST, pszvBCSTRet, pszvICMSSTRet, pszvBCSTDest, pszvICMSSTDest);
 			return __ret;
 		}
 
@@ -388,9 +388,9 @@ namespace BR.Com.Quarodor.Framework.Mobile
 		static int n_ACFConfImposto_NFCe_Ljava_lang_String_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_pszTipoImposto, IntPtr native_pszValores)
 		{
 			global::BR.Com.Quarodor.Framework.Mobile.QuarodorMobile __this = global::Java.Lang.Object.GetObject<global::BR.Com.Quarodor.Framework.Mobile.QuarodorMobile> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			string p0 = Android.Runtime.JNIEnv.GetString (native_pszTipoImposto, Android.Runtime.JniHandleOwnership.DoNotTransfer);
-			string p1 = Android.Runtime.JNIEnv.GetString (native_pszValores, Android.Runtime.JniHandleOwnership.DoNotTransfer);
-			int __ret = __this.ACFConfImposto_NFCe (p0, p1);
+			string pszTipoImposto = Android.Runtime.JNIEnv.GetString (native_pszTipoImposto, Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			string pszValores = Android.Runtime.JNIEnv.GetString (native_pszValores, Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			int __ret = __this.ACFConfImposto_NFCe (pszTipoImposto, pszValores);
 			return __ret;
 		}
 
