@@ -2572,8 +2572,8 @@ namespace BR.Com.Quarodor.Framework.Mobile.Gne.Nfce.Xml
             // reference.
             global::BR.Com.Quarodor.Framework.Mobile.Gne.Nfce.Xml.Op_XmlAuxiliar __this = global::Java.Lang.Object.GetObject<global::BR.Com.Quarodor.Framework.Mobile.Gne.Nfce.Xml.Op_XmlAuxiliar> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
             // A null Context from Java arrives as null. The managed override must allow for that.
-            global::Android.Content.Context p0 = global::Java.Lang.Object.GetObject<global::Android.Content.Context> (native_ctx, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
-            __this.GerarXmlAuxiliar (p0);
+            global::Android.Content.Context ctx = global::Java.Lang.Object.GetObject<global::Android.Content.Context> (native_ctx, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+            __this.GerarXmlAuxiliar (ctx);
         }
 #pragma warning restore 0169
 
@@ -2617,25 +2617,25 @@ namespace BR.Com.Quarodor.Framework.Mobile.Gne.Nfce.Xml
             global::BR.Com.Quarodor.Framework.Mobile.Gne.Nfce.Xml.Op_XmlAuxiliar __this = global::Java.Lang.Object.GetObject<global::BR.Com.Quarodor.Framework.Mobile.Gne.Nfce.Xml.Op_XmlAuxiliar> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
             // The Java array is copied into a new managed array. A null Java array gives null
             // here.
-            string[] p0 = (string[]) global::Android.Runtime.JNIEnv.GetArray (native_abertura, global::Android.Runtime.JniHandleOwnership.DoNotTransfer, typeof (string));
-            string[] p1 = (string[]) global::Android.Runtime.JNIEnv.GetArray (native_venda, global::Android.Runtime.JniHandleOwnership.DoNotTransfer, typeof (string));
-            string p2 = global::Android.Runtime.JNIEnv.GetString (native_listaImposto, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+            string[] abertura = (string[]) global::Android.Runtime.JNIEnv.GetArray (native_abertura, global::Android.Runtime.JniHandleOwnership.DoNotTransfer, typeof (string));
+            string[] venda = (string[]) global::Android.Runtime.JNIEnv.GetArray (native_venda, global::Android.Runtime.JniHandleOwnership.DoNotTransfer, typeof (string));
+            string listaImposto = global::Android.Runtime.JNIEnv.GetString (native_listaImposto, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
             // gs_danfe arrives as an Xml_ElementosEnvioNFCe wrapper, or null when Java passed
             // null. nItem needs no conversion because a jint maps directly to int.
-            global::BR.Com.Quarodor.Framework.Mobile.Gne.Nfce.Xml.Xml_ElementosEnvioNFCe p4 = global::Java.Lang.Object.GetObject<global::BR.Com.Quarodor.Framework.Mobile.Gne.Nfce.Xml.Xml_ElementosEnvioNFCe> (native_gs_danfe, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
-            string p5 = global::Android.Runtime.JNIEnv.GetString (native_habilitar, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
-            global::Android.Content.Context p6 = global::Java.Lang.Object.GetObject<global::Android.Content.Context> (native_ctx, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
-            __this.AlteraImpVenda (p0, p1, p2, nItem, p4, p5, p6);
-            // The override may have changed array elements in place. Copying p0 back into
+            global::BR.Com.Quarodor.Framework.Mobile.Gne.Nfce.Xml.Xml_ElementosEnvioNFCe gs_danfe = global::Java.Lang.Object.GetObject<global::BR.Com.Quarodor.Framework.Mobile.Gne.Nfce.Xml.Xml_ElementosEnvioNFCe> (native_gs_danfe, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+            string habilitar = global::Android.Runtime.JNIEnv.GetString (native_habilitar, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+            global::Android.Content.Context ctx = global::Java.Lang.Object.GetObject<global::Android.Content.Context> (native_ctx, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+            __this.AlteraImpVenda (abertura, venda, listaImposto, nItem, gs_danfe, habilitar, ctx);
+            // The override may have changed array elements in place. Copying abertura back into
             // native_abertura lets the Java caller see those changes, which mirrors the in-out
-            // handling of the outgoing call below. When Java passed a null array, p0 is null and
-            // nothing is copied.
-            if (p0 != null)
-                global::Android.Runtime.JNIEnv.CopyArray (p0, native_abertura);
+            // handling of the outgoing call below. When Java passed a null array, abertura is null
+            // and nothing is copied.
+            if (abertura != null)
+                global::Android.Runtime.JNIEnv.CopyArray (abertura, native_abertura);
             // Same copy-back for venda. The two checks are independent, so one array can be null
             // while the other is copied.
-            if (p1 != null)
-                global::Android.Runtime.JNIEnv.CopyArray (p1, native_venda);
+            if (venda != null)
+                global::Android.Runtime.JNIEnv.CopyArray (venda, native_venda);
         }
 #pragma warning restore 0169
 
@@ -2802,10 +2802,10 @@ namespace BR.Com.Quarodor.Framework.Mobile.Gne.Nfce.Xml
         static IntPtr n_GerarChaveAcesso_Landroid_content_Context_ (IntPtr jnienv, IntPtr native__this, IntPtr native_ctx)
         {
             global::BR.Com.Quarodor.Framework.Mobile.Gne.Nfce.Xml.Op_XmlAuxiliar __this = global::Java.Lang.Object.GetObject<global::BR.Com.Quarodor.Framework.Mobile.Gne.Nfce.Xml.Op_XmlAuxiliar> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
-            global::Android.Content.Context p0 = global::Java.Lang.Object.GetObject<global::Android.Content.Context> (native_ctx, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+            global::Android.Content.Context ctx = global::Java.Lang.Object.GetObject<global::Android.Content.Context> (native_ctx, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
             // NewString makes a local reference that becomes the Java return value. A null result
             // gives IntPtr.Zero, which Java sees as a null String.
-            IntPtr __ret = JNIEnv.NewString (__this.GerarChaveAcesso (p0));
+            IntPtr __ret = JNIEnv.NewString (__this.GerarChaveAcesso (ctx));
             return __ret;
         }
 #pragma warning restore 0169
@@ -2863,8 +2863,8 @@ namespace BR.Com.Quarodor.Framework.Mobile.Gne.Nfce.Xml
             global::BR.Com.Quarodor.Framework.Mobile.Gne.Nfce.Xml.Op_XmlAuxiliar __this = global::Java.Lang.Object.GetObject<global::BR.Com.Quarodor.Framework.Mobile.Gne.Nfce.Xml.Op_XmlAuxiliar> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
             // The Java string is copied into a managed string, and the JNI reference stays with
             // the caller. A null status arrives as null.
-            string p0 = global::Android.Runtime.JNIEnv.GetString (native_status, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
-            __this.MaquinaStatus (p0);
+            string status = global::Android.Runtime.JNIEnv.GetString (native_status, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+            __this.MaquinaStatus (status);
         }
 #pragma warning restore 0169
 
