@@ -43,8 +43,8 @@ namespace BR.Com.Quarodor.Framework.Mobile.Gne.Nfce.Xml.Classes
 		static void n_SetImprimir_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_imprimir)
 		{
 			global::BR.Com.Quarodor.Framework.Mobile.Gne.Nfce.Xml.Classes.MsgPromocional __this = global::Java.Lang.Object.GetObject<global::BR.Com.Quarodor.Framework.Mobile.Gne.Nfce.Xml.Classes.MsgPromocional> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			string p0 = JNIEnv.GetString (native_imprimir, JniHandleOwnership.DoNotTransfer);
-			__this.Imprimir = p0;
+			string imprimir = JNIEnv.GetString (native_imprimir, JniHandleOwnership.DoNotTransfer);
+			__this.Imprimir = imprimir;
 		}
 #pragma warning restore 0169
 
@@ -102,8 +102,8 @@ namespace BR.Com.Quarodor.Framework.Mobile.Gne.Nfce.Xml.Classes
 		static void n_SetQtdLinhas_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_qtdlinhas)
 		{
 			global::BR.Com.Quarodor.Framework.Mobile.Gne.Nfce.Xml.Classes.MsgPromocional __this = global::Java.Lang.Object.GetObject<global::BR.Com.Quarodor.Framework.Mobile.Gne.Nfce.Xml.Classes.MsgPromocional> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			string p0 = JNIEnv.GetString (native_qtdlinhas, JniHandleOwnership.DoNotTransfer);
-			__this.QtdLinhas = p0;
+			string qtdlinhas = JNIEnv.GetString (native_qtdlinhas, JniHandleOwnership.DoNotTransfer);
+			__this.QtdLinhas = qtdlinhas;
 		}
 #pragma warning restore 0169
 
@@ -157,8 +157,8 @@ namespace BR.Com.Quarodor.Framework.Mobile.Gne.Nfce.Xml.Classes
 		static void n_SetTitulo_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_titulo)
 		{
 			global::BR.Com.Quarodor.Framework.Mobile.Gne.Nfce.Xml.Classes.MsgPromocional __this = global::Java.Lang.Object.GetObject<global::BR.Com.Quarodor.Framework.Mobile.Gne.Nfce.Xml.Classes.MsgPromocional> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			string p0 = JNIEnv.GetString (native_titulo, JniHandleOwnership.DoNotTransfer);
-			__this.Titulo = p0;
+			string titulo = JNIEnv.GetString (native_titulo, JniHandleOwnership.DoNotTransfer);
+			__this.Titulo = titulo;
 		}
 #pragma warning restore 0169
 
@@ -194,9 +194,9 @@ namespace BR.Com.Quarodor.Framework.Mobile.Gne.Nfce.Xml.Classes
 		static void n_InserirTag_Ljava_lang_String_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_tag, IntPtr native_valor)
 		{
 			global::BR.Com.Quarodor.Framework.Mobile.Gne.Nfce.Xml.Classes.MsgPromocional __this = global::Java.Lang.Object.GetObject<global::BR.Com.Quarodor.Framework.Mobile.Gne.Nfce.Xml.Classes.MsgPromocional> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			string p0 = JNIEnv.GetString (native_tag, JniHandleOwnership.DoNotTransfer);
-			string p1 = JNIEnv.GetString (native_valor, JniHandleOwnership.DoNotTransfer);
-			__this.InserirTag (p0, p1);
+			string tag = JNIEnv.GetString (native_tag, JniHandleOwnership.DoNotTransfer);
+			string valor = JNIEnv.GetString (native_valor, JniHandleOwnership.DoNotTransfer);
+			__this.InserirTag (tag, valor);
 		}
 #pragma warning restore 0169
 
@@ -212,10 +212,10 @@ namespace BR.Com.Quarodor.Framework.Mobile.Gne.Nfce.Xml.Classes
 		static IntPtr n_PesquisarTag_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_tag)
 		{
 			global::BR.Com.Quarodor.Framework.Mobile.Gne.Nfce.Xml.Classes.MsgPromocional __this = global::Java.Lang.Object.GetObject<global::BR.Com.Quarodor.Framework.Mobile.Gne.Nfce.Xml.Classes.MsgPromocional> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			string p0 = JNIEnv.GetString (native_tag, JniHandleOwnership.DoNotTransfer);
+			string tag = JNIEnv.GetString (native_tag, JniHandleOwnership.DoNotTransfer);
 			// The managed char[] is copied into a new Java char array; changes Java makes to it do
 			// not reach the managed array.
-			IntPtr __ret = JNIEnv.NewArray(__this.PesquisarTag (p0));
+			IntPtr __ret = JNIEnv.NewArray(__this.PesquisarTag (tag));
 			return __ret;
 		}
 #pragma warning restore 0169
