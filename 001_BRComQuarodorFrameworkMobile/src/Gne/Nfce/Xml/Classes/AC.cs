@@ -65,9 +65,9 @@ namespace BR.Com.Quarodor.Framework.Mobile.Gne.Nfce.Xml.Classes
             {
                 // GetType() rather than typeof(AC) lets a managed subclass be created as its own
                 // Java type instead of a plain AC.
-                JniObjectReference val = ((JniPeerMembers)_members).InstanceMethods.StartCreateInstance("()V", ((object)this).GetType(), null);
+                JniObjectReference val = _members.InstanceMethods.StartCreateInstance("()V", ((object)this).GetType(), null);
                 SetHandle(val.Handle, JniHandleOwnership.TransferLocalRef);
-                _members.InstanceMethods.FinishCreateInstance("()V", (global::Java.Lang.Object)this, null);
+                _members.InstanceMethods.FinishCreateInstance("()V", this, null);
             }
             finally
             {
@@ -126,7 +126,7 @@ namespace BR.Com.Quarodor.Framework.Mobile.Gne.Nfce.Xml.Classes
                     JniObjectReference val = _members.InstanceMethods.InvokeVirtualObjectMethod("getChaveConHomoAC.()Ljava/lang/String;", this, null);
                     // TransferLocalRef lets GetString release the returned local reference after
                     // copying the characters. A null Java string comes back as null.
-                    return (string?)JNIEnv.GetString(val.Handle, JniHandleOwnership.TransferLocalRef);
+                    return JNIEnv.GetString(val.Handle, JniHandleOwnership.TransferLocalRef);
                 }
                 finally
                 {
@@ -136,18 +136,18 @@ namespace BR.Com.Quarodor.Framework.Mobile.Gne.Nfce.Xml.Classes
             set
             {
                 // A null value reaches Java as a null reference.
-                nint intPtr = JNIEnv.NewString((string?)value);
+                nint native_value = JNIEnv.NewString(value);
                 try
                 {
                     JniArgumentValue* ptr = stackalloc JniArgumentValue[1];
-                    *ptr = new JniArgumentValue(intPtr);
+                    *ptr = new JniArgumentValue(native_value);
                     _members.InstanceMethods.InvokeVirtualVoidMethod("setChaveConHomoAC.(Ljava/lang/String;)V", this, ptr);
                 }
                 finally
                 {
                     // The local reference is freed even if the Java call throws, so repeated sets
                     // do not fill the local reference table.
-                    JNIEnv.DeleteLocalRef(intPtr);
+                    JNIEnv.DeleteLocalRef(native_value);
                 }
             }
         }
@@ -189,7 +189,7 @@ namespace BR.Com.Quarodor.Framework.Mobile.Gne.Nfce.Xml.Classes
                 try
                 {
                     JniObjectReference val = _members.InstanceMethods.InvokeVirtualObjectMethod("getChaveConProdAC.()Ljava/lang/String;", this, null);
-                    return (string?)JNIEnv.GetString(val.Handle, JniHandleOwnership.TransferLocalRef);
+                    return JNIEnv.GetString(val.Handle, JniHandleOwnership.TransferLocalRef);
                 }
                 finally
                 {
@@ -198,16 +198,16 @@ namespace BR.Com.Quarodor.Framework.Mobile.Gne.Nfce.Xml.Classes
             [Register("setChaveConProdAC", "(Ljava/lang/String;)V", "GetSetChaveConProdAC_Ljava_lang_String_Handler")]
             set
             {
-                nint intPtr = JNIEnv.NewString((string?)value);
+                nint native_value = JNIEnv.NewString(value);
                 try
                 {
                     JniArgumentValue* ptr = stackalloc JniArgumentValue[1];
-                    *ptr = new JniArgumentValue(intPtr);
+                    *ptr = new JniArgumentValue(native_value);
                     _members.InstanceMethods.InvokeVirtualVoidMethod("setChaveConProdAC.(Ljava/lang/String;)V", this, ptr);
                 }
                 finally
                 {
-                    JNIEnv.DeleteLocalRef(intPtr);
+                    JNIEnv.DeleteLocalRef(native_value);
                 }
             }
         }
@@ -249,7 +249,7 @@ namespace BR.Com.Quarodor.Framework.Mobile.Gne.Nfce.Xml.Classes
                 try
                 {
                     JniObjectReference val = _members.InstanceMethods.InvokeVirtualObjectMethod("getHomoAC.()Ljava/lang/String;", this, null);
-                    return (string?)JNIEnv.GetString(val.Handle, JniHandleOwnership.TransferLocalRef);
+                    return JNIEnv.GetString(val.Handle, JniHandleOwnership.TransferLocalRef);
                 }
                 finally
                 {
@@ -258,16 +258,16 @@ namespace BR.Com.Quarodor.Framework.Mobile.Gne.Nfce.Xml.Classes
             [Register("setHomoAC", "(Ljava/lang/String;)V", "GetSetHomoAC_Ljava_lang_String_Handler")]
             set
             {
-                nint intPtr = JNIEnv.NewString((string?)value);
+                nint native_value = JNIEnv.NewString(value);
                 try
                 {
                     JniArgumentValue* ptr = stackalloc JniArgumentValue[1];
-                    *ptr = new JniArgumentValue(intPtr);
+                    *ptr = new JniArgumentValue(native_value);
                     _members.InstanceMethods.InvokeVirtualVoidMethod("setHomoAC.(Ljava/lang/String;)V", this, ptr);
                 }
                 finally
                 {
-                    JNIEnv.DeleteLocalRef(intPtr);
+                    JNIEnv.DeleteLocalRef(native_value);
                 }
             }
         }
@@ -309,7 +309,7 @@ namespace BR.Com.Quarodor.Framework.Mobile.Gne.Nfce.Xml.Classes
                 try
                 {
                     JniObjectReference val = _members.InstanceMethods.InvokeVirtualObjectMethod("getProdAC.()Ljava/lang/String;", this, null);
-                    return (string?)JNIEnv.GetString(val.Handle, JniHandleOwnership.TransferLocalRef);
+                    return JNIEnv.GetString(val.Handle, JniHandleOwnership.TransferLocalRef);
                 }
                 finally
                 {
@@ -318,16 +318,16 @@ namespace BR.Com.Quarodor.Framework.Mobile.Gne.Nfce.Xml.Classes
             [Register("setProdAC", "(Ljava/lang/String;)V", "GetSetProdAC_Ljava_lang_String_Handler")]
             set
             {
-                nint intPtr = JNIEnv.NewString((string?)value);
+                nint native_value = JNIEnv.NewString(value);
                 try
                 {
                     JniArgumentValue* ptr = stackalloc JniArgumentValue[1];
-                    *ptr = new JniArgumentValue(intPtr);
+                    *ptr = new JniArgumentValue(native_value);
                     _members.InstanceMethods.InvokeVirtualVoidMethod("setProdAC.(Ljava/lang/String;)V", this, ptr);
                 }
                 finally
                 {
-                    JNIEnv.DeleteLocalRef(intPtr);
+                    JNIEnv.DeleteLocalRef(native_value);
                 }
             }
         }
@@ -351,21 +351,21 @@ namespace BR.Com.Quarodor.Framework.Mobile.Gne.Nfce.Xml.Classes
         [Register("inserirTag", "(Ljava/lang/String;Ljava/lang/String;)V", "GetInserirTag_Ljava_lang_String_Ljava_lang_String_Handler")]
         public override unsafe void InserirTag(string? tag, string? valor)
         {
-            nint intPtr = JNIEnv.NewString((string?)tag);
-            nint intPtr2 = JNIEnv.NewString((string?)valor);
+            nint native_tag = JNIEnv.NewString(tag);
+            nint native_valor = JNIEnv.NewString(valor);
             try
             {
                 JniArgumentValue* ptr = stackalloc JniArgumentValue[2];
-                *ptr = new JniArgumentValue(intPtr);
+                *ptr = new JniArgumentValue(native_tag);
                 // Slot order must follow the Java signature: tag first, then valor.
-                ptr[1] = new JniArgumentValue(intPtr2);
+                ptr[1] = new JniArgumentValue(native_valor);
                 _members.InstanceMethods.InvokeVirtualVoidMethod("inserirTag.(Ljava/lang/String;Ljava/lang/String;)V", this, ptr);
             }
             finally
             {
                 // Both local references are released whether or not inserirTag throws.
-                JNIEnv.DeleteLocalRef(intPtr);
-                JNIEnv.DeleteLocalRef(intPtr2);
+                JNIEnv.DeleteLocalRef(native_tag);
+                JNIEnv.DeleteLocalRef(native_valor);
             }
         }
 
@@ -389,21 +389,21 @@ namespace BR.Com.Quarodor.Framework.Mobile.Gne.Nfce.Xml.Classes
         [Register("pesquisarTag", "(Ljava/lang/String;)[C", "GetPesquisarTag_Ljava_lang_String_Handler")]
         public override unsafe char[] PesquisarTag(string? tag)
         {
-            nint intPtr = JNIEnv.NewString((string?)tag);
+            nint native_tag = JNIEnv.NewString(tag);
             try
             {
                 JniArgumentValue* ptr = stackalloc JniArgumentValue[1];
-                *ptr = new JniArgumentValue(intPtr);
+                *ptr = new JniArgumentValue(native_tag);
                 JniObjectReference val = _members.InstanceMethods.InvokeVirtualObjectMethod("pesquisarTag.(Ljava/lang/String;)[C", this, ptr);
                 // The Java char[] is copied into a managed array and its local reference released.
                 // The `!` only silences nullability, so a null Java result still reaches the
                 // caller as null.
-                char[]? result = (char[]?)(object?)JNIEnv.GetArray(val.Handle, JniHandleOwnership.TransferLocalRef, typeof(char));
+                char[]? result = (char[]?)JNIEnv.GetArray(val.Handle, JniHandleOwnership.TransferLocalRef, typeof(char));
                 return result!;
             }
             finally
             {
-                JNIEnv.DeleteLocalRef(intPtr);
+                JNIEnv.DeleteLocalRef(native_tag);
             }
         }
     }
