@@ -167,13 +167,13 @@ namespace SoldeTo.Views
             foreach (var item in items)
             {
                 // Items are numbered from 1 in repository order.
-                string c1 = FormataItem(i.ToString());
-                string c2 = FormataNomeProduto(item.NOME);
-                string c3 = FormataQtde(item.QUANTIDADE.ToString());
-                string c4 = FormataVlUnitario(item.UNITARIO1.ToString("N2"));
-                string c5 = FormataVlTotal(item.NVTOTAL.ToString("N2"));
+                string codigoItem = FormataItem(i.ToString());
+                string descProduto = FormataNomeProduto(item.NOME);
+                string qtde = FormataQtde(item.QUANTIDADE.ToString());
+                string unitario = FormataVlUnitario(item.UNITARIO1.ToString("N2"));
+                string total = FormataVlTotal(item.NVTOTAL.ToString("N2"));
 
-                SoldeTo.Classes.Aplicativo.dmf.EnviarComando(c1 + c2 + c3 + c4 + c5);
+                SoldeTo.Classes.Aplicativo.dmf.EnviarComando(codigoItem + descProduto + qtde + unitario + total);
                 i++;
             }
 

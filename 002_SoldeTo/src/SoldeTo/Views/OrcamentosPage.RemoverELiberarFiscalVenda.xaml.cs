@@ -29,10 +29,10 @@ namespace SoldeTo.Views
 
             IsBusy = true;
 
-            var Cliente = (SCE_Cliente)e.Item;
+            var cliente = (SCE_Cliente)e.Item;
 
-            vm.NomeClientePesquisa = Cliente.Nome;
-            vm.CodigoClientePesquisa = Cliente.Codigo;
+            vm.NomeClientePesquisa = cliente.Nome;
+            vm.CodigoClientePesquisa = cliente.Codigo;
             await vm.ExecuteLoadItemsCommand();
 
             await Task.WhenAny(SearchForm_Cliente.FadeTo(0, 250));
@@ -65,11 +65,11 @@ namespace SoldeTo.Views
                 return;
             }
 
-            var nvenda2_ = (SoldeTo.Models.NVENDA2)((MenuItem)sender).CommandParameter;
+            var orcamento = (SoldeTo.Models.NVENDA2)((MenuItem)sender).CommandParameter;
 
             // A quote already synchronized exists in the back office, so it can no longer be
             // removed locally.
-            if (nvenda2_.Sincronizado)
+            if (orcamento.Sincronizado)
             {
                 await Application.Current?.MainPage?.DisplayAlert(Classes.Aplicativo.Title, "Não é permitido excluir um orçamento sincronizado.", "OK");
                 IsBusy = false;
@@ -82,21 +82,21 @@ namespace SoldeTo.Views
             {
                 // Installments and items are removed before the quote header, so no child rows are
                 // left pointing at a missing sale code.
-                using (var ORCPARCRep = new ORCPARCRep())
+                using (var repParcelas = new ORCPARCRep())
                 {
-                    List<SoldeTo.Models.ORCPARC> items = ORCPARCRep.FindCodigoVenda(nvenda2_.CODIGOVENDA);
-                    ORCPARCRep.DeleteRange(items);
+                    List<SoldeTo.Models.ORCPARC> items = repParcelas.FindCodigoVenda(orcamento.CODIGOVENDA);
+                    repParcelas.DeleteRange(items);
                 }
 
-                using (var NVENDI2Rep = new NVENDI2Rep())
+                using (var repItens = new NVENDI2Rep())
                 {
-                    List<NVENDI2> items = NVENDI2Rep.FindCodigoVenda(nvenda2_.CODIGOVENDA);
-                    NVENDI2Rep.DeleteRange(items);
+                    List<NVENDI2> items = repItens.FindCodigoVenda(orcamento.CODIGOVENDA);
+                    repItens.DeleteRange(items);
                 }
 
-                using (var NVENDA2Rep = new NVENDA2Rep())
+                using (var repVenda = new NVENDA2Rep())
                 {
-                    NVENDA2Rep.Delete(nvenda2_.CODIGOVENDA);
+                    repVenda.Delete(orcamento.CODIGOVENDA);
                 }
 
                 OnAppearing();
@@ -124,9 +124,9 @@ namespace SoldeTo.Views
 
             UserDialogs.Instance.Loading("");
             await Task.Delay(1000);
-            var nvenda2_ = (SoldeTo.Models.NVENDA2)((MenuItem)sender).CommandParameter;
+            var orcamento = (SoldeTo.Models.NVENDA2)((MenuItem)sender).CommandParameter;
 
-            if (nvenda2_.Sincronizado == true)
+            if (orcamento.Sincronizado == true)
             {
                 await Application.Current?.MainPage?.DisplayAlert(Classes.Aplicativo.Title, "O orçamento já está sincronizado.", "OK");
                 IsBusy = false;
@@ -138,27 +138,27 @@ namespace SoldeTo.Views
             {
                 using (var contraSenha = new ContraSenha())
                 {
-                    contraSenha.codigoVenda = nvenda2_.CODIGOVENDA;
+                    contraSenha.codigoVenda = orcamento.CODIGOVENDA;
                     contraSenha.tokenCliente = SoldeTo.Classes.Configuracao.MobileConfiguracoes.Token_Cliente;
                     // The three flags are set before serializing, so the payload sent carries the
                     // quote as already released.
-                    nvenda2_.FiscalLiberouOrcamento = true;
-                    nvenda2_.RespostaContraSenha = true;
-                    nvenda2_.SincronizadoContraSenha = true;
+                    orcamento.FiscalLiberouOrcamento = true;
+                    orcamento.RespostaContraSenha = true;
+                    orcamento.SincronizadoContraSenha = true;
 
                     // Since the release flag was just set to true, ItemCancelado is always 0 here.
-                    contraSenha.ItemCancelado = nvenda2_.FiscalLiberouOrcamento == true ? 0 : 1;
+                    contraSenha.ItemCancelado = orcamento.FiscalLiberouOrcamento == true ? 0 : 1;
 
-                    var VENDA_CONTASENHA = new VENDA_CONTASENHA();
-                    VENDA_CONTASENHA.NVENDA2 = nvenda2_;
-                    using (var NVENDI2Rep = new NVENDI2Rep())
+                    var vendaContraSenha = new VENDA_CONTASENHA();
+                    vendaContraSenha.NVENDA2 = orcamento;
+                    using (var repItens = new NVENDI2Rep())
                     {
                         // Items are looked up by the quote's sale code and sent together with the
                         // header as one JSON payload.
-                        VENDA_CONTASENHA.NVENDI2 = new System.Collections.ObjectModel.ObservableCollection<NVENDI2>(NVENDI2Rep.FindNumVenda(nvenda2_.CODIGOVENDA));
+                        vendaContraSenha.NVENDI2 = new System.Collections.ObjectModel.ObservableCollection<NVENDI2>(repItens.FindNumVenda(orcamento.CODIGOVENDA));
                     }
 
-                    contraSenha.itensResposta = JsonConvert.SerializeObject(VENDA_CONTASENHA);
+                    contraSenha.itensResposta = JsonConvert.SerializeObject(vendaContraSenha);
 
                     var resultado = await new SoldeTo.Services.RestApi().SetRespostaContraSenha(contraSenha);
 
@@ -166,10 +166,10 @@ namespace SoldeTo.Views
                     // release; on failure it stays editable and can be released again.
                     if (resultado == true)
                     {
-                        nvenda2_.Sincronizado = true;
+                        orcamento.Sincronizado = true;
                         using (var repositorioNVENDA2 = new NVENDA2Rep())
                         {
-                            repositorioNVENDA2.Update(nvenda2_);
+                            repositorioNVENDA2.Update(orcamento);
                         }
                     }
                     else
@@ -185,7 +185,7 @@ namespace SoldeTo.Views
 
             // The query is skipped when the quote is not waiting for a release or already has an
             // answer.
-            if (nvenda2_.PendenteDeContraSenha == false)
+            if (orcamento.PendenteDeContraSenha == false)
             {
                 await Application.Current?.MainPage?.DisplayAlert(Classes.Aplicativo.Title, "O orçamento não está pendente de liberação do fiscal de venda.", "OK");
                 IsBusy = false;
@@ -193,7 +193,7 @@ namespace SoldeTo.Views
                 return;
             }
 
-            if (nvenda2_.RespostaContraSenha == true)
+            if (orcamento.RespostaContraSenha == true)
             {
                 await Application.Current?.MainPage?.DisplayAlert(Classes.Aplicativo.Title, "O orçamento não está pendente de liberação do fiscal de venda.", "OK");
                 IsBusy = false;
@@ -201,7 +201,7 @@ namespace SoldeTo.Views
                 return;
             }
 
-            var resultado_ = await new SoldeTo.Services.RestApi().ConsultaRespostaContraSenhaDesconto(nvenda2_.CODIGOVENDA, true);
+            await new SoldeTo.Services.RestApi().ConsultaRespostaContraSenhaDesconto(orcamento.CODIGOVENDA, true);
 
             OnAppearing();
             IsBusy = false;

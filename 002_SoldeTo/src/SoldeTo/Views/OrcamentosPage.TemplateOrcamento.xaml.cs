@@ -5,7 +5,7 @@ namespace SoldeTo.Views
 
 	public partial class OrcamentosPage : ContentPage
 	{
-		private sealed partial class kb
+		private sealed partial class OrcamentoItemTemplate
 		{
 			internal OrcamentosPage root;
 

@@ -38,8 +38,9 @@ namespace SoldeTo.Views
         public OrcamentosPage()
         {
             InitializeComponent();
-            // The row templates are the page's own pieces: the quote row kb (.6), the customer row (.7).
-            MediaList.ItemTemplate = new DataTemplate(new kb { root = this }.LoadDataTemplate);
+            // The row templates are the page's own pieces: the quote row OrcamentoItemTemplate
+            // (OrcamentosPage.TemplateOrcamento), the customer row (OrcamentosPage.TemplateCliente).
+            MediaList.ItemTemplate = new DataTemplate(new OrcamentoItemTemplate { root = this }.LoadDataTemplate);
             ClienteList.ItemTemplate = CriarTemplateCliente();
 
             CustomBackButtonAction = async () =>
