@@ -29,7 +29,7 @@ namespace SoldeTo.Views
 		{
 
 			InitializeComponent();
-			// The receivables row is the page's own piece (.2 CriarTemplateTitulo).
+			// The receivables row is the page's own piece (CriarTemplateTitulo in ClientesPage.TemplateTitulo).
 			TitulosList.ItemTemplate = CriarTemplateTitulo();
 
 			if (vm == null)
