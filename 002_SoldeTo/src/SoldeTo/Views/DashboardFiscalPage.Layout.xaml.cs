@@ -31,7 +31,7 @@ namespace SoldeTo.Views
 		/// <summary>
 		/// Customer row of the search list: credit colour strip, name, customer data and address.
 		/// </summary>
-		private sealed class fd
+		private sealed class ClienteItemTemplate
 		{
 			internal object[] parentValues;
 			internal DashboardFiscalPage root;
@@ -52,7 +52,7 @@ namespace SoldeTo.Views
 		/// <summary>
 		/// Product row of the search list: name, product data and price.
 		/// </summary>
-		private sealed class fe
+		private sealed class ProdutoItemTemplate
 		{
 			internal object[] parentValues;
 			internal DashboardFiscalPage root;
@@ -225,7 +225,7 @@ namespace SoldeTo.Views
 			mediaList.SetBinding (ListView.ItemsSourceProperty, new Binding ("Clientes", BindingMode.OneWay));
 			mediaList.ItemTapped += Handle_ClienteTappedAsync;
 			var clientesTemplate = new DataTemplate ();
-			var clientesTemplateLoader = new fd ();
+			var clientesTemplateLoader = new ClienteItemTemplate ();
 			// The loader gets the template, its list, the overlay, the root layout and the page,
 			// in that order; keep the order if the loader is changed.
 			clientesTemplateLoader.parentValues = new object[] { clientesTemplate, mediaList, searchContentCliente, root, this };
@@ -308,7 +308,7 @@ namespace SoldeTo.Views
 			mediaList2.SetBinding (ListView.ItemsSourceProperty, new Binding ("Produtos", BindingMode.OneWay));
 			mediaList2.ItemTapped += Handle_ProdutoTappedAsync;
 			var produtosTemplate = new DataTemplate ();
-			var produtosTemplateLoader = new fe ();
+			var produtosTemplateLoader = new ProdutoItemTemplate ();
 			produtosTemplateLoader.parentValues = new object[] { produtosTemplate, mediaList2, searchContentProdutos, root, this };
 			produtosTemplateLoader.root = this;
 			((IDataTemplate)produtosTemplate).LoadTemplate = produtosTemplateLoader.LoadDataTemplate;

@@ -164,21 +164,21 @@ namespace SoldeTo.Views
             switch (value)
             {
                 case "Inicia com":
-                    using (var repoSitu = new FiltroPesquisaRep())
+                    using (var repFiltroPesquisa = new FiltroPesquisaRep())
                     {
-                            repoSitu.InsertOrUpdate(1);
+                            repFiltroPesquisa.InsertOrUpdate((int)Services.TipoPesquisa.Comeca);
                     };
                     break;
                 case "Contem":
-                    using (var repoSitu = new FiltroPesquisaRep())
+                    using (var repFiltroPesquisa = new FiltroPesquisaRep())
                     {
-                        repoSitu.InsertOrUpdate(2);
+                        repFiltroPesquisa.InsertOrUpdate((int)Services.TipoPesquisa.Contem);
                     };
                     break;
                 case "Exatamente":
-                    using (var repoSitu = new FiltroPesquisaRep())
+                    using (var repFiltroPesquisa = new FiltroPesquisaRep())
                     {
-                        repoSitu.InsertOrUpdate(3);
+                        repFiltroPesquisa.InsertOrUpdate((int)Services.TipoPesquisa.Exatamente);
                     };
                     break;
             }
@@ -416,9 +416,9 @@ namespace SoldeTo.Views
 
             }
 
-            using (var repoSitu = new TipoPesquisaClienteRep())
+            using (var repTipoPesquisaCliente = new TipoPesquisaClienteRep())
             {
-                repoSitu.InsertOrUpdate(Configuracao.TipoPesquisaCliente);
+                repTipoPesquisaCliente.InsertOrUpdate(Configuracao.TipoPesquisaCliente);
             };
 
             vm.PlaceholderCliente = NomePlaceHolderCliente(Configuracao.TipoPesquisaCliente);
@@ -466,9 +466,9 @@ namespace SoldeTo.Views
 
             }
 
-            using (var repoSitu = new TipoPesquisaProdutoRep())
+            using (var repTipoPesquisaProduto = new TipoPesquisaProdutoRep())
             {
-                repoSitu.InsertOrUpdate(Configuracao.TipoPesquisaProduto);
+                repTipoPesquisaProduto.InsertOrUpdate(Configuracao.TipoPesquisaProduto);
             };
 
             vm.PlaceholderProduto = NomePlaceHolderProduto(Configuracao.TipoPesquisaProduto);
