@@ -153,19 +153,19 @@ namespace SoldeTo.Views
                 case "Inicia com":
                     using (var repConfiguracaoFiltroPesquisa = new FiltroPesquisaRep())
                     {
-                        repConfiguracaoFiltroPesquisa.InsertOrUpdate(1);
+                        repConfiguracaoFiltroPesquisa.InsertOrUpdate((int)Services.TipoPesquisa.Comeca);
                     }
                     break;
                 case "Contem":
                     using (var repConfiguracaoFiltroPesquisa = new FiltroPesquisaRep())
                     {
-                        repConfiguracaoFiltroPesquisa.InsertOrUpdate(2);
+                        repConfiguracaoFiltroPesquisa.InsertOrUpdate((int)Services.TipoPesquisa.Contem);
                     }
                     break;
                 case "Exatamente":
                     using (var repConfiguracaoFiltroPesquisa = new FiltroPesquisaRep())
                     {
-                        repConfiguracaoFiltroPesquisa.InsertOrUpdate(3);
+                        repConfiguracaoFiltroPesquisa.InsertOrUpdate((int)Services.TipoPesquisa.Exatamente);
                     }
                     break;
 
