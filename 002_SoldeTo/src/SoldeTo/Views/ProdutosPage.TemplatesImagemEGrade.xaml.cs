@@ -85,15 +85,13 @@ namespace SoldeTo.Views
                 grid.Children.Add(firstStack, 0, 0);
 
                 var secondStack = new StackLayout { Margin = new Thickness(15, 0, 15, 0), Orientation = StackOrientation.Horizontal };
-                // These are the Numero column's stack and label, even though the variables are
-                // named for weight.
-                var labelPesoStack = new StackLayout { WidthRequest = 150 };
-                Label labelPesoText = new Label { Text = "Número" };
-                labelPesoStack.Children.Add(labelPesoText);
-                Label labelPeso = new Label { Font = Font.SystemFontOfSize(14), HorizontalOptions = LayoutOptions.FillAndExpand, TextColor = Color.FromRgb(77, 77, 77) };
-                labelPeso.SetBinding(Label.TextProperty, new Binding("Numero"));
-                labelPesoStack.Children.Add(labelPeso);
-                secondStack.Children.Add(labelPesoStack);
+                var labelNumeroStack = new StackLayout { WidthRequest = 150 };
+                Label labelNumeroText = new Label { Text = "Número" };
+                labelNumeroStack.Children.Add(labelNumeroText);
+                Label labelNumero = new Label { Font = Font.SystemFontOfSize(14), HorizontalOptions = LayoutOptions.FillAndExpand, TextColor = Color.FromRgb(77, 77, 77) };
+                labelNumero.SetBinding(Label.TextProperty, new Binding("Numero"));
+                labelNumeroStack.Children.Add(labelNumero);
+                secondStack.Children.Add(labelNumeroStack);
 
                 var labelCorStack = new StackLayout { HorizontalOptions = LayoutOptions.FillAndExpand };
                 Label labelCorText = new Label { Text = "Cor" };
