@@ -4,7 +4,7 @@ namespace SoldeTo.Views
 {
     public partial class VisualizarDadosClientes : TabbedPage
     {
-        private sealed partial class dl
+        private sealed partial class HistoricoItemTemplate
         {
             /// <summary>
             /// Builds one row of the purchased-items list. Each call returns a new Grid, so every
@@ -16,7 +16,7 @@ namespace SoldeTo.Views
                 Grid grid = new Grid() { };
                 // Gives the row its own name scope, so element names inside one row never clash
                 // with names on the page or in other rows.
-                global::Xamarin.Forms.Internals.NameScope.SetNameScope((BindableObject)grid, new global::Xamarin.Forms.Internals.NameScope());
+                global::Xamarin.Forms.Internals.NameScope.SetNameScope(grid, new global::Xamarin.Forms.Internals.NameScope());
                 // Rows 0 to 2 hold the field pairs and row 3 holds the separator. All four are
                 // Auto, so each row is only as tall as its content and the row height follows the
                 // font size.
@@ -24,22 +24,22 @@ namespace SoldeTo.Views
                 {
                     Height = new GridLength(1, GridUnitType.Auto)
                 };
-                ((global::Xamarin.Forms.DefinitionCollection<global::Xamarin.Forms.RowDefinition>)((BindableObject)grid).GetValue(Grid.RowDefinitionsProperty)).Add(row0);
+                grid.RowDefinitions.Add(row0);
                 var row1 = new RowDefinition
                 {
                     Height = new GridLength(1, GridUnitType.Auto)
                 };
-                ((global::Xamarin.Forms.DefinitionCollection<global::Xamarin.Forms.RowDefinition>)((BindableObject)grid).GetValue(Grid.RowDefinitionsProperty)).Add(row1);
+                grid.RowDefinitions.Add(row1);
                 var row2 = new RowDefinition
                 {
                     Height = new GridLength(1, GridUnitType.Auto)
                 };
-                ((global::Xamarin.Forms.DefinitionCollection<global::Xamarin.Forms.RowDefinition>)((BindableObject)grid).GetValue(Grid.RowDefinitionsProperty)).Add(row2);
+                grid.RowDefinitions.Add(row2);
                 var row3 = new RowDefinition
                 {
                     Height = new GridLength(1, GridUnitType.Auto)
                 };
-                ((global::Xamarin.Forms.DefinitionCollection<global::Xamarin.Forms.RowDefinition>)((BindableObject)grid).GetValue(Grid.RowDefinitionsProperty)).Add(row3);
+                grid.RowDefinitions.Add(row3);
                 // The five 16.66-star columns share most of the width. The 1-star column5 gets
                 // only 1/84.3 of it, about 1.2 percent: 16.66 × 5 + 1 = 84.3. Changing any weight
                 // shifts every span below.
@@ -47,34 +47,34 @@ namespace SoldeTo.Views
                 {
                     Width = new GridLength(16.66, GridUnitType.Star)
                 };
-                ((global::Xamarin.Forms.DefinitionCollection<global::Xamarin.Forms.ColumnDefinition>)((BindableObject)grid).GetValue(Grid.ColumnDefinitionsProperty)).Add(column0);
+                grid.ColumnDefinitions.Add(column0);
                 var column1 = new ColumnDefinition
                 {
                     Width = new GridLength(16.66, GridUnitType.Star)
                 };
-                ((global::Xamarin.Forms.DefinitionCollection<global::Xamarin.Forms.ColumnDefinition>)((BindableObject)grid).GetValue(Grid.ColumnDefinitionsProperty)).Add(column1);
+                grid.ColumnDefinitions.Add(column1);
                 var column2 = new ColumnDefinition
                 {
                     Width = new GridLength(16.66, GridUnitType.Star)
                 };
-                ((global::Xamarin.Forms.DefinitionCollection<global::Xamarin.Forms.ColumnDefinition>)((BindableObject)grid).GetValue(Grid.ColumnDefinitionsProperty)).Add(column2);
+                grid.ColumnDefinitions.Add(column2);
                 var column3 = new ColumnDefinition
                 {
                     Width = new GridLength(16.66, GridUnitType.Star)
                 };
-                ((global::Xamarin.Forms.DefinitionCollection<global::Xamarin.Forms.ColumnDefinition>)((BindableObject)grid).GetValue(Grid.ColumnDefinitionsProperty)).Add(column3);
+                grid.ColumnDefinitions.Add(column3);
                 var column4 = new ColumnDefinition
                 {
                     Width = new GridLength(16.66, GridUnitType.Star)
                 };
-                ((global::Xamarin.Forms.DefinitionCollection<global::Xamarin.Forms.ColumnDefinition>)((BindableObject)grid).GetValue(Grid.ColumnDefinitionsProperty)).Add(column4);
+                grid.ColumnDefinitions.Add(column4);
                 // Column5 is almost empty width, but the product, value and date spans reach into
                 // it. Removing it changes their column counts.
                 var column5 = new ColumnDefinition
                 {
                     Width = new GridLength(1, GridUnitType.Star)
                 };
-                ((global::Xamarin.Forms.DefinitionCollection<global::Xamarin.Forms.ColumnDefinition>)((BindableObject)grid).GetValue(Grid.ColumnDefinitionsProperty)).Add(column5);
+                grid.ColumnDefinitions.Add(column5);
                 // Row 0 puts the product code in column0 and the product name in columns 1 to 5.
                 // The left margin of 15 is repeated on every field that starts at column0, so the
                 // left edges line up.
@@ -83,8 +83,8 @@ namespace SoldeTo.Views
                     Orientation = StackOrientation.Horizontal,
                     Margin = new Thickness(15, 5, 0, 5)
                 };
-                Grid.SetRow((BindableObject)codigoProdutoLayout, 0);
-                Grid.SetColumn((BindableObject)codigoProdutoLayout, 0);
+                Grid.SetRow(codigoProdutoLayout, 0);
+                Grid.SetColumn(codigoProdutoLayout, 0);
 
                 // A fixed width of 150 keeps the code column the same size in every row whatever
                 // the code length. Sale code, quantity and salesperson use the same width.
@@ -106,10 +106,9 @@ namespace SoldeTo.Views
                     TextColor = Color.FromRgba(77, 77, 77, 255)
                 };
                 {
-                    var bindBase = new global::Xamarin.Forms.Binding();
+                    var bindBase = new Binding();
                     bindBase.Path = "CodigoProduto";
-                    var markupExtension = bindBase;
-                    codigoProdutoValue.SetBinding(global::Xamarin.Forms.Label.TextProperty, markupExtension);
+                    codigoProdutoValue.SetBinding(Label.TextProperty, bindBase);
                 };
                 codigoProdutoStack.Children.Add(codigoProdutoValue);
                 codigoProdutoLayout.Children.Add(codigoProdutoStack);
@@ -121,11 +120,11 @@ namespace SoldeTo.Views
                     Orientation = StackOrientation.Horizontal,
                     Margin = new Thickness(0, 5, 15, 5)
                 };
-                Grid.SetRow((BindableObject)produtoLayout, 0);
-                Grid.SetColumn((BindableObject)produtoLayout, 1);
+                Grid.SetRow(produtoLayout, 0);
+                Grid.SetColumn(produtoLayout, 1);
                 // Starting at column 1, a span of 5 ends at column5, the last column. A larger
                 // span would reach past the defined columns.
-                Grid.SetColumnSpan((BindableObject)produtoLayout, 5);
+                Grid.SetColumnSpan(produtoLayout, 5);
                 var produtoStack = new StackLayout
                 {
                     HorizontalOptions = LayoutOptions.FillAndExpand,
@@ -142,10 +141,9 @@ namespace SoldeTo.Views
                     TextColor = Color.FromRgba(77, 77, 77, 255)
                 };
                 {
-                    var bindBase = new global::Xamarin.Forms.Binding();
+                    var bindBase = new Binding();
                     bindBase.Path = "Produto";
-                    var markupExtension = bindBase;
-                    produtoValue.SetBinding(global::Xamarin.Forms.Label.TextProperty, markupExtension);
+                    produtoValue.SetBinding(Label.TextProperty, bindBase);
                 };
                 produtoStack.Children.Add(produtoValue);
                 produtoLayout.Children.Add(produtoStack);
@@ -171,10 +169,9 @@ namespace SoldeTo.Views
                 codigoVendaValue.FontAttributes = FontAttributes.Bold;
                 codigoVendaValue.FontSize = 14;
                 {
-                    var bindBase = new global::Xamarin.Forms.Binding();
+                    var bindBase = new Binding();
                     bindBase.Path = "CodigoVenda";
-                    var markupExtension = bindBase;
-                    codigoVendaValue.SetBinding(global::Xamarin.Forms.Label.TextProperty, markupExtension);
+                    codigoVendaValue.SetBinding(Label.TextProperty, bindBase);
                 };
                 codigoVendaStack.Children.Add(codigoVendaValue);
                 codigoVendaLayout.Children.Add(codigoVendaStack);
@@ -196,10 +193,9 @@ namespace SoldeTo.Views
                 quantidadeValue.FontAttributes = FontAttributes.Bold;
                 quantidadeValue.FontSize = 14;
                 {
-                    var bindBase = new global::Xamarin.Forms.Binding();
+                    var bindBase = new Binding();
                     bindBase.Path = "Quantidade";
-                    var markupExtension = bindBase;
-                    quantidadeValue.SetBinding(global::Xamarin.Forms.Label.TextProperty, markupExtension);
+                    quantidadeValue.SetBinding(Label.TextProperty, bindBase);
                 };
                 quantidadeStack.Children.Add(quantidadeValue);
                 quantidadeLayout.Children.Add(quantidadeStack);
@@ -220,13 +216,12 @@ namespace SoldeTo.Views
                 valorValue.HorizontalOptions = LayoutOptions.FillAndExpand;
                 valorValue.TextColor = Color.FromRgba(77, 77, 77, 255);
                 {
-                    var bindBase = new global::Xamarin.Forms.Binding();
+                    var bindBase = new Binding();
                     // The label shows the Unitario value with no StringFormat, so its text is
                     // whatever the bound value's string conversion gives. The "R$" appears only in
                     // the title.
                     bindBase.Path = "Unitario";
-                    var markupExtension = bindBase;
-                    valorValue.SetBinding(global::Xamarin.Forms.Label.TextProperty, markupExtension);
+                    valorValue.SetBinding(Label.TextProperty, bindBase);
                 };
                 valorStack.Children.Add(valorValue);
                 valorLayout.Children.Add(valorStack);
@@ -251,10 +246,9 @@ namespace SoldeTo.Views
                 vendedorValue.FontAttributes = FontAttributes.Bold;
                 vendedorValue.FontSize = 14;
                 {
-                    var bindBase = new global::Xamarin.Forms.Binding();
+                    var bindBase = new Binding();
                     bindBase.Path = "Vendedor";
-                    var markupExtension = bindBase;
-                    vendedorValue.SetBinding(global::Xamarin.Forms.Label.TextProperty, markupExtension);
+                    vendedorValue.SetBinding(Label.TextProperty, bindBase);
                 };
                 vendedorStack.Children.Add(vendedorValue);
                 vendedorLayout.Children.Add(vendedorStack);
@@ -275,14 +269,13 @@ namespace SoldeTo.Views
                 emissaoValue.HorizontalOptions = LayoutOptions.FillAndExpand;
                 emissaoValue.TextColor = Color.FromRgba(77, 77, 77, 255);
                 {
-                    var bindBase = new global::Xamarin.Forms.Binding();
+                    var bindBase = new Binding();
                     // The date is shown as day/month/year with two-digit day and month, so the 5th
                     // of March becomes 05/03 followed by the four-digit year. StringFormat only
                     // applies when the bound value is formattable, such as a DateTime.
                     bindBase.StringFormat = "{0:dd/MM/yyyy}";
                     bindBase.Path = "Emissao";
-                    var markupExtension = bindBase;
-                    emissaoValue.SetBinding(global::Xamarin.Forms.Label.TextProperty, markupExtension);
+                    emissaoValue.SetBinding(Label.TextProperty, bindBase);
                 };
                 emissaoStack.Children.Add(emissaoValue);
                 emissaoLayout.Children.Add(emissaoStack);
@@ -297,8 +290,8 @@ namespace SoldeTo.Views
                 };
                 // No column is set, so the separator starts at the default column 0. With a span
                 // of 5 it covers columns 0–4.
-                Grid.SetRow((BindableObject)separator, 3);
-                Grid.SetColumnSpan((BindableObject)separator, 5);
+                Grid.SetRow(separator, 3);
+                Grid.SetColumnSpan(separator, 5);
                 // The separator is added last, so it is drawn over anything else in row 3.
                 grid.Children.Add(separator);
 

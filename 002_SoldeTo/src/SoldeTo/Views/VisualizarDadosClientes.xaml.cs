@@ -32,8 +32,9 @@ namespace SoldeTo.Views
         public VisualizarDadosClientes(SCE_Cliente cliente, bool cadastro = false)
         {
             InitializeComponent();
-            // The purchase history row is the page's own piece (.3 dl).
-            HistoricoList.ItemTemplate = new DataTemplate(new dl().LoadDataTemplate);
+            // The purchase history row is the page's own piece (HistoricoItemTemplate in
+            // VisualizarDadosClientes.TemplateHistorico).
+            HistoricoList.ItemTemplate = new DataTemplate(new HistoricoItemTemplate().LoadDataTemplate);
 
             if (vm == null)
                 ViewModel = new ClienteViewModel();
