@@ -94,65 +94,65 @@ namespace SCEFocus.Mobile.ModelViews
 
                     var _descMaximo = _param.DESCMAXIMO;
 
-                    var _rep2 = new Parametros2();
-                    var _param2 = _rep2.FirstOne(consultouser.Codigoloja, "TRAVA_DESCON_ACRESCIMO");
-                    var _param3 = _rep2.FirstOne(consultouser.Codigoloja, "ORC_CONCRET_VENDA");
-                    var _param4 = _rep2.FirstOne(consultouser.Codigoloja, "DESCONTO_MANUAL_ATAREJO");
-                    var _param5 = _rep2.FirstOne(consultouser.Codigoloja, "INC_CLI_VEND_DIN_CARTAO");
-                    var _param6 = _rep2.FirstOne(consultouser.Codigoloja, "DESC_ORC_POR_PRODUTO");
-                    var _param7 = _rep2.FirstOne(consultouser.Codigoloja, "ESCOLHA_DESC_VALOR_PER_INC_ITEM_PRE_VENDA");
+                    var _repParametros2 = new Parametros2();
+                    var _travarDescontoAcrescimo = _repParametros2.FirstOne(consultouser.Codigoloja, "TRAVA_DESCON_ACRESCIMO");
+                    var _concretizarVenda = _repParametros2.FirstOne(consultouser.Codigoloja, "ORC_CONCRET_VENDA");
+                    var _descontoManualAtacarejo = _repParametros2.FirstOne(consultouser.Codigoloja, "DESCONTO_MANUAL_ATAREJO");
+                    var _incluirClienteVendaDinheiroCartao = _repParametros2.FirstOne(consultouser.Codigoloja, "INC_CLI_VEND_DIN_CARTAO");
+                    var _descontoMaximoPorProduto = _repParametros2.FirstOne(consultouser.Codigoloja, "DESC_ORC_POR_PRODUTO");
+                    var _escolherDescontoPercentualOuValor = _repParametros2.FirstOne(consultouser.Codigoloja, "ESCOLHA_DESC_VALOR_PER_INC_ITEM_PRE_VENDA");
 
-                    bool _param8 = false;
+                    bool _habilitarContraSenha = false;
 
                     try
                     {
-                        _param8 = new ParametrosIntegradorFV().FirstOne(2).Valor;
+                        _habilitarContraSenha = new ParametrosIntegradorFV().FirstOne(2).Valor;
                     }
                     catch
                     {
 
                     }
 
-                    bool _param9 = false;
+                    bool _bloquearVendaDiretaAoConsumidor = false;
                     try
                     {
-                        _param9 = new ParametrosIntegradorFV().FirstOne(6).Valor;
+                        _bloquearVendaDiretaAoConsumidor = new ParametrosIntegradorFV().FirstOne(6).Valor;
                     }
                     catch (System.Exception)
                     {
                     }
 
-                    var _param10 = _param.DESCMAXIMO_FISCAL;
+                    var _descontoMaximoFiscal = _param.DESCMAXIMO_FISCAL;
 
-                    var _param11 = _param.PARAM04 == "0" ? false : true;
-                    var _param12 = _param.PARAM05 == "0" ? false : true;
-                    var _param13 = _param.PARAM26 == "0" ? false : true;
-                    var _param14 = _param.PARAM06 == "0" ? false : true;
-                    var _param15 = _param.PARAM07 == "0" ? false : true;
-                    var _param16 = _rep2.FirstOne(consultouser.Codigoloja, "BLOQ_CLIENTE_EMIS_ORC");
-                    var _param17 = _rep2.FirstOne(consultouser.Codigoloja, "BLQ_CLI_INADIP_FATUR_PLANO_PAGTO");
-                    var _param18 = false;
+                    var _naoRealizarVendasClientes_LimiteCreditoZero = _param.PARAM04 == "0" ? false : true;
+                    var _naoRealizarVendasClientes_TituloEmAberto = _param.PARAM05 == "0" ? false : true;
+                    var _naoRealizarVendasClientes_TituloEmAberto_DebitoMaiorQueLimite = _param.PARAM26 == "0" ? false : true;
+                    var _naoRealizarVendasClientes_TituloEmAtrazo = _param.PARAM06 == "0" ? false : true;
+                    var _naoRealizarVendasClientes_SaldoDevedorMaiorQueLimiteCredito = _param.PARAM07 == "0" ? false : true;
+                    var _bloquearClienteEmissaoOrcamento = _repParametros2.FirstOne(consultouser.Codigoloja, "BLOQ_CLIENTE_EMIS_ORC");
+                    var _bloquearClientePlanoPagamento = _repParametros2.FirstOne(consultouser.Codigoloja, "BLQ_CLI_INADIP_FATUR_PLANO_PAGTO");
+                    var _usarDescricaoPersonalizadaTabelaDePreco = false;
 
                     try
                     {
-                        _param18 = new ParametrosIntegradorFV().FirstOne(8).Valor;
+                        _usarDescricaoPersonalizadaTabelaDePreco = new ParametrosIntegradorFV().FirstOne(8).Valor;
                     }
                     catch (System.Exception)
                     {
                     }
 
-                    var _param19 = "Nao utilizar";
+                    var _balcaoTaxaEntrega = "Nao utilizar";
 
                     try
                     {
-                        _param19 = new ParametrosOutros().FirstOne("BALCAO_TAXA_ENTREGA").Valor;
+                        _balcaoTaxaEntrega = new ParametrosOutros().FirstOne("BALCAO_TAXA_ENTREGA").Valor;
                     }
                     catch
                     {
                     }
 
-                    var _param20 = false;
-                    var _param21 = false;
+                    var _alterarQtdeParcelas = false;
+                    var _alterarDtVencimentoParcelas = false;
 
                     try
                     {
@@ -160,8 +160,8 @@ namespace SCEFocus.Mobile.ModelViews
                         string s1 = acesso6[35].ToString();
                         string s2 = acesso6[36].ToString();
 
-                        _param20 = s1 == "1";
-                        _param21 = s2 == "1";
+                        _alterarQtdeParcelas = s1 == "1";
+                        _alterarDtVencimentoParcelas = s2 == "1";
                     }
                     catch (System.Exception)
                     {
@@ -170,27 +170,27 @@ namespace SCEFocus.Mobile.ModelViews
                     SoldeTo.Classes.Configuracao.Paramentro = new SoldeTo.Models.Parametros()
                     {
                         DescontoMaximo = _descMaximo,
-                        TravarDescontoAcrescimo = _param2.Valor,
-                        ConcretizarVenda = _param3.Valor,
-                        DescontoManualAtacarejo = _param4.Valor,
-                        IncluirClienteVendaDinheiroCartao = _param5.Valor,
-                        DescontoMaximoPorProduto = _param6.Valor,
-                        EscolherDescontoPercentualOuValor = _param7.Valor,
-                        HabilitarContraSenha = _param8,
-                        DescontoMaximoFiscal = _param10,
-                        BloquearVendaDiretaAoConsumidor = _param9,
-                        NaoRealizarVendasClientes_LimiteCreditoZero = _param11,
-                        NaoRealizarVendasClientes_TituloEmAberto = _param12,
-                        NaoRealizarVendasClientes_TituloEmAberto_DebitoMaiorQueLimite = _param13,
-                        NaoRealizarVendasClientes_TituloEmAtrazo = _param14,
-                        NaoRealizarVendasClientes_SaldoDevedorMaiorQueLimiteCredito = _param15,
-                        BloquearClienteEmissaoOrcamento = _param16.Valor,
-                        BloquearClientePlanoPagamento = _param17.Valor,
-                        UsarDescricaoPersonalizadaTabelaDePreco = _param18,
-                        BalcaoTaxaEntrega = !_param19.Equals("Nao utilizar"),
-                        TaxaPorCidade = _param19.Equals("Cobranca por cidade") ? true : false,
-                        AlterarQtdeParcelas = _param20,
-                        AlterarDtVencimentoParcelas = _param21
+                        TravarDescontoAcrescimo = _travarDescontoAcrescimo.Valor,
+                        ConcretizarVenda = _concretizarVenda.Valor,
+                        DescontoManualAtacarejo = _descontoManualAtacarejo.Valor,
+                        IncluirClienteVendaDinheiroCartao = _incluirClienteVendaDinheiroCartao.Valor,
+                        DescontoMaximoPorProduto = _descontoMaximoPorProduto.Valor,
+                        EscolherDescontoPercentualOuValor = _escolherDescontoPercentualOuValor.Valor,
+                        HabilitarContraSenha = _habilitarContraSenha,
+                        DescontoMaximoFiscal = _descontoMaximoFiscal,
+                        BloquearVendaDiretaAoConsumidor = _bloquearVendaDiretaAoConsumidor,
+                        NaoRealizarVendasClientes_LimiteCreditoZero = _naoRealizarVendasClientes_LimiteCreditoZero,
+                        NaoRealizarVendasClientes_TituloEmAberto = _naoRealizarVendasClientes_TituloEmAberto,
+                        NaoRealizarVendasClientes_TituloEmAberto_DebitoMaiorQueLimite = _naoRealizarVendasClientes_TituloEmAberto_DebitoMaiorQueLimite,
+                        NaoRealizarVendasClientes_TituloEmAtrazo = _naoRealizarVendasClientes_TituloEmAtrazo,
+                        NaoRealizarVendasClientes_SaldoDevedorMaiorQueLimiteCredito = _naoRealizarVendasClientes_SaldoDevedorMaiorQueLimiteCredito,
+                        BloquearClienteEmissaoOrcamento = _bloquearClienteEmissaoOrcamento.Valor,
+                        BloquearClientePlanoPagamento = _bloquearClientePlanoPagamento.Valor,
+                        UsarDescricaoPersonalizadaTabelaDePreco = _usarDescricaoPersonalizadaTabelaDePreco,
+                        BalcaoTaxaEntrega = !_balcaoTaxaEntrega.Equals("Nao utilizar"),
+                        TaxaPorCidade = _balcaoTaxaEntrega.Equals("Cobranca por cidade") ? true : false,
+                        AlterarQtdeParcelas = _alterarQtdeParcelas,
+                        AlterarDtVencimentoParcelas = _alterarDtVencimentoParcelas
                     };
 
                     SoldeTo.Classes.Configuracao.MobileConfiguracoes.ExibirLogin = false;
