@@ -135,9 +135,9 @@ namespace SoldeTo.ViewModels
                 if (this.Cadastro)
                 {
                     var clientesBD = new Cliente();
-                    var _oldCodigo = clientesBD.FindOneDescending();
+                    var _clienteMenorCodigo = clientesBD.FindOneMenorCodigo();
 
-                    this.Cliente.Codigo = _oldCodigo.Codigo - 1;
+                    this.Cliente.Codigo = _clienteMenorCodigo.Codigo - 1;
 
                     if (this.Cliente.Codigo == 0)
                     {

@@ -59,7 +59,7 @@ namespace Welnoto.ForcaDeVendas.Repositorio
         /// <summary>
         /// Returns null when the table is empty.
         /// </summary>
-        public SoldeTo.Models.SCE_Cliente FindOneDescending()
+        public SoldeTo.Models.SCE_Cliente FindOneMenorCodigo()
         {
             return SoldeTo.Classes.Aplicativo.db.SCE_Cliente.OrderBy(m => m.Codigo).FirstOrDefault();
         }
