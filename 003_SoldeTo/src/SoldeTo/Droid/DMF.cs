@@ -93,7 +93,7 @@ namespace SoldeTo.Droid
         /// <summary>
         /// Método utilizado para imprimir um texto contendo comandos simples.
         /// </summary>
-        /// <param name="value">Texto para ser impresso.</param>
+        /// <param name="value1">Texto para ser impresso.</param>
         public void EnviarComando1(string value1)
         {
             this.Impressao = this.Impressao + "\x1B" + "@" + "\x1D" + "h" + "P" +
@@ -175,15 +175,14 @@ namespace SoldeTo.Droid
         /// <summary>
         /// Método utilizado para imprimir a NFC-e a partir dos arquivos XML autorizado e de retorno.
         /// </summary>
-        public void ImprimirNFCe(string pathAutorizado, string pathRetorno, string p2, int p3, int p4)
+        public void ImprimirNFCe(string pathAutorizado, string pathRetorno, string linkQrCode, int numColunas, int tipoNF)
         {
             try
             {
-                objDMF.ICFImprimir_NFCe(pathAutorizado,pathRetorno,p2,p3,p4);
+                objDMF.ICFImprimir_NFCe(pathAutorizado,pathRetorno,linkQrCode,numColunas,tipoNF);
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                var dfgdsfg = ex.Message;
             }
         }
         #endregion
