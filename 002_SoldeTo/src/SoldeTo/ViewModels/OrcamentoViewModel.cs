@@ -140,8 +140,8 @@ namespace SoldeTo.ViewModels
                     }
                     else
                     {
-                        var p = db.FindPendenteContraSenha();
-                        foreach (var nota in p)
+                        var pendentes = db.FindPendenteContraSenha();
+                        foreach (var nota in pendentes)
                         {
                             await new RestApi().ConsultaRespostaContraSenhaDesconto(nota.CODIGOVENDA,false);
                         }
@@ -150,9 +150,9 @@ namespace SoldeTo.ViewModels
                     // This first read is used only to refresh the status of documents already
                     // sent; the list shown is read again afterwards, so it reflects any updates
                     // made by those calls.
-                    var orcamentoNaoSincronizado = new ObservableCollection<NVENDA2>(db.FindEmissaoAll((float)Classes.Configuracao.MobileConfiguracoes.CodigoLoja, dataInicio, dataFim));
+                    var orcamentosDoPeriodo = new ObservableCollection<NVENDA2>(db.FindEmissaoAll(Classes.Configuracao.MobileConfiguracoes.CodigoLoja, dataInicio, dataFim));
 
-                    foreach (var doc in orcamentoNaoSincronizado)
+                    foreach (var doc in orcamentosDoPeriodo)
                     {
                         // Only synced documents with an empty COMENTRADA are asked for again, so
                         // documents that already have one are not fetched on each load.
@@ -164,9 +164,9 @@ namespace SoldeTo.ViewModels
                     // A client code of 0 means no client filter, and every quote of the store in
                     // the date range is listed.
                     if (CodigoClientePesquisa.Equals(0))
-                        Orcamentos = new ObservableCollection<NVENDA2>(db.FindEmissaoAll((float)Classes.Configuracao.MobileConfiguracoes.CodigoLoja, dataInicio, dataFim));
+                        Orcamentos = new ObservableCollection<NVENDA2>(db.FindEmissaoAll(Classes.Configuracao.MobileConfiguracoes.CodigoLoja, dataInicio, dataFim));
                     else
-                        Orcamentos = new ObservableCollection<NVENDA2>(db.FindEmissaoCliente((float)Classes.Configuracao.MobileConfiguracoes.CodigoLoja, CodigoClientePesquisa,dataInicio,dataFim));
+                        Orcamentos = new ObservableCollection<NVENDA2>(db.FindEmissaoCliente(Classes.Configuracao.MobileConfiguracoes.CodigoLoja, CodigoClientePesquisa,dataInicio,dataFim));
                 }
                 // IsLabel is true when the list is empty.
                 IsLabel = Orcamentos.Count == 0;
@@ -299,9 +299,9 @@ namespace SoldeTo.ViewModels
             {
                 Venda.OBSERVACAO = observacaoRep.FindByCodigoVenda(nvenda.CODIGOVENDA);
             }
-            using (var repViolation = new NVENDA2_v2_7Rep())
+            using (var nvenda2_v2_7Rep = new NVENDA2_v2_7Rep())
             {
-                Venda.NVENDA2_v2_7 = repViolation.FindOne(nvenda.CODIGOVENDA);
+                Venda.NVENDA2_v2_7 = nvenda2_v2_7Rep.FindOne(nvenda.CODIGOVENDA);
             }
         }
 
@@ -314,8 +314,7 @@ namespace SoldeTo.ViewModels
             decimal totalItens = default(decimal);
             foreach (var item in Nvendi2)
             {
-                decimal xx = item.QUANTIDADE;
-                totalItens += xx;
+                totalItens += item.QUANTIDADE;
             }
             return totalItens.ToString();
         }
@@ -328,8 +327,7 @@ namespace SoldeTo.ViewModels
             decimal vbruto = default(decimal);
             foreach (var item in Nvendi2)
             {
-                decimal ff = item.QUANTIDADE * item.UNITARIO1;
-                vbruto += ff;
+                vbruto += item.QUANTIDADE * item.UNITARIO1;
             }
             return vbruto.ToString("N2");
         }
@@ -342,8 +340,7 @@ namespace SoldeTo.ViewModels
             decimal vtotal = default(decimal);
             foreach (var item in Nvendi2)
             {
-                decimal xx = item.QUANTIDADE * item.UNITARIO2;
-                vtotal += xx;
+                vtotal += item.QUANTIDADE * item.UNITARIO2;
             }
             return vtotal.ToString("N2");
         }
