@@ -28,15 +28,14 @@ namespace SoldeTo.Droid.Renderers
                     if (toolbar.GetChildAt(i) is Android.Widget.ImageButton imageButton &&
                         imageButton.Drawable is DrawerArrowDrawable)
                     {
-                        bool myBool = false;
-                        var test = Application.Current;
-                        var mnu = test.MainPage as MasterDetailPage;
+                        bool temPaginaAnterior = false;
+                        var masterDetail = Application.Current.MainPage as MasterDetailPage;
 
-                        var detalhe = mnu.Detail.Navigation.NavigationStack.Count;
+                        var paginasDetalhe = masterDetail.Detail.Navigation.NavigationStack.Count;
 
-                        if (detalhe > 1)
+                        if (paginasDetalhe > 1)
                         {
-                            myBool = true;
+                            temPaginaAnterior = true;
                         }
                     }
                 }
