@@ -25,20 +25,20 @@ namespace SoldeTo.Views
                 grid.ColumnDefinitions.Add(new ColumnDefinition { Width = new GridLength(15) });
                 grid.ColumnDefinitions.Add(new ColumnDefinition { Width = new GridLength(1, GridUnitType.Star) });
 
-                var rl = new StackLayout();
-                rl.SetValue(Grid.ColumnProperty, 0);
+                var faixaCor = new StackLayout();
+                faixaCor.SetValue(Grid.ColumnProperty, 0);
                 // The strip has no content, so its bound background colour is the only thing it
                 // shows.
-                rl.SetBinding(StackLayout.BackgroundColorProperty, "CorLimiteDeCredito");
-                rl.HorizontalOptions = LayoutOptions.FillAndExpand;
-                grid.Children.Add(rl);
+                faixaCor.SetBinding(StackLayout.BackgroundColorProperty, "CorLimiteDeCredito");
+                faixaCor.HorizontalOptions = LayoutOptions.FillAndExpand;
+                grid.Children.Add(faixaCor);
 
 
-                var sl = new StackLayout();
-                sl.SetValue(Grid.ColumnProperty, 1);
+                var textos = new StackLayout();
+                textos.SetValue(Grid.ColumnProperty, 1);
                 // The 15 horizontal margin separates the text from the colour strip.
-                sl.Margin = new Thickness(15, 10);
-                sl.VerticalOptions = LayoutOptions.Center;
+                textos.Margin = new Thickness(15, 10);
+                textos.VerticalOptions = LayoutOptions.Center;
 
                 var label = new Label();
                 label.SetBinding(Label.TextProperty, "Nome");
@@ -47,23 +47,23 @@ namespace SoldeTo.Views
                 label.FontAttributes = FontAttributes.Bold;
                 label.FontSize = new OnIdiom<double> { Phone = 12, Tablet = 14 };
 
-                sl.Children.Add(label);
+                textos.Children.Add(label);
 
                 label = new Label();
                 label.SetBinding(Label.TextProperty, "DadosCliente");
                 label.HorizontalOptions = LayoutOptions.FillAndExpand;
                 label.TextColor = Color.FromRgb(77, 77, 77);
                 label.FontSize = new OnIdiom<double> { Phone = 12, Tablet = 14 };
-                sl.Children.Add(label);
+                textos.Children.Add(label);
 
                 label = new Label();
                 label.SetBinding(Label.TextProperty, "DadosEndereco");
                 label.HorizontalOptions = LayoutOptions.FillAndExpand;
                 label.TextColor = Color.FromRgb(77, 77, 77);
                 label.FontSize = new OnIdiom<double> { Phone = 12, Tablet = 14 };
-                sl.Children.Add(label);
+                textos.Children.Add(label);
 
-                grid.Children.Add(sl);
+                grid.Children.Add(textos);
 
                 vc.View = grid;
                 return vc;
