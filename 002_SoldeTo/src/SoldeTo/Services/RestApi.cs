@@ -385,7 +385,7 @@ namespace SoldeTo.Services
                     var descontoManualAtacarejo = new Welnoto.ForcaDeVendas.Repositorio.Parametros2().FirstOne(Configuracao.MobileConfiguracoes.CodigoLoja, "DESCONTO_MANUAL_ATAREJO").Valor;
                     var incluirClienteVendaDinheiroCartao = new Welnoto.ForcaDeVendas.Repositorio.Parametros2().FirstOne(Configuracao.MobileConfiguracoes.CodigoLoja, "INC_CLI_VEND_DIN_CARTAO").Valor;
                     var descontoMaximoPorProduto = new Welnoto.ForcaDeVendas.Repositorio.Parametros2().FirstOne(Configuracao.MobileConfiguracoes.CodigoLoja, "DESC_ORC_POR_PRODUTO").Valor;
-                    var desc_acrs_por_clau_mantm = new Welnoto.ForcaDeVendas.Repositorio.Parametros2().FirstOne(Configuracao.MobileConfiguracoes.CodigoLoja, "ESCOLHA_DESC_VALOR_PER_INC_ITEM_PRE_VENDA").Valor;
+                    var escolherDescontoPercentualOuValor = new Welnoto.ForcaDeVendas.Repositorio.Parametros2().FirstOne(Configuracao.MobileConfiguracoes.CodigoLoja, "ESCOLHA_DESC_VALOR_PER_INC_ITEM_PRE_VENDA").Valor;
 
                     var habilitarContraSenha = false;
 
@@ -400,11 +400,11 @@ namespace SoldeTo.Services
 
                     }
 
-                    var bloquAoConsumidor = false;
+                    var bloquearVendaDiretaAoConsumidor = false;
 
                     try
                     {
-                        bloquAoConsumidor = new ParametrosIntegradorFV().FirstOne(6).Valor;
+                        bloquearVendaDiretaAoConsumidor = new ParametrosIntegradorFV().FirstOne(6).Valor;
                     }
                     catch (Exception)
                     {
@@ -458,10 +458,10 @@ namespace SoldeTo.Services
                         DescontoManualAtacarejo = descontoManualAtacarejo,
                         IncluirClienteVendaDinheiroCartao = incluirClienteVendaDinheiroCartao,
                         DescontoMaximoPorProduto = descontoMaximoPorProduto,
-                        EscolherDescontoPercentualOuValor = desc_acrs_por_clau_mantm,
+                        EscolherDescontoPercentualOuValor = escolherDescontoPercentualOuValor,
                         HabilitarContraSenha = habilitarContraSenha,
                         DescontoMaximoFiscal = descontoMaximoPreVendaFiscal,
-                        BloquearVendaDiretaAoConsumidor = bloquAoConsumidor,
+                        BloquearVendaDiretaAoConsumidor = bloquearVendaDiretaAoConsumidor,
                         NaoRealizarVendasClientes_LimiteCreditoZero = NaoRealizarVendasClientes_LimiteCreditoZero,
                         NaoRealizarVendasClientes_TituloEmAberto = NaoRealizarVendasClientes_TituloEmAberto,
                         NaoRealizarVendasClientes_TituloEmAberto_DebitoMaiorQueLimite = NaoRealizarVendasClientes_TituloEmAberto_DebitoMaiorQueLimite,
@@ -484,9 +484,8 @@ namespace SoldeTo.Services
                         await (Xamarin.Forms.Application.Current?.MainPage?.DisplayAlert(Aplicativo.Title, "Não foi possível conectar no servidor, entre em contato com sua revenda.", "OK") ?? Task.CompletedTask);
                 }
             }
-            catch (Exception mx)
+            catch (Exception)
             {
-                _ = mx;
             }
         }
 
@@ -637,7 +636,7 @@ namespace SoldeTo.Services
                 var descontoManualAtacarejo = new Welnoto.ForcaDeVendas.Repositorio.Parametros2().FirstOne(Configuracao.MobileConfiguracoes.CodigoLoja, "DESCONTO_MANUAL_ATAREJO").Valor;
                 var incluirClienteVendaDinheiroCartao = new Welnoto.ForcaDeVendas.Repositorio.Parametros2().FirstOne(Configuracao.MobileConfiguracoes.CodigoLoja, "INC_CLI_VEND_DIN_CARTAO").Valor;
                 var descontoMaximoPorProduto = new Welnoto.ForcaDeVendas.Repositorio.Parametros2().FirstOne(Configuracao.MobileConfiguracoes.CodigoLoja, "DESC_ORC_POR_PRODUTO").Valor;
-                var desc_acrs_por_clau_mantm = new Welnoto.ForcaDeVendas.Repositorio.Parametros2().FirstOne(Configuracao.MobileConfiguracoes.CodigoLoja, "ESCOLHA_DESC_VALOR_PER_INC_ITEM_PRE_VENDA").Valor;
+                var escolherDescontoPercentualOuValor = new Welnoto.ForcaDeVendas.Repositorio.Parametros2().FirstOne(Configuracao.MobileConfiguracoes.CodigoLoja, "ESCOLHA_DESC_VALOR_PER_INC_ITEM_PRE_VENDA").Valor;
 
 
                 var habilitarContraSenha = false;
@@ -654,11 +653,11 @@ namespace SoldeTo.Services
 
 
                 var descontoMaximoPreVendaFiscal = dbParametros.DESCMAXIMO_FISCAL;
-                var bloquAoConsumidor = false;
+                var bloquearVendaDiretaAoConsumidor = false;
 
                 try
                 {
-                    bloquAoConsumidor = new ParametrosIntegradorFV().FirstOne(6).Valor;
+                    bloquearVendaDiretaAoConsumidor = new ParametrosIntegradorFV().FirstOne(6).Valor;
                 }
                 catch (Exception)
                 {
@@ -704,10 +703,10 @@ namespace SoldeTo.Services
                     DescontoManualAtacarejo = descontoManualAtacarejo,
                     IncluirClienteVendaDinheiroCartao = incluirClienteVendaDinheiroCartao,
                     DescontoMaximoPorProduto = descontoMaximoPorProduto,
-                    EscolherDescontoPercentualOuValor = desc_acrs_por_clau_mantm,
+                    EscolherDescontoPercentualOuValor = escolherDescontoPercentualOuValor,
                     HabilitarContraSenha = habilitarContraSenha,
                     DescontoMaximoFiscal = descontoMaximoPreVendaFiscal,
-                    BloquearVendaDiretaAoConsumidor = bloquAoConsumidor,
+                    BloquearVendaDiretaAoConsumidor = bloquearVendaDiretaAoConsumidor,
                     NaoRealizarVendasClientes_LimiteCreditoZero = NaoRealizarVendasClientes_LimiteCreditoZero,
                     NaoRealizarVendasClientes_TituloEmAberto = NaoRealizarVendasClientes_TituloEmAberto,
                     NaoRealizarVendasClientes_TituloEmAberto_DebitoMaiorQueLimite = NaoRealizarVendasClientes_TituloEmAberto_DebitoMaiorQueLimite,
@@ -741,15 +740,15 @@ namespace SoldeTo.Services
 
             // value is expected in the form "selector|key". A selector of "0" picks the primary
             // host and any other value picks the secondary host. The text after the first '|' is
-            // sent as chaveConfiguracao. Without a '|', indexing cnpj[1] throws.
-            var cnpj = value.Split('|');
+            // sent as chaveConfiguracao. Without a '|', indexing partes[1] throws.
+            var partes = value.Split('|');
 
-            var clientMain = new RestClient(HostsFixos.Url(cnpj[0] == "0" ? "https://config-primario.example/integracaoForcaVendaMobile/lerConfiguracoesDadosOrigemSce" : "https://config-secundario.example/integracaoForcaVendaMobile/lerConfiguracoesDadosOrigemSce"));
+            var clientMain = new RestClient(HostsFixos.Url(partes[0] == "0" ? "https://config-primario.example/integracaoForcaVendaMobile/lerConfiguracoesDadosOrigemSce" : "https://config-secundario.example/integracaoForcaVendaMobile/lerConfiguracoesDadosOrigemSce"));
             var requestMain = new RestRequest(Method.POST);
             requestMain.AddHeader("Postman-Token", "224a60b1-bdc0-4f47-9204-3560230bc3bb");
             requestMain.AddHeader("cache-control", "no-cache");
             requestMain.AddHeader("Content-Type", "application/x-www-form-urlencoded");
-            requestMain.AddParameter("undefined", $"chaveConfiguracao={cnpj[1]}&undefined=", ParameterType.RequestBody);
+            requestMain.AddParameter("undefined", $"chaveConfiguracao={partes[1]}&undefined=", ParameterType.RequestBody);
             IRestResponse responseMain = clientMain.Execute(requestMain);
             if (responseMain.IsSuccessful)
             {
@@ -822,9 +821,9 @@ namespace SoldeTo.Services
                 return;
             }
 
-            // msgErro counts only HTTP failures. msgSucesso keeps the last message the server
+            // qtdeErros counts only HTTP failures. msgSucesso keeps the last message the server
             // returned.
-            var msgErro = 0;
+            var qtdeErros = 0;
             var msgSucesso = "";
 
             foreach (var item in venda)
@@ -904,7 +903,7 @@ namespace SoldeTo.Services
                 }
                 else
                 {
-                    msgErro++;
+                    qtdeErros++;
                 }
 
             }
@@ -913,9 +912,9 @@ namespace SoldeTo.Services
             // list was empty.
             if (exibirMsg)
             {
-                if (msgErro > 0)
+                if (qtdeErros > 0)
                 {
-                    await (Xamarin.Forms.Application.Current?.MainPage?.DisplayAlert(Aplicativo.Title, $"Não foi possível sincronizar {msgErro} orçamento(s), consulte os orçamentos para ver mais detalhes.", "OK") ?? Task.CompletedTask);
+                    await (Xamarin.Forms.Application.Current?.MainPage?.DisplayAlert(Aplicativo.Title, $"Não foi possível sincronizar {qtdeErros} orçamento(s), consulte os orçamentos para ver mais detalhes.", "OK") ?? Task.CompletedTask);
                 }
                 else
                 {
@@ -1028,9 +1027,8 @@ namespace SoldeTo.Services
                     // and Base64 text never contains one. Only the first entry in retorno is used.
                     venDA = Newtonsoft.Json.JsonConvert.DeserializeObject<VENDA_CONTASENHA>(Utils.Base64Decode(responseObject.retorno[0].itensResposta.Replace(",", "")));
                 }
-                catch (Exception mx)
+                catch (Exception)
                 {
-                    _ = mx;
                     await (Xamarin.Forms.Application.Current?.MainPage?.DisplayAlert(Aplicativo.Title, $"Arquivo inválido, entre em contato com sua revenda. Código: 105, Codigo venda: {codigoVenda}", "OK") ?? Task.CompletedTask);
 
                     return false;
@@ -1265,19 +1263,19 @@ namespace SoldeTo.Services
                                                 nvenda.DATA_IMPRESSAO_ECF_DAV = DateTime.Now;
                                                 dbNVENDA.Update(nvenda);
 
-                                                foreach (var itemDa in venDA.NVENDI2)
+                                                foreach (var itemResposta in venDA.NVENDI2)
                                                 {
                                                     using (var db = new NVENDI2Rep())
                                                     {
-                                                        var nvendi = db.FindOne(itemDa.Id);
-                                                        nvendi.UNITARIO1 = itemDa.UNITARIO1;
-                                                        nvendi.UNITARIO2 = itemDa.UNITARIO2;
-                                                        nvendi.NVTOTAL = itemDa.NVTOTAL;
-                                                        nvendi.VALOR_DESCONTO = itemDa.VALOR_DESCONTO;
-                                                        nvendi.VALOR_ACRESCIMO = itemDa.VALOR_ACRESCIMO;
+                                                        var nvendi = db.FindOne(itemResposta.Id);
+                                                        nvendi.UNITARIO1 = itemResposta.UNITARIO1;
+                                                        nvendi.UNITARIO2 = itemResposta.UNITARIO2;
+                                                        nvendi.NVTOTAL = itemResposta.NVTOTAL;
+                                                        nvendi.VALOR_DESCONTO = itemResposta.VALOR_DESCONTO;
+                                                        nvendi.VALOR_ACRESCIMO = itemResposta.VALOR_ACRESCIMO;
 
-                                                        nvendi.PercentualAprovado = itemDa.NPDESC;
-                                                        nvendi.NPDESC = itemDa.NPDESC;
+                                                        nvendi.PercentualAprovado = itemResposta.NPDESC;
+                                                        nvendi.NPDESC = itemResposta.NPDESC;
 
                                                         db.Update(nvendi);
                                                     }
@@ -1347,7 +1345,7 @@ namespace SoldeTo.Services
                 else
                 {
 
-                    var xmlRetorno = responseObject.retorno.xml_assinado;
+                    var xmlAssinado = responseObject.retorno.xml_assinado;
 
                     try
                     {
@@ -1367,7 +1365,7 @@ namespace SoldeTo.Services
                             System.IO.File.Delete(xmlLocation);
                         }
 
-                        var xmlFile = Utils.StringToStream(xmlRetorno.ToString());
+                        var xmlFile = Utils.StringToStream(xmlAssinado.ToString());
                         System.IO.File.WriteAllBytes(xmlLocation, Utils.ReadFully(xmlFile));
                     }
                     catch (Exception)
@@ -1380,7 +1378,7 @@ namespace SoldeTo.Services
 
 
 
-                    var xmlRetorno2 = responseObject.retorno.xml_retorno;
+                    var xmlRetorno = responseObject.retorno.xml_retorno;
 
                     try
                     {
@@ -1397,7 +1395,7 @@ namespace SoldeTo.Services
                             System.IO.File.Delete(xmlLocation);
                         }
 
-                        var xmlFile = Utils.StringToStream(xmlRetorno2.ToString());
+                        var xmlFile = Utils.StringToStream(xmlRetorno.ToString());
                         System.IO.File.WriteAllBytes(xmlLocation, Utils.ReadFully(xmlFile));
                     }
                     catch (Exception)
@@ -1407,7 +1405,7 @@ namespace SoldeTo.Services
 
 
 
-                    var xmlRetorno3 = responseObject.retorno.deOlhoNoImposto;
+                    var deOlhoNoImposto = responseObject.retorno.deOlhoNoImposto;
 
                     try
                     {
@@ -1424,7 +1422,7 @@ namespace SoldeTo.Services
                             System.IO.File.Delete(xmlLocation);
                         }
 
-                        var xmlFile = Utils.StringToStream(xmlRetorno3.ToString());
+                        var xmlFile = Utils.StringToStream(deOlhoNoImposto.ToString());
                         System.IO.File.WriteAllBytes(xmlLocation, Utils.ReadFully(xmlFile));
                     }
                     catch (Exception)
