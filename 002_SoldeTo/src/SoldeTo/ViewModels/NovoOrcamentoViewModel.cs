@@ -520,9 +520,9 @@ namespace SoldeTo.ViewModels
 			// Clearing first empties the bound list right away, and then the new instance replaces
 			// it.
 			PedidosClientes.Clear();
-			using (var repPeddProdesentes = new NVENDA2Rep())
+			using (var repNVENDA2 = new NVENDA2Rep())
 			{
-				PedidosClientes = new ObservableCollection<NVENDA2>(repPeddProdesentes.FindAllCliente(this.venda.NVENDA2.CODCLIENTE));
+				PedidosClientes = new ObservableCollection<NVENDA2>(repNVENDA2.FindAllCliente(this.venda.NVENDA2.CODCLIENTE));
 			}
 
 			IsBusy = false;
@@ -536,9 +536,9 @@ namespace SoldeTo.ViewModels
 
 			IsBusy = true;
 			ItensPedidosClientes.Clear();
-			using (var repPeddProdesentes = new NVENDI2Rep())
+			using (var repNVENDI2 = new NVENDI2Rep())
 			{
-				ItensPedidosClientes = new ObservableCollection<NVENDI2>(repPeddProdesentes.FindCodigoVenda(codVenda));
+				ItensPedidosClientes = new ObservableCollection<NVENDI2>(repNVENDI2.FindCodigoVenda(codVenda));
 			}
 
 			IsBusy = false;
@@ -670,8 +670,7 @@ namespace SoldeTo.ViewModels
             decimal valorBruto = new decimal();
             foreach (NVENDI2 nVendi2 in Nvendi2)
             {
-                decimal valor = nVendi2.QUANTIDADE * nVendi2.UNITARIO1;
-                valorBruto += valor;
+                valorBruto += nVendi2.QUANTIDADE * nVendi2.UNITARIO1;
             }
 
             return ValorBruto = valorBruto.ToString("N2");
@@ -685,8 +684,7 @@ namespace SoldeTo.ViewModels
                 {
                     // A surcharge only counts when NPACRE is positive. It equals the unit price
                     // difference times quantity.
-                    decimal valor = (nVendi2.QUANTIDADE * nVendi2.UNITARIO2) - (nVendi2.QUANTIDADE * nVendi2.UNITARIO1);
-                    valorAcrescimo += valor; 
+                    valorAcrescimo += (nVendi2.QUANTIDADE * nVendi2.UNITARIO2) - (nVendi2.QUANTIDADE * nVendi2.UNITARIO1);
                 }
             }
 
@@ -699,8 +697,7 @@ namespace SoldeTo.ViewModels
             {
                 // The total uses UNITARIO2, the price after discount or surcharge, while the gross
                 // value uses UNITARIO1.
-                decimal valor = nVendi2.QUANTIDADE * nVendi2.UNITARIO2;
-                valorTotal += valor;
+                valorTotal += nVendi2.QUANTIDADE * nVendi2.UNITARIO2;
             }
             ValorFrete = venda.NVENDA2.FRETE.ToString("N2");
             // Freight goes through the same N2 string round trip as the item totals, so it is
@@ -717,8 +714,7 @@ namespace SoldeTo.ViewModels
                 {
                     // A discount only counts when NPDESC is positive. Gross minus net per item
                     // gives a positive amount when UNITARIO2 is below UNITARIO1.
-                    decimal valor = (nVendi2.QUANTIDADE * nVendi2.UNITARIO1) - (nVendi2.QUANTIDADE * nVendi2.UNITARIO2);
-                    valorDesconto += valor;
+                    valorDesconto += (nVendi2.QUANTIDADE * nVendi2.UNITARIO1) - (nVendi2.QUANTIDADE * nVendi2.UNITARIO2);
                 }
             }
 
@@ -736,8 +732,8 @@ namespace SoldeTo.ViewModels
             // Each share is rounded to cents by formatting and reparsing, and the cent remainder
             // goes to the last instalment. Example: 100.00 over 3 gives 33.33, 33.33 and 33.34. An
             // empty plan makes the count zero, and the division then throws.
-            decimal valorParcela = decimal.Parse((total / (decimal)quantidadeparcelas).ToString("N2"));
-            decimal result = valorParcela * (decimal)quantidadeparcelas;
+            decimal valorParcela = decimal.Parse((total / quantidadeparcelas).ToString("N2"));
+            decimal result = valorParcela * quantidadeparcelas;
             decimal resultsobra = total - result;
             int parcela = 1;
             foreach (SCE_PrazosItem prazosItem in listPrazosItem)
@@ -751,15 +747,15 @@ namespace SoldeTo.ViewModels
                 {
                     IdNvenda2 = Nvenda2.CODIGOVENDA,
                     EMISSAO = DateTime.Now,
-                    FORMPAGTO = (decimal)prazosItem.CODIGOFORMA,
-                    PARCELA = (decimal)prazosItem.PARCELA,
+                    FORMPAGTO = prazosItem.CODIGOFORMA,
+                    PARCELA = prazosItem.PARCELA,
                     PERDESC = 0,
                     TITULO = Nvenda2.CODIGOVENDA,
                     TOTBRUT = decimal.Parse(this.ValorTotal),
                     VALDESC = 0,
                     VALOR = valorParcela,
                     VALOR_PAGO = 0,
-                    VENCIMENTO = DateTime.Now.AddDays((double)prazosItem.DIAS),
+                    VENCIMENTO = DateTime.Now.AddDays(prazosItem.DIAS),
                 };
 				using (var repOrcParcela = new ORCPARCRep())
                 {
@@ -780,10 +776,10 @@ namespace SoldeTo.ViewModels
 			List<SCE_PrazosItem> listPrazosItem = await ExecuteLoadPrazoItemComand(Nvenda2.CODPLANO);
 			decimal total = decimal.Parse(this.ValorTotal);
 			int quantidadeparcelas = listPrazosItem.Count;
-			// Same split as the overload above: round each share to cents, then add the leftover
+			// Same split as ExecuteGerarOrcParcCommand: round each share to cents, then add the leftover
 			// cents to the last one so the instalments sum exactly to the total.
-			decimal valorParcela = decimal.Parse((total / (decimal)quantidadeparcelas).ToString("N2"));
-			decimal result = valorParcela * (decimal)quantidadeparcelas;
+			decimal valorParcela = decimal.Parse((total / quantidadeparcelas).ToString("N2"));
+			decimal result = valorParcela * quantidadeparcelas;
 			decimal resultsobra = total - result;
 			int parcela = 1;
 			foreach (SCE_PrazosItem prazosItem in listPrazosItem)
@@ -796,15 +792,15 @@ namespace SoldeTo.ViewModels
 				{
 					IdNvenda2 = Nvenda2.CODIGOVENDA,
 					EMISSAO = DateTime.Now,
-					FORMPAGTO = (decimal)prazosItem.CODIGOFORMA,
-					PARCELA = (decimal)parcela,
+					FORMPAGTO = prazosItem.CODIGOFORMA,
+					PARCELA = parcela,
 					PERDESC = 0,
 					TITULO = Nvenda2.CODIGOVENDA,
 					TOTBRUT = decimal.Parse(this.ValorTotal),
 					VALDESC = 0,
 					VALOR = valorParcela,
 					VALOR_PAGO = 0,
-					VENCIMENTO = DateTime.Now.AddDays((double)prazosItem.DIAS),
+					VENCIMENTO = DateTime.Now.AddDays(prazosItem.DIAS),
 				};
 
 				using (var repOrcParcela = new ORCPARCRep())
@@ -830,8 +826,8 @@ namespace SoldeTo.ViewModels
 			// The share comes from the count the seller picked, not from the plan's length.
 			// Example: 100.00 in 4 gives 25.00 each and a remainder of zero. A count of zero
 			// throws on division.
-			decimal valorParcela = decimal.Parse((total / (decimal)quantidadeparcelas).ToString("N2"));
-			decimal result = valorParcela * (decimal)quantidadeparcelas;
+			decimal valorParcela = decimal.Parse((total / quantidadeparcelas).ToString("N2"));
+			decimal result = valorParcela * quantidadeparcelas;
 			decimal resultsobra = total - result;
 			int parcela = 1;
 			foreach (SCE_PrazosItem prazosItem in listPrazosItem)
@@ -847,15 +843,15 @@ namespace SoldeTo.ViewModels
 				{
 					IdNvenda2 = Nvenda2.CODIGOVENDA,
 					EMISSAO = DateTime.Now,
-					FORMPAGTO = (decimal)prazosItem.CODIGOFORMA,
-					PARCELA = (decimal)parcela,
+					FORMPAGTO = prazosItem.CODIGOFORMA,
+					PARCELA = parcela,
 					PERDESC = 0,
 					TITULO = Nvenda2.CODIGOVENDA,
 					TOTBRUT = decimal.Parse(this.ValorTotal),
 					VALDESC = 0,
 					VALOR = valorParcela,
 					VALOR_PAGO = 0,
-					VENCIMENTO = DateTime.Now.AddDays((double)prazosItem.DIAS),
+					VENCIMENTO = DateTime.Now.AddDays(prazosItem.DIAS),
 				};
 
 				using (var repOrcParcela = new ORCPARCRep())
@@ -893,15 +889,15 @@ namespace SoldeTo.ViewModels
 					{
 						IdNvenda2 = Nvenda2.CODIGOVENDA,
 						EMISSAO = DateTime.Now,
-						FORMPAGTO = (decimal)prazosItem.CODIGOFORMA,
-						PARCELA = (decimal)parcela,
+						FORMPAGTO = prazosItem.CODIGOFORMA,
+						PARCELA = parcela,
 						PERDESC = 0,
 						TITULO = Nvenda2.CODIGOVENDA,
 						TOTBRUT = decimal.Parse(this.ValorTotal),
 						VALDESC = 0,
 						VALOR = valorParcela,
 						VALOR_PAGO = 0,
-						VENCIMENTO = DateTime.Now.AddDays((double)(prazosItem.DIAS + dias)),
+						VENCIMENTO = DateTime.Now.AddDays(prazosItem.DIAS + dias),
 					};
 
 					using (var repOrcParcela = new ORCPARCRep())
@@ -1090,9 +1086,9 @@ namespace SoldeTo.ViewModels
 		{
 			// The loop runs over a copy because each item is removed from and re-added to Nvendi2
 			// inside it, and changing the collection being enumerated would throw.
-			var nvendaList2 = new List<NVENDI2>((ObservableCollection<NVENDI2>)GetNvendi2());
+			var copiaNvendi2 = new List<NVENDI2>((ObservableCollection<NVENDI2>)GetNvendi2());
 
-			foreach (var item in nvendaList2)
+			foreach (var item in copiaNvendi2)
 			{
 				// A value-type discount is turned into a percentage of the item's unit price.
 				// Example: 5.00 off a 20.00 unit gives 25. A UNITARIO1 of zero makes this division
