@@ -37,12 +37,10 @@ namespace SoldeTo.Controlls.TextChangedNovoOrcamento
 
             if (!string.IsNullOrWhiteSpace(args.NewTextValue))
             {
-                string teste = args.NewTextValue;
-
                         decimal valorUnit = 0;
                         try
                         {
-                            valorUnit = decimal.Parse(teste);
+                            valorUnit = decimal.Parse(args.NewTextValue);
                         }
                         catch (Exception)
                         {
@@ -52,31 +50,31 @@ namespace SoldeTo.Controlls.TextChangedNovoOrcamento
                             StaticViewModel.novoOrcamentoStaticViewModel.ValorVendaProduto = StaticViewModel.novoOrcamentoStaticViewModel.ValorTotalProduto;
                         }
 
-                        decimal valorVenda = 0;
+                        decimal valorTabela = 0;
                         decimal desconto = 0;
                         decimal quantidade = 0;
                         try
                         {
-                            valorVenda = decimal.Parse(StaticViewModel.novoOrcamentoStaticViewModel.ValorTotalProduto);
+                            valorTabela = decimal.Parse(StaticViewModel.novoOrcamentoStaticViewModel.ValorTotalProduto);
                             desconto = decimal.Parse(StaticViewModel.novoOrcamentoStaticViewModel.ValorDescontoAcrescimo);
                             quantidade = decimal.Parse(StaticViewModel.novoOrcamentoStaticViewModel.QuantidadeProduto);
                             bool isDesconto = StaticViewModel.novoOrcamentoStaticViewModel.DescontoAcrecimoSelecionado.Equals("DESCONTO");
 
                             // A price below the list price becomes a percentage discount. Example:
                             // list 50, sale 40 gives 20,000%.
-                            if (valorUnit < valorVenda)
+                            if (valorUnit < valorTabela)
                             {
                                 StaticViewModel.novoOrcamentoStaticViewModel.DescontoAcrecimoSelecionado = "DESCONTO";
                                 StaticViewModel.novoOrcamentoStaticViewModel.TipoDescontoAcrecimoSelecionado = "Percentual (%)";
                                 // Three decimals keep the percentage precise enough to rebuild the
                                 // sale price.
-                                StaticViewModel.novoOrcamentoStaticViewModel.ValorDescontoAcrescimo = (100 - (valorUnit * 100 / valorVenda)).ToString("N3");
+                                StaticViewModel.novoOrcamentoStaticViewModel.ValorDescontoAcrescimo = (100 - (valorUnit * 100 / valorTabela)).ToString("N3");
                             }
-                            else if (valorUnit > valorVenda)
+                            else if (valorUnit > valorTabela)
                             {
                                 StaticViewModel.novoOrcamentoStaticViewModel.DescontoAcrecimoSelecionado = "ACRÉSCIMO";
                                 StaticViewModel.novoOrcamentoStaticViewModel.TipoDescontoAcrecimoSelecionado = "Valor (R$)";
-                                StaticViewModel.novoOrcamentoStaticViewModel.ValorDescontoAcrescimo = ((valorUnit - valorVenda) * quantidade).ToString("N2");
+                                StaticViewModel.novoOrcamentoStaticViewModel.ValorDescontoAcrescimo = ((valorUnit - valorTabela) * quantidade).ToString("N2");
                             }
                             else
                             {
