@@ -153,9 +153,9 @@ namespace SoldeTo.Views
 
             UserDialogs.Instance.Loading("");
             await Task.Delay(1000);
-            var ourSender = (NVENDA2)((MenuItem)sender).CommandParameter;
+            var orcamento = (NVENDA2)((MenuItem)sender).CommandParameter;
             // Quotes that are already synchronized are refused with an alert and nothing is sent.
-            if (ourSender.Sincronizado)
+            if (orcamento.Sincronizado)
             {
                 var alerta = Application.Current?.MainPage?.DisplayAlert(Aplicativo.Title, "O orçamento já está sincronizado.", "OK");
                 if (alerta != null)
@@ -168,28 +168,28 @@ namespace SoldeTo.Views
             {
                 using (ContraSenha cs = new ContraSenha())
                 {
-                    cs.codigoVenda = ourSender.CODIGOVENDA;
+                    cs.codigoVenda = orcamento.CODIGOVENDA;
                     cs.tokenCliente = Configuracao.MobileConfiguracoes.Token_Cliente;
 
                     // The three flags are set before serializing, so the JSON sent to the server
                     // already shows the quote as released. They are set on the bound item even
                     // when the server call fails; only Sincronizado and the local update wait for
                     // success.
-                    ourSender.FiscalLiberouOrcamento = true;
-                    ourSender.RespostaContraSenha = true;
-                    ourSender.SincronizadoContraSenha = true;
+                    orcamento.FiscalLiberouOrcamento = true;
+                    orcamento.RespostaContraSenha = true;
+                    orcamento.SincronizadoContraSenha = true;
 
                     // FiscalLiberouOrcamento was just set to true, so ItemCancelado is always 0
                     // here.
-                    cs.ItemCancelado = (ourSender.FiscalLiberouOrcamento) ? 0 : 1;
+                    cs.ItemCancelado = (orcamento.FiscalLiberouOrcamento) ? 0 : 1;
 
                     var vendaSerializer = new VENDA_CONTASENHA();
-                    vendaSerializer.NVENDA2 = ourSender;
+                    vendaSerializer.NVENDA2 = orcamento;
                     using (var _rep = new NVENDI2Rep())
                     {
                         // The payload carries the quote header plus all its item rows looked up by
                         // CODIGOVENDA.
-                        vendaSerializer.NVENDI2 = new System.Collections.ObjectModel.ObservableCollection<NVENDI2>(_rep.FindNumVenda(ourSender.CODIGOVENDA));
+                        vendaSerializer.NVENDI2 = new System.Collections.ObjectModel.ObservableCollection<NVENDI2>(_rep.FindNumVenda(orcamento.CODIGOVENDA));
                     }
                     cs.itensResposta = JsonConvert.SerializeObject(vendaSerializer);
 
@@ -198,10 +198,10 @@ namespace SoldeTo.Views
                     // On failure the row stays unsynchronized and can be released again.
                     if (update)
                     {
-                        ourSender.Sincronizado = true;
+                        orcamento.Sincronizado = true;
                         using (var venRep = new NVENDA2Rep())
                         {
-                            venRep.Update(ourSender);
+                            venRep.Update(orcamento);
                         }
                     }
                 }
