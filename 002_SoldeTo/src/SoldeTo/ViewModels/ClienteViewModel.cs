@@ -53,7 +53,7 @@ namespace SoldeTo.ViewModels
                 decimal total = 0;
                 foreach (SCE_TitulosCliente titulosCliente in TitulosCliente)
                 {
-                    total += (decimal)titulosCliente.Valor;
+                    total += titulosCliente.Valor;
                 }
                 this.TotalDebito = "Total de Débitos: " + total.ToString("N2");
             }
