@@ -97,44 +97,44 @@ namespace ForcaDeVendas.Views.Login
 
                     try
                     {
-                        using (NVENDA2Rep dbNota2 = new NVENDA2Rep())
+                        using (NVENDA2Rep dbNVENDA2 = new NVENDA2Rep())
                         {
                             List<SoldeTo.Models.NVENDA2> nVENDA2 = Aplicativo.db.NVENDA2.ToList();
 
-                            dbNota2.InsertRange(nVENDA2);
+                            dbNVENDA2.InsertRange(nVENDA2);
                         }
                     }
                     catch (Exception) { };
 
                     try
                     {
-                        using (NVENDI2Rep dbNota2 = new NVENDI2Rep())
+                        using (NVENDI2Rep dbNVENDI2 = new NVENDI2Rep())
                         {
-                            List<SoldeTo.Models.NVENDI2> nVENDA2 = Aplicativo.db.NVENDI2.ToList();
+                            List<SoldeTo.Models.NVENDI2> nVENDI2 = Aplicativo.db.NVENDI2.ToList();
 
-                            dbNota2.InsertRange(nVENDA2);
+                            dbNVENDI2.InsertRange(nVENDI2);
                         }
                     }
                     catch (Exception) { };
 
                     try
                     {
-                        using (ORCPARCRep dbNota2 = new ORCPARCRep())
+                        using (ORCPARCRep dbORCPARC = new ORCPARCRep())
                         {
-                            List<SoldeTo.Models.ORCPARC> nVENDA2 = Aplicativo.db.ORCPARC.ToList();
+                            List<SoldeTo.Models.ORCPARC> oRCPARC = Aplicativo.db.ORCPARC.ToList();
 
-                            dbNota2.InsertRange(nVENDA2);
+                            dbORCPARC.InsertRange(oRCPARC);
                         }
                     }
                     catch (Exception) { };
 
                     try
                     {
-                        using (PRODGRADEVENDARep dbNota2 = new PRODGRADEVENDARep())
+                        using (PRODGRADEVENDARep dbPRODGRADEVENDA = new PRODGRADEVENDARep())
                         {
-                            List<SoldeTo.Models.PRODGRADEVENDA> nVENDA2 = Aplicativo.db.PRODGRADEVENDA.ToList();
+                            List<SoldeTo.Models.PRODGRADEVENDA> pRODGRADEVENDA = Aplicativo.db.PRODGRADEVENDA.ToList();
 
-                            dbNota2.InsertRange(nVENDA2);
+                            dbPRODGRADEVENDA.InsertRange(pRODGRADEVENDA);
                         }
                     }
                     catch (Exception) { };
@@ -146,9 +146,9 @@ namespace ForcaDeVendas.Views.Login
             #region Configurar Cor
             try
             {
-                using (ConfiguraCor m2 = new ConfiguraCor())
+                using (ConfiguraCor configuraCor = new ConfiguraCor())
                 {
-                    Configuracao.SCE_ConfiguraCor = m2.FirstOrDefault();
+                    Configuracao.SCE_ConfiguraCor = configuraCor.FirstOrDefault();
                 }
             }
             catch { }
