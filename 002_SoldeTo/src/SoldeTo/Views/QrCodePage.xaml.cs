@@ -119,7 +119,7 @@ namespace SoldeTo.Views
                     var codigo = result.Text;
 
                     // A 10-character scan is sent to the server as is; a longer or shorter one is
-                    // taken as encrypted settings and decrypted on the device.
+                    // taken as the settings themselves, Base64-encoded, and decoded on the device.
                     if (result.Text.Length == 10)
                     {
                         decode = await new Services.RestApi().GetConfiguracao(result.Text);
