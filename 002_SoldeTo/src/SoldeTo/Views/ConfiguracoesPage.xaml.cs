@@ -149,9 +149,8 @@ namespace SoldeTo.Views
                 return;
             }
 
-            var sincronizacaoAws = new RestApi();
-            var sincronizaTestePush = await sincronizacaoAws.TestarPush(MobileConfiguracoes.TokenPush);
-            if (sincronizaTestePush)
+            var pushEnviado = await new RestApi().TestarPush(MobileConfiguracoes.TokenPush);
+            if (pushEnviado)
             {
                 UserDialogs.Instance.Loading().Hide();
                 var alerta = Application.Current?.MainPage?.DisplayAlert(Aplicativo.Title, "Mensagem Push enviada.", "OK");
