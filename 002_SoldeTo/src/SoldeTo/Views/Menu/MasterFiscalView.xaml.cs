@@ -18,13 +18,13 @@ namespace SoldeTo.Views.Menu
 
         private async void ListView_ItemSelected(object sender, SelectedItemChangedEventArgs e)
         { 
-            var m = e.SelectedItem as MasterViewMenuItem;
-            if (m == null)
+            var item = e.SelectedItem as MasterViewMenuItem;
+            if (item == null)
                 return;
 
             // The logout entry is recognised by its target type's full name, so renaming or moving
             // that page class turns it into an ordinary page.
-            if (m.TargetType.ToString() == "SoldeTo.Views.LoginPage2")
+            if (item.TargetType.ToString() == "SoldeTo.Views.LoginPage2")
             {
 
                 Classes.Configuracao.MobileConfiguracoes.ExibirLogin = true;
@@ -39,12 +39,12 @@ namespace SoldeTo.Views.Menu
 
             // TargetType must derive from Page and have a public parameterless constructor, or
             // this throws.
-            var page = (Page)Activator.CreateInstance(m.TargetType);
+            var page = (Page)Activator.CreateInstance(item.TargetType);
 
-            var n = new NavigationPage(page) { BackgroundColor = Color.Transparent };
-            n.BarBackgroundColor = Color.FromHex("#1f62ee");
+            var navigationPage = new NavigationPage(page) { BackgroundColor = Color.Transparent };
+            navigationPage.BarBackgroundColor = Color.FromHex("#1f62ee");
 
-            Detail = n;
+            Detail = navigationPage;
 
             IsPresented = false;
 
