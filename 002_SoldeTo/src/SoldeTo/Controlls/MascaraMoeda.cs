@@ -37,17 +37,17 @@ namespace SoldeTo.Controlls
 
             if (!string.IsNullOrWhiteSpace(args.NewTextValue))
             {
-                string test = args.NewTextValue;
+                string texto = args.NewTextValue;
 
-                test = ConverterReaisParaDecimal(test).ToString();
+                texto = ConverterReaisParaDecimal(texto).ToString();
 
-                if (!string.IsNullOrEmpty(test))
+                if (!string.IsNullOrEmpty(texto))
                 {
                     // Digits are read as cents: typing 1234 gives 12,34.
-                    test = (Decimal.Parse(test) / 100).ToString("N2", CultureInfo.GetCultureInfo("pt-BR"));
+                    texto = (Decimal.Parse(texto) / 100).ToString("N2", CultureInfo.GetCultureInfo("pt-BR"));
                 }
 
-                ((Entry)sender).Text = test;
+                ((Entry)sender).Text = texto;
             }
             IsBusy = false;
         }
