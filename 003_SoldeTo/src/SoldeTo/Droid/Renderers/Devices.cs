@@ -51,10 +51,10 @@ namespace SoldeTo.Droid.Renderers
         {
             // Returns true when any running process has exactly the terminal launcher's process
             // name. The flag field is not cleared between calls.
-            var context = (Android.App.ActivityManager)((Context)Aplicativo.Contexto).GetSystemService(Context.ActivityService);
-            for (int i = 0; i < context.RunningAppProcesses.Count; i++)
+            var activityManager = (Android.App.ActivityManager)((Context)Aplicativo.Contexto).GetSystemService(Context.ActivityService);
+            for (int i = 0; i < activityManager.RunningAppProcesses.Count; i++)
             {
-                if (context.RunningAppProcesses[i].ProcessName.Equals("cielo.launcher"))
+                if (activityManager.RunningAppProcesses[i].ProcessName.Equals("cielo.launcher"))
                 {
                     flag = true;
                     return flag;
