@@ -134,7 +134,7 @@ namespace ForcaDeVendas.Droid
 
         private void CreateNotificationChannel()
         {
-            if ((int)Android.OS.Build.VERSION.SdkInt < 26)
+            if (Android.OS.Build.VERSION.SdkInt < Android.OS.BuildVersionCodes.O)
             {
                 // Notification channels are new in API 26 (and not a part of the
                 // support library). There is no need to create a notification
