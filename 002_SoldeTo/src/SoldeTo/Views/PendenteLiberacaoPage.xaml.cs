@@ -94,11 +94,11 @@ namespace SoldeTo.Views
         }
         private async void Sincronizados_Clicked(object sender, EventArgs e)
         {
-            await vm.ExecuteLoadItemsCommand(2, 0);
+            await vm.ExecuteLoadItemsCommand((int)FilterListView.Sincronizadas, 0);
         }
         private async void NSincronizado_Clicked(object sender, EventArgs e)
         {
-            await vm.ExecuteLoadItemsCommand(3, 0);
+            await vm.ExecuteLoadItemsCommand((int)FilterListView.NaoSincronizadas, 0);
         }
 
         private async void Sincronizar_Clicked(object sender, EventArgs e)
