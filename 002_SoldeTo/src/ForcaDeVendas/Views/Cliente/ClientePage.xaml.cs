@@ -85,19 +85,19 @@ namespace ForcaDeVendas.Views.Cliente
                 case "Inicia com":
                     using (var f = new FiltroPesquisaRep())
                     {
-                        f.InsertOrUpdate(1);                        
+                        f.InsertOrUpdate((int)SoldeTo.Services.TipoPesquisa.Comeca);                        
                     }
                     break;
                 case "Contem":
                     using (var f = new FiltroPesquisaRep())
                     {
-                        f.InsertOrUpdate(2);
+                        f.InsertOrUpdate((int)SoldeTo.Services.TipoPesquisa.Contem);
                     }
                     break;
                 case "Exatamente":
                     using (var f = new FiltroPesquisaRep())
                     {
-                        f.InsertOrUpdate(3);
+                        f.InsertOrUpdate((int)SoldeTo.Services.TipoPesquisa.Exatamente);
                     }
                     break;
             }

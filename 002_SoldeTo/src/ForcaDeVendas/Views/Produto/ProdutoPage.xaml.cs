@@ -68,19 +68,19 @@ namespace ForcaDeVendas.Views.Produto
                 case "Inicia com":
                     using (var r = new FiltroPesquisaRep())
                     {
-                        r.InsertOrUpdate(1);
+                        r.InsertOrUpdate((int)SoldeTo.Services.TipoPesquisa.Comeca);
                     }
                     break;
                 case "Contem":
                     using (var r = new FiltroPesquisaRep())
                     {
-                        r.InsertOrUpdate(2);
+                        r.InsertOrUpdate((int)SoldeTo.Services.TipoPesquisa.Contem);
                     }
                     break;
                 case "Exatamente":
                     using (var r = new FiltroPesquisaRep())
                     {
-                        r.InsertOrUpdate(3);
+                        r.InsertOrUpdate((int)SoldeTo.Services.TipoPesquisa.Exatamente);
                     }
                     break;
             }
