@@ -317,8 +317,8 @@ namespace SoldeTo.Views
             //validar pauta
             await Task.Delay(1000);
 
-            // The last-access check runs first so that ForcarPauta can refresh the pauta before it
-            // is validated below.
+            // A device date before the last use expires the price lists (ForcarPauta); the quote
+            // list still opens, as only a new quote needs a price list in force.
             if (!Utils.ValidarUltimoAcesso())
                 Utils.ForcarPauta();
 
