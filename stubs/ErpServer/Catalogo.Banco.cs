@@ -119,6 +119,9 @@ namespace ErpServer
                 db.SCE_PrazosItem.Add(new SCE_PrazosItem { CODIGO = 1, PARCELA = 1, CODIGOFORMA = 1, DIAS = 0, DESCRICAOFORMA = "DINHEIRO" });
                 db.SCE_PrazosItem.Add(new SCE_PrazosItem { CODIGO = 2, PARCELA = 1, CODIGOFORMA = 2, DIAS = 30, DESCRICAOFORMA = "BOLETO" });
                 db.SCE_PrazosItem.Add(new SCE_PrazosItem { CODIGO = 2, PARCELA = 2, CODIGOFORMA = 2, DIAS = 60, DESCRICAOFORMA = "BOLETO" });
+                db.SCE_Prazos.Add(new SCE_Prazos { CODIGO = 3, CODLOJA = loja, NOME = "30/60/90 DIAS", ORDEM = "3", QTEPARCELAS = 3, ENTRADA = "N", TIPO_CALCULO = "N" });
+                foreach (int parcela in new[] { 1, 2, 3 })
+                    db.SCE_PrazosItem.Add(new SCE_PrazosItem { CODIGO = 3, PARCELA = parcela, CODIGOFORMA = 2, DIAS = 30 * parcela, DESCRICAOFORMA = "BOLETO" });
                 db.SCE_PAGTO_NOVOCLIENTE.Add(new SCE_PAGTO_NOVOCLIENTE { Codigo = 1, Nome = "DINHEIRO" });
 
                 db.SCE_CIDADES.Add(new SCE_CIDADES { CodigoCidade = 1, Nome = "CAMPINAS", NomeUF = "SP", CodigoIBGE = 3509502, CodigoLoja = loja, TAXA_ENTREGA = 10 });

@@ -33,7 +33,8 @@ namespace SoldeTo.Tests
 
         // Job 5: a customer's receivables and history, an edit; a new customer is refused an
         // invalid CPF, then saved with the code below the lowest (1 -> -1: 0 is the direct sale's);
-        // a CPF typed with its dots and dash is checked as a CPF.
+        // a CPF typed with its dots and dash is checked as a CPF and stored in digits, so the same
+        // CPF typed plain is refused as already registered.
         [Fact]
         public void CustomerIsViewedEditedAndRegistered()
         {
@@ -46,7 +47,8 @@ namespace SoldeTo.Tests
                 "answer OK", "type txtCPFCNPJ 11144477735", "pick pckUF SP", "pick pckCidade VALINHOS", "tap Salvar",
                 "answer OK", "back", "type searchBarClientes m", "enter searchBarClientes",
                 "tap Cadastrar novo cliente", "type txtCPFCNPJ 390.533.447-05", "type txtNome JOAO TESTE",
-                "pick pckUF SP", "pick pckCidade VALINHOS", "tap Salvar",
+                "pick pckUF SP", "pick pckCidade VALINHOS", "tap Salvar", "answer OK", "back",
+                "tap Cadastrar novo cliente", "type txtCPFCNPJ 39053344705", "type txtNome JOAO DOIS", "tap Salvar",
             }).ToArray());
 
             Assert.Contains("Total de Débitos: 350,00", screens[8]);
@@ -58,6 +60,8 @@ namespace SoldeTo.Tests
             Assert.Contains("MARIA TESTE | Código: -1    CPF/CNPJ: 11144477735", screens[27]);
             Assert.Contains("Item salvo com sucesso.", screens[33]);
             Assert.Contains("entry txtCodigo: \"-2\"", screens[33]);
+            Assert.Contains("entry txtCPFCNPJ: \"39053344705\"", screens[33]);
+            Assert.Contains("CPF/CNPJ já cadastrado.", screens[39]);
         }
 
         // Job 6: the settings page downloads the images; a 13-digit barcode in CB mode opens the

@@ -96,8 +96,8 @@ namespace SoldeTo.Tests
                 f => (string)JObject.Parse(File.ReadAllText(f))["Nome"] == cliente);
         }
 
-        // The instalment rules (a user allowed to change due dates): no date before today, no more
-        // than 40 days between instalments when finishing.
+        // The instalment rules (a user allowed to change due dates): no date before today, a refused
+        // first date leaves the earlier one, no more than 40 days between instalments when finishing.
         [Fact]
         public void InstalmentDueDatesFollowTheRules()
         {
@@ -108,15 +108,33 @@ namespace SoldeTo.Tests
                 "tap NovoProduto_Button", "type searchBarProdutos ARROZ", "enter searchBarProdutos", "select ProdutoList 0", "tap AdicionarProduto",
                 "tap Faturamento_Button", "answer 30/60 DIAS",
                 "select OrcParcList 1", "answer " + Dia(-1), "answer OK",
+                "select OrcParcList 0", "answer cancel", "select OrcParcList 0", "answer " + Dia(55), "answer OK",
                 "select OrcParcList 1", "answer " + Dia(75), "tap Concluir pedido", "answer OK",
                 "select OrcParcList 1", "answer " + Dia(50), "tap Concluir pedido",
             }).ToArray());
 
             Assert.Contains("A data do vencimento não pode ser menor que a data atual.", screens[17]);
-            Assert.Contains("[1] 2 | R$: 14,95 | " + Dia(75), screens[20]);
-            Assert.Contains("O intervalo de dias de vencimento entre as parcelas não pode ser maior que 40 dias.", screens[21]);
-            Assert.Contains("[1] 2 | R$: 14,95 | " + Dia(50), screens[24]);
-            Assert.Contains("Deseja concluir o pedido?", screens[25]);
+            Assert.Contains("A primeira parcela não pode ser maior que 40 dias da data atual.", screens[22]);
+            Assert.Contains("[0] 1 | R$: 14,95 | " + Dia(30), screens[23]);
+            Assert.Contains("[1] 2 | R$: 14,95 | " + Dia(75), screens[25]);
+            Assert.Contains("O intervalo de dias de vencimento entre as parcelas não pode ser maior que 40 dias.", screens[26]);
+            Assert.Contains("[1] 2 | R$: 14,95 | " + Dia(50), screens[29]);
+            Assert.Contains("Deseja concluir o pedido?", screens[30]);
+        }
+
+        // Fewer instalments than the plan has still add up to the total: 8,75 in 2 of a 3-item plan.
+        [Fact]
+        public void FewerInstalmentsThanThePlanSumToTheTotal()
+        {
+            var screens = phone.Run(phone.ActivatedCopy(), JobsFixture.Login("APROVADOR", "4321").Concat(new[]
+            {
+                "tap Novo Orçamento", "tap Selecionar cliente", "type searchBarClientes PADARIA", "enter searchBarClientes", "select ClienteList 0",
+                "tap NovoProduto_Button", "type searchBarProdutos FEIJAO", "enter searchBarProdutos", "select ProdutoList 0", "tap AdicionarProduto",
+                "tap Faturamento_Button", "answer 30/60/90 DIAS", "pick pcParcelamento  2 X",
+            }).ToArray());
+
+            Assert.Contains("[0] 1 | R$: 4,38 |", screens[16]);
+            Assert.Contains("[1] 2 | R$: 4,37 |", screens[16]);
         }
 
         // The discount limit of an item being edited is its own product's (rice 10%), not that of
@@ -137,6 +155,30 @@ namespace SoldeTo.Tests
             Assert.DoesNotContain("Desconto acima do permitido", screens[18]);
             Assert.Contains("3 ARROZ TIPO 1 5KG | 2 | FD | x R$ 29,90 | - 3,59 Desconto | R$ 56,21", screens[18]);
             Assert.Contains("Desconto acima do permitido, será necessário solicitar liberação do fiscal de venda", screens[21]);
+        }
+
+        // A product added by barcode is checked against its own limits (beans 10%, after oil 3%),
+        // and a new line takes the number after the highest, after a deletion and after an edit.
+        [Fact]
+        public void ItemsTakeTheirOwnLimitsAndNumbers()
+        {
+            string nota = "itens " + Guid.NewGuid().ToString("N");
+            phone.Run(phone.ActivatedCopy(), JobsFixture.Login("VENDEDOR", "1234").Concat(new[]
+            {
+                "tap Novo Orçamento", "tap Observação", "type EntryObservacao " + nota, "tap Salvar observação",
+                "tap NovoProduto_Button", "type searchBarProdutos ARROZ", "enter searchBarProdutos", "select ProdutoList 0", "tap AdicionarProduto",
+                "tap NovoProduto_Button", "type searchBarProdutos OLEO", "enter searchBarProdutos", "select ProdutoList 0", "tap AdicionarProduto",
+                "menu MediaList 0 Remover", "answer Sim",
+                "tap NovoProduto_Button", "tap N", "type searchBarProdutos 7891000100042", "enter searchBarProdutos",
+                "type TabDesconto 8", "tap AdicionarProduto",
+                "select MediaList 0", "type TabQuantidade 2", "tap AdicionarProduto",
+                "tap NovoProduto_Button", "tap CB", "tap G", "tap SG", "tap C",
+                "type searchBarProdutos ARROZ", "enter searchBarProdutos", "select ProdutoList 0", "tap AdicionarProduto",
+                "tap Faturamento_Button", "answer A VISTA", "tap Concluir pedido", "answer Sim", "answer Sim",
+            }).ToArray());
+
+            Assert.Equal(new[] { "3 FEIJAO CARIOCA 1KG 8 False", "2 OLEO DE SOJA 900ML 0 False", "4 ARROZ TIPO 1 5KG 0 False" },
+                Venda(nota)["venda"]["NVENDI2"].Select(i => FormattableString.Invariant($"{i["ITEM"]} {i["DESCRICAO"]} {i["NPDESC"]} {i["PendenteDeContraSenha"]}")));
         }
     }
 }

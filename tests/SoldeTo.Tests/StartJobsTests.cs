@@ -30,19 +30,23 @@ namespace SoldeTo.Tests
 
         static string[] Commands(params string[][] parts) => parts.SelectMany(p => p).ToArray();
 
-        // Job 1, scanned codes: a 10-character "<selector>|<code>" goes to the configuration lookup,
-        // anything else is the settings themselves (Base64 QR JSON); root/root sets up a seller
-        // device, fiscal/fiscal a fiscal one. An unknown keypad code shows the server's message; the
-        // right code in a later start of the same phone activates it and downloads the catalogue.
+        // Job 1, scanned codes: a 10-character "<selector>|<code>" goes to the configuration lookup
+        // (one without '|' is an invalid QR code), anything else is the settings themselves (Base64
+        // QR JSON); root/root sets up a seller device, fiscal/fiscal a fiscal one. The keypad takes 8
+        // digits, and an unknown code shows the server's message; the right code in a later start of
+        // the same phone activates it and downloads the catalogue.
         [Fact]
         public void ActivatesFromScannedCodes()
         {
             string seller = NewPhone();
             var screens = phone.Run(seller, Commands(JobsFixture.Login("root", "root"),
-                new[] { "tap 8", "tap 7", "tap 6", "tap 5", "tap 4", "tap 3", "tap 2", "tap 1", "tap ok", "answer OK" }));
-            Assert.Contains("Código de configuração não encontrado.", screens[12]);
-            screens = phone.Run(seller, Commands(JobsFixture.Login("root", "root"), new[] { "tap Ler QrCode", "scan 0|12345678" }));
-            Assert.StartsWith("== LoginPage ==", screens[5].Trim());
+                new[] { "tap 8", "tap 7", "tap 6", "tap 5", "tap 4", "tap 3", "tap 2", "tap 1", "tap 9", "tap ok", "answer OK" }));
+            Assert.Contains("label codigoLabel: 87654321\n", screens[12]);
+            Assert.Contains("Código de configuração não encontrado.", screens[13]);
+            screens = phone.Run(seller, Commands(JobsFixture.Login("root", "root"),
+                new[] { "tap Ler QrCode", "scan 1234567890", "answer OK", "tap Ler QrCode", "scan 0|12345678" }));
+            Assert.Contains("QRCode inválido!", screens[5]);
+            Assert.StartsWith("== LoginPage ==", screens[8].Trim());
             Assert.Equal("N", (string)Device(seller)["aparelhoFiscal"]);
             using (var db = new SqliteConnection($"Data Source={Path.Combine(seller, "ForcaDeVendas.db3")};Pooling=False"))
             {

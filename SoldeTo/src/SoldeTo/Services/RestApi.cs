@@ -740,7 +740,8 @@ namespace SoldeTo.Services
 
             // value is expected in the form "selector|key". A selector of "0" picks the primary
             // host and any other value picks the secondary host. The text after the first '|' is
-            // sent as chaveConfiguracao. Without a '|', indexing partes[1] throws.
+            // sent as chaveConfiguracao. Without a '|', indexing partes[1] throws, and the scanner page
+            // shows "QRCode inválido!".
             var partes = value.Split('|');
 
             var clientMain = new RestClient(HostsFixos.Url(partes[0] == "0" ? "https://config-primario.example/integracaoForcaVendaMobile/lerConfiguracoesDadosOrigemSce" : "https://config-secundario.example/integracaoForcaVendaMobile/lerConfiguracoesDadosOrigemSce"));

@@ -832,10 +832,9 @@ namespace SoldeTo.ViewModels
 			int parcela = 1;
 			foreach (SCE_PrazosItem prazosItem in listPrazosItem)
 			{
-				// The remainder goes onto a plan item only when the plan has no more items than
-				// requested. Otherwise the last requested instalment falls inside this loop and
-				// the break below stops right after it.
-				if ((listPrazosItem.Count <= quantidadeparcelas) && parcela == quantidadeparcelas)
+				// The remainder goes onto the last requested instalment, here when the plan has at
+				// least as many items as requested; the break below stops right after it.
+				if (parcela == quantidadeparcelas)
 				{
 					valorParcela = valorParcela + resultsobra;
 				}

@@ -30,9 +30,9 @@ namespace SoldeTo.ViewModels
                 return;
             }
 
-            // Digits are added only while Code has 8 characters or fewer, so Code holds at most 9
-            // keys. "c" clears it, and "ok" replaces it with "OK".
-            if (Code == null || Code.Length <= 8)
+            // Digits are added only while Code has fewer than 8 characters, so Code holds at most
+            // the 8 keys of a code. "c" clears it, and "ok" replaces it with "OK".
+            if (Code == null || Code.Length < 8)
                 Code += key;
 
             _OnPropertyChanged();

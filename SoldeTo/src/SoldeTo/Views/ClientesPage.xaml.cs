@@ -158,6 +158,8 @@ namespace SoldeTo.Views
 					return;
 				}
 
+				// The document is stored in digits, as the duplicate check and the searches read it.
+				txtCPFCNPJ.Text = Utils.SomenteNumeros(txtCPFCNPJ.Text);
 			}
 			// The loading dialog stays up until the save returns; OnAppearing also hides it.
 			UserDialogs.Instance.Loading("");

@@ -47,8 +47,8 @@ namespace SoldeTo.Views
             GradeProdutoList.IsVisible = StackItemGrade.IsVisible = ProdutoComGrade ? true : false;
             ItemGradeLabel.Text = "Adicione os itens da grade.";
 
-            // New lines are numbered one past the current count of sale items.
-            var numeroItem = vm.venda.NVENDI2.Count + 1;
+            // New lines are numbered one past the highest item number of the sale.
+            var numeroItem = vm.venda.NVENDI2.Select(m => m.ITEM).DefaultIfEmpty().Max() + 1;
 
             vm.NVENDI = new NVENDI2()
             {
@@ -149,6 +149,11 @@ namespace SoldeTo.Views
                 // Produto com Grade
                 TEMGRADE = produto.TEMGRADE
             };
+
+            // The limits checked when the item is saved are the scanned product's.
+            vm._qtdeAtacarejo = QtdAtacarejo = produto.QTD_Minima_Atacarejo;
+            vm._valorAtacarejo = ValorAtacarejo = produto.Pco_Atacarejo;
+            DescontoPorProduto = produto.DescMaximo;
 
             vm.CodigoProdutoComGrade = CodigoProdutoGrade;
 

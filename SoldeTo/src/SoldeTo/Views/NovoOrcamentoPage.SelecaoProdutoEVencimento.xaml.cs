@@ -197,7 +197,9 @@ namespace SoldeTo.Views
             }
 
             // Writes the picked date into the list entry with the same Id as the instalment tapped
-            // last. First throws if no entry has that Id.
+            // last, keeping the earlier date to put back on a refusal. First throws if no entry has
+            // that Id.
+            var vencimentoAnterior = ParcelaSelecionada.VENCIMENTO;
             vm.venda.ORCPARC.First(m => m.Id == ParcelaSelecionada.Id).VENCIMENTO = ((DatePicker)sender).Date;
 
             // The order is checked by PARCELA, not by position in the list, so the first element
@@ -216,7 +218,7 @@ namespace SoldeTo.Views
                         await (Application.Current?.MainPage?.DisplayAlert(Aplicativo.Title, "A primeira parcela não pode ser maior que 40 dias da data atual.", "OK") ?? Task.CompletedTask);
                         // On rejection the list is sorted again and saved back before leaving, so
                         // storage matches what is in memory.
-                        vm.venda.ORCPARC.First(m => m.Id == ParcelaSelecionada.Id).VENCIMENTO = ParcelaSelecionada.VENCIMENTO;
+                        vm.venda.ORCPARC.First(m => m.Id == ParcelaSelecionada.Id).VENCIMENTO = vencimentoAnterior;
                         orcparcs = vm.venda.ORCPARC.OrderBy(m => m.PARCELA).ToList();
                         // Saving always deletes every instalment of the sale and then inserts the
                         // whole list again. Nothing is updated row by row.
@@ -232,7 +234,7 @@ namespace SoldeTo.Views
                     if (Convert.ToInt32(orcparcs[x].VENCIMENTO.Subtract(orcparcs[x - 1].VENCIMENTO).TotalDays) < 0)
                     {
                         await (Application.Current?.MainPage?.DisplayAlert(Aplicativo.Title, "A data da parcela deve ser maior que a data da parcela anterior.", "OK") ?? Task.CompletedTask);
-                        vm.venda.ORCPARC.First(m => m.Id == ParcelaSelecionada.Id).VENCIMENTO = ParcelaSelecionada.VENCIMENTO;
+                        vm.venda.ORCPARC.First(m => m.Id == ParcelaSelecionada.Id).VENCIMENTO = vencimentoAnterior;
                         orcparcs = vm.venda.ORCPARC.OrderBy(m => m.PARCELA).ToList();
                         await vm.ExecuteDeleteOrcParcCommand(vm.Nvenda2.CODIGOVENDA);
                         await vm.ExecuteInsertOrcParcCommand(orcparcs);
@@ -397,12 +399,12 @@ namespace SoldeTo.Views
             GradeProdutoList.IsVisible = StackItemGrade.IsVisible = ProdutoComGrade ? true : false;
 
             ItemGradeLabel.Text = "Adicione os itens da grade.";
-            // A new item number is the last item's number plus one, or 1 when the list is empty.
-            // For example, items 1, 2, 5 give 6.
+            // A new item number is the highest item number plus one, or 1 when the list is empty.
+            // For example, items 1, 5, 2 give 6.
             float novoItem = 1;
             if (vm.Nvendi2.Count > 0)
             {
-                novoItem = vm.Nvendi2[vm.Nvendi2.Count - 1].ITEM + 1;
+                novoItem = vm.Nvendi2.Max(m => m.ITEM) + 1;
             }
 
             // The new item takes the current sale's code both as NUMVENDA and as DAV_NUMERO.

@@ -118,22 +118,22 @@ namespace SoldeTo.Views
                     var decode = string.Empty;
                     var codigo = result.Text;
 
-                    // A 10-character scan is sent to the server as is; a longer or shorter one is
-                    // taken as the settings themselves, Base64-encoded, and decoded on the device.
-                    if (result.Text.Length == 10)
-                    {
-                        decode = await new Services.RestApi().GetConfiguracao(result.Text);
-                        if (string.IsNullOrEmpty(decode))
-                        {
-                            UserDialogs.Instance.Loading().Hide();
-                            return;
-                        }
-
-                        codigo = decode;
-                    }
-
                     try
                     {
+                        // A 10-character scan is sent to the server as is; a longer or shorter one is
+                        // taken as the settings themselves, Base64-encoded, and decoded on the device.
+                        if (result.Text.Length == 10)
+                        {
+                            decode = await new Services.RestApi().GetConfiguracao(result.Text);
+                            if (string.IsNullOrEmpty(decode))
+                            {
+                                UserDialogs.Instance.Loading().Hide();
+                                return;
+                            }
+
+                            codigo = decode;
+                        }
+
                         if (result.Text.Length != 10)
                             codigo = Classes.Utils.Descriptografa(codigo);
 
