@@ -167,6 +167,20 @@ namespace SoldeTo.Tests
             Assert.Equal(new[] { "Solicitação de contra-senha aguardando resposta." }, alertas);
         }
 
+        // The automatic refresh hides its loading dialog whatever ends it: here the server has
+        // news, but the catalogue is missing from the bucket, so the download fails.
+        [Fact]
+        public async Task Atualizacao_automatica_sem_catalogo_avisa_e_fecha_o_carregando()
+        {
+            Assert.True(await new RestApi().CadastrarDispositivo(false, "N"));
+            File.Delete(Path.Combine(pasta, "servidor", "s3", Semente.Bucket, Semente.Pasta, Semente.ArquivoCatalogo));
+
+            await new RestApi().GetDadosSCEAutomatica_v2("2000-01-01 00:00:00", false);
+
+            Assert.Contains(alertas, a => a.StartsWith("Para utilizar essa versão"));
+            Assert.Null(Acr.UserDialogs.UserDialogs.Instance.LoadingText);
+        }
+
         // Activation: the 8-digit code gives the store's settings, the device is registered and
         // the catalogue the integrator published replaces the local one.
         [Fact]

@@ -65,7 +65,7 @@ namespace SoldeTo.Tests
         }
 
         // Job 2, seller: a wrong password shows the app's message; the right one opens the dashboard
-        // and registers the seller's name with the device.
+        // and registers the seller's name with the device, and the password is not kept on it.
         [Fact]
         public void SellerLogsIn()
         {
@@ -76,6 +76,8 @@ namespace SoldeTo.Tests
             Assert.Contains("Novo Orçamento", screens[7]);
             Assert.Equal("N", (string)Device(data)["aparelhoFiscal"]);
             Assert.Equal("VENDEDOR", ((string)Device(data)["descricaoAparelho"]).Split('|')[2]);
+            using (var db = new LiteDatabase(Path.Combine(data, "ForcaDeVendasLite.db")))
+                Assert.True(db.GetCollection("MobileConfiguracoes").FindAll().Single()["SenhaUsuario"].IsNull);
         }
 
         // Job 2, fiscal device: only a fiscal user enters, and the dashboard has no direct sale.

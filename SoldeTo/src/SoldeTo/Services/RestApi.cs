@@ -474,8 +474,6 @@ namespace SoldeTo.Services
                         TaxaPorCidade = BALCAO_TAXA_ENTREGA.Equals("Cobranca por cidade") ? true : false
                     };
 
-                    // The dialog is hidden only on the path that reaches this line. The early
-                    // returns above skip it.
                     UserDialogs.Instance.Loading("").Hide();
                 }
                 else
@@ -486,6 +484,12 @@ namespace SoldeTo.Services
             }
             catch (Exception)
             {
+            }
+            finally
+            {
+                // The early returns and the swallowed exceptions leave the refresh here too, so
+                // none of them leaves the dialog on screen.
+                UserDialogs.Instance.Loading("").Hide();
             }
         }
 

@@ -224,7 +224,7 @@ namespace SoldeTo.ViewModels
             get { return venda.NVENDI2; }
             set
             {
-				_Nvendi2 = value;
+				_Nvendi2 = venda.NVENDI2 = value;
 				OnPropertyChanged(nameof(Nvendi2));
 			}
         }

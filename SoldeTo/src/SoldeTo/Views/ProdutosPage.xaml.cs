@@ -108,15 +108,14 @@ namespace SoldeTo.Views
 
             }
 
-            // vm is dereferenced without a null check here, unlike the vm?. call above; only the
-            // produto constructor sets it, so the parameterless constructor would throw on
-            // appearing.
-            if (vm.GradeProduto.Count > 0)
+            // Only the produto constructor sets vm; a page from the parameterless constructor has
+            // no product, so it shows neither list.
+            if (vm?.GradeProduto.Count > 0)
             {
                 ProdutoGradeList.IsVisible = true;
                 TitleTabPage.Title = "Produtos de grade";
             }
-            else if (vm.ProdutosMultiplasUnidade.Count > 0)
+            else if (vm?.ProdutosMultiplasUnidade.Count > 0)
             {
                 MultiplasUnidadeList.IsVisible = true;
                 TitleTabPage.Title = "Multiplas unidade";

@@ -76,9 +76,9 @@ namespace SoldeTo.Views
                     cad_cliente.razao_social = txtRazao.Text;
                     cad_cliente.endereco = "";
                     // Safe only because validaEntry has already rejected SelectedIndex == -1.
-                    cad_cliente.bairro = pckCidade.Items[pckCidade.SelectedIndex];
+                    cad_cliente.municipio = pckCidade.Items[pckCidade.SelectedIndex];
                     cad_cliente.nome = txtNome.Text;
-                    cad_cliente.municipio = pckUF.Items[pckUF.SelectedIndex];
+                    cad_cliente.uf = pckUF.Items[pckUF.SelectedIndex];
                     // DateTime.Now is read twice, so the two stamps can differ by the time between
                     // the calls.
                     cad_cliente.data_cadastro = DateTime.Now;

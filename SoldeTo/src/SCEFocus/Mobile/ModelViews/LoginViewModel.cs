@@ -195,7 +195,8 @@ namespace SCEFocus.Mobile.ModelViews
 
                     SoldeTo.Classes.Configuracao.MobileConfiguracoes.ExibirLogin = false;
                     SoldeTo.Classes.Configuracao.MobileConfiguracoes.NomeUsuario = usuario;
-                    SoldeTo.Classes.Configuracao.MobileConfiguracoes.SenhaUsuario = senha;
+                    // The password is not kept in the settings store; only its hash in the catalogue is checked.
+                    SoldeTo.Classes.Configuracao.MobileConfiguracoes.SenhaUsuario = null;
                     SoldeTo.Classes.Configuracao.MobileConfiguracoes.CodigoVendedor = consultouser.CodFun;
                     SoldeTo.Classes.Configuracao.MobileConfiguracoes.CodigoLoja = consultouser.Codigoloja;
 
