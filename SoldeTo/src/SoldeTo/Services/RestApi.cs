@@ -473,8 +473,6 @@ namespace SoldeTo.Services
                         BalcaoTaxaEntrega = BALCAO_TAXA_ENTREGA.Equals("Nao utilizar") ? false : true,
                         TaxaPorCidade = BALCAO_TAXA_ENTREGA.Equals("Cobranca por cidade") ? true : false
                     };
-
-                    UserDialogs.Instance.Loading("").Hide();
                 }
                 else
                 {
@@ -487,8 +485,8 @@ namespace SoldeTo.Services
             }
             finally
             {
-                // The early returns and the swallowed exceptions leave the refresh here too, so
-                // none of them leaves the dialog on screen.
+                // Every way out (success, an early return, a swallowed exception) hides the
+                // dialog here.
                 UserDialogs.Instance.Loading("").Hide();
             }
         }
